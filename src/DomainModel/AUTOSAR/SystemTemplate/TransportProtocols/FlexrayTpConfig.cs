@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	/// <summary>
 	/// An element of this type describes the single communication parameters of a Flexray TP channel.
 	/// </summary>
-	public partial interface IFlexrayTpConfig : TransportProtocols.ITpConfig, Fibex.IFibexElement
+	public partial interface IFlexrayTpConfig : TransportProtocols.ITpConfig, Fibex.FibexCore.IFibexElement
 	{
 	}
 #endregion Interfaces

@@ -40,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     ///<uri>ConsumedProvidedServiceInstanceGroup.uri</uri>
     [ContextID(CPType.autosar403, 800, SystemDeskVersion.SystemDesk60)]
     [DataContract(IsReference = true)]
-    public class ConsumedProvidedServiceInstanceGroup: torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexElement, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IConsumedProvidedServiceInstanceGroup
+    public class ConsumedProvidedServiceInstanceGroup: torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexElement, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances.IConsumedProvidedServiceInstanceGroup
     {
         #region Descriptors
 

@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRefSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRef.ContextDataPrototypeRef"/> may refer to.
+    /// </summary>
+    public interface IContextDataPrototypeRef
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceDeployment
+{
+    /// <summary>
+    /// Interface of <see cref="SomeipSdServerEventGroupTimingConfigRefConditional"/>.
+    /// </summary>
+    public partial interface ISomeipSdServerEventGroupTimingConfigRefConditional : IARObject
+    {
+    }
+}

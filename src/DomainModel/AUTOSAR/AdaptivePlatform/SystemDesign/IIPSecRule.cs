@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
+{
+    /// <summary>
+    /// Interface of <see cref="IPSecRule"/>.
+    /// </summary>
+    public partial interface IIPSecRule : IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DoIP
+{
+    /// <summary>
+    /// Interface of <see cref="DoIpInterface"/>.
+    /// </summary>
+    public partial interface IDoIpInterface : IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
+{
+    /// <summary>
+    /// Interface of <see cref="UserDefinedCommunicationConnector"/>.
+    /// </summary>
+    public partial interface IUserDefinedCommunicationConnector : ICommunicationConnector
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="UserDefinedCommunicationControllerConditional"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class UserDefinedCommunicationControllerConditionalStatic
+    {
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,13 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="CanClusterConditional"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class CanClusterConditionalStatic
+    {
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

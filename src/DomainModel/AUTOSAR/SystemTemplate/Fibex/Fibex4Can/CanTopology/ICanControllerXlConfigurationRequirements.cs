@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanTopology
+{
+    /// <summary>
+    /// Interface of <see cref="CanControllerXlConfigurationRequirements"/>.
+    /// </summary>
+    public partial interface ICanControllerXlConfigurationRequirements : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    /// <summary>
+    /// Interface of <see cref="AbstractCanCluster"/>.
+    /// </summary>
+    public partial interface IAbstractCanCluster : ICommunicationCluster
+    {
+    }
+}

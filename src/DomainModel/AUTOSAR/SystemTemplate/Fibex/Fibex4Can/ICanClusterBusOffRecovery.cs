@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    /// <summary>
+    /// Interface of <see cref="CanClusterBusOffRecovery"/>.
+    /// </summary>
+    public partial interface ICanClusterBusOffRecovery : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
+{
+    /// <summary>
+    /// Interface of <see cref="CanControllerFdConfigurationRequirements"/>.
+    /// </summary>
+    public partial interface ICanControllerFdConfigurationRequirements : IARObject
+    {
+    }
+}

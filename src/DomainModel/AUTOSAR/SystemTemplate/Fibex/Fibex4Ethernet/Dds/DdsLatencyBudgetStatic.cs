@@ -1,0 +1,13 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="DdsLatencyBudget"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class DdsLatencyBudgetStatic
+    {
+        /// <summary>Static information of the 'LatencyBudgetDuration' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic LatencyBudgetDuration;
+    }
+}

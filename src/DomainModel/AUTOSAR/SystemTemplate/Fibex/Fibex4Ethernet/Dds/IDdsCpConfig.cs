@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds
+{
+    /// <summary>
+    /// Interface of <see cref="DdsCpConfig"/>.
+    /// </summary>
+    public partial interface IDdsCpConfig : IARElement
+    {
+    }
+}

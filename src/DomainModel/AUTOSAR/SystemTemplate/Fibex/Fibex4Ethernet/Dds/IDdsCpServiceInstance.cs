@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds
+{
+    /// <summary>
+    /// Interface of <see cref="DdsCpServiceInstance"/>.
+    /// </summary>
+    public partial interface IDdsCpServiceInstance : IAbstractServiceInstance
+    {
+    }
+}

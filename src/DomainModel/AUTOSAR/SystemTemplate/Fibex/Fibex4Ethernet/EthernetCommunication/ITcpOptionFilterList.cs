@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication
+{
+    /// <summary>
+    /// Interface of <see cref="TcpOptionFilterList"/>.
+    /// </summary>
+    public partial interface ITcpOptionFilterList : IIdentifiable
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology
+{
+    /// <summary>
+    /// Interface of <see cref="CouplingPortAbstractShaper"/>.
+    /// </summary>
+    public partial interface ICouplingPortAbstractShaper : IIdentifiable
+    {
+    }
+}

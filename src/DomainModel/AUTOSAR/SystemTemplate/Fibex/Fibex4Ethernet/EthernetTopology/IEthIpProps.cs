@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology
+{
+    /// <summary>
+    /// Interface of <see cref="EthIpProps"/>.
+    /// </summary>
+    public partial interface IEthIpProps : IUploadableDesignElement
+    {
+    }
+}

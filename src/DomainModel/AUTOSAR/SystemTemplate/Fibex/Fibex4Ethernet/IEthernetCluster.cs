@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+    /// <summary>
+    /// Interface of <see cref="EthernetCluster"/>.
+    /// </summary>
+    public partial interface IEthernetCluster : ICommunicationCluster
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
+{
+    /// <summary>
+    /// Interface of <see cref="InfrastructureServices"/>.
+    /// </summary>
+    public partial interface IInfrastructureServices : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances
+{
+    /// <summary>
+    /// Interface of <see cref="PduActivationRoutingGroup"/>.
+    /// </summary>
+    public partial interface IPduActivationRoutingGroup : IIdentifiable
+    {
+    }
+}

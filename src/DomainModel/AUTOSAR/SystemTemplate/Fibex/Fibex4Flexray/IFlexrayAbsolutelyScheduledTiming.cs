@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Flexray
+{
+    /// <summary>
+    /// Interface of <see cref="FlexrayAbsolutelyScheduledTiming"/>.
+    /// </summary>
+    public partial interface IFlexrayAbsolutelyScheduledTiming : IARObject
+    {
+    }
+}

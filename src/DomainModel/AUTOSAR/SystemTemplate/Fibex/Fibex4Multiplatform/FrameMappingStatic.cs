@@ -1,0 +1,34 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="FrameMapping"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class FrameMappingStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'Introduction' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic Introduction;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'SourceFrameRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic SourceFrameRef;
+
+        /// <summary>Static information of the 'TargetFrameRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic TargetFrameRef;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform
+{
+    /// <summary>
+    /// Interface of <see cref="FrameMapping"/>.
+    /// </summary>
+    public partial interface IFrameMapping : IARObject
+    {
+    }
+}

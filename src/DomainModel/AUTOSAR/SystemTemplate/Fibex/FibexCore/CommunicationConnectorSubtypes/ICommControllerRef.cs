@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationConnectorSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationConnector.CommControllerRef"/> may refer to.
+    /// </summary>
+    public interface ICommControllerRef
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+    /// <summary>
+    /// Interface of <see cref="TransmissionModeTiming"/>.
+    /// </summary>
+    public partial interface ITransmissionModeTiming : IARObject
+    {
+    }
+}

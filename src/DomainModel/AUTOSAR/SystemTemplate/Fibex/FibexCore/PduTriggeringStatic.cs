@@ -1,0 +1,40 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="PduTriggering"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class PduTriggeringStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'IPduPortRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic IPduPortRefs;
+
+        /// <summary>Static information of the 'IPduRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic IPduRef;
+
+        /// <summary>Static information of the 'ISignalTriggerings' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic ISignalTriggerings;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'SecOcCryptoMappingRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic SecOcCryptoMappingRef;
+
+        /// <summary>Static information of the 'TriggerIPduSendConditions' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic TriggerIPduSendConditions;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,40 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="PhysicalChannel"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class PhysicalChannelStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'CommConnectors' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic CommConnectors;
+
+        /// <summary>Static information of the 'FrameTriggerings' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic FrameTriggerings;
+
+        /// <summary>Static information of the 'ISignalTriggerings' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic ISignalTriggerings;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'ManagedPhysicalChannelRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic ManagedPhysicalChannelRefs;
+
+        /// <summary>Static information of the 'PduTriggerings' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic PduTriggerings;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
+{
+    /// <summary>
+    /// Interface of <see cref="EthTSynSubTlvConfig"/>.
+    /// </summary>
+    public partial interface IEthTSynSubTlvConfig : IARObject
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeSlaveSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeSlave.CommunicationConnectorRef"/> may refer to.
+    /// </summary>
+    public interface ICommunicationConnectorRef
+    {
+    }
+}

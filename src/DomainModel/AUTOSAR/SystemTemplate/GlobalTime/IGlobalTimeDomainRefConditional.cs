@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
+{
+    /// <summary>
+    /// Interface of <see cref="GlobalTimeDomainRefConditional"/>.
+    /// </summary>
+    public partial interface IGlobalTimeDomainRefConditional : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
+{
+    /// <summary>
+    /// Interface of <see cref="GlobalTimeSlave"/>.
+    /// </summary>
+    public partial interface IGlobalTimeSlave : IIdentifiable, GlobalTimeGatewaySubtypes.ISlaveRef
+    {
+    }
+}

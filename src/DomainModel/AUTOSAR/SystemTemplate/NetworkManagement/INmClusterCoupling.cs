@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
+{
+    /// <summary>
+    /// Interface of <see cref="NmClusterCoupling"/>.
+    /// </summary>
+    public partial interface INmClusterCoupling : IARObject
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication
+{
+    /// <summary>
+    /// Interface of <see cref="MacSecCryptoAlgoConfig"/>.
+    /// </summary>
+    public partial interface IMacSecCryptoAlgoConfig : IARObject
+    {
+    }
+}

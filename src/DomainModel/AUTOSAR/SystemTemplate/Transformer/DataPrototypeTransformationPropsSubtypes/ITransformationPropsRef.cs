@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.DataPrototypeTransformationPropsSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.DataPrototypeTransformationProps.TransformationPropsRef"/> may refer to.
+    /// </summary>
+    public interface ITransformationPropsRef
+    {
+    }
+}

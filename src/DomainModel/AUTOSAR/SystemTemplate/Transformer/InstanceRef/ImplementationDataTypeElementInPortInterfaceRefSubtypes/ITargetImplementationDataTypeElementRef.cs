@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef.ImplementationDataTypeElementInPortInterfaceRefSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef.ImplementationDataTypeElementInPortInterfaceRef.TargetImplementationDataTypeElementRef"/> may refer to.
+    /// </summary>
+    public interface ITargetImplementationDataTypeElementRef
+    {
+    }
+}

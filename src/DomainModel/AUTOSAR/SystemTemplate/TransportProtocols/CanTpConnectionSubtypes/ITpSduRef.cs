@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.CanTpConnectionSubtypes
+{
+    /// <summary>
+    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.CanTpConnection.TpSduRef"/> may refer to.
+    /// </summary>
+    public interface ITpSduRef
+    {
+    }
+}

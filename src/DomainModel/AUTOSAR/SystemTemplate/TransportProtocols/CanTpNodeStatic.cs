@@ -1,0 +1,43 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="CanTpNode"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class CanTpNodeStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'ConnectorRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ConnectorRef;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'MaxFcWait' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic MaxFcWait;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'StMin' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic StMin;
+
+        /// <summary>Static information of the 'TimeoutAr' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic TimeoutAr;
+
+        /// <summary>Static information of the 'TimeoutAs' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic TimeoutAs;
+
+        /// <summary>Static information of the 'TpAddressRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic TpAddressRef;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,37 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="FlexrayTpEcu"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class FlexrayTpEcuStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'Cancellation' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic Cancellation;
+
+        /// <summary>Static information of the 'CycleTimeMainFunction' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic CycleTimeMainFunction;
+
+        /// <summary>Static information of the 'EcuInstanceRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic EcuInstanceRef;
+
+        /// <summary>Static information of the 'FullDuplexEnabled' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic FullDuplexEnabled;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}

@@ -1,0 +1,16 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="IEEE1722TpAcfLinPart"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class IEEE1722TpAcfLinPartStatic
+    {
+        /// <summary>Static information of the 'LinIdentifier' descriptor, created on first use.</summary>
+        public static IPrimitiveDescriptorStatic LinIdentifier;
+
+        /// <summary>Static information of the 'SduRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic SduRef;
+    }
+}

@@ -1,0 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf
+{
+    /// <summary>
+    /// Interface of <see cref="IEEE1722TpAcfBusPart"/>.
+    /// </summary>
+    public partial interface IIEEE1722TpAcfBusPart : IIdentifiable
+    {
+    }
+}

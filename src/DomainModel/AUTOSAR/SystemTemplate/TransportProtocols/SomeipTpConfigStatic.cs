@@ -1,0 +1,16 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="SomeipTpConfig"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class SomeipTpConfigStatic
+    {
+        /// <summary>Static information of the 'TpChannels' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic TpChannels;
+
+        /// <summary>Static information of the 'TpConnections' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic TpConnections;
+    }
+}
