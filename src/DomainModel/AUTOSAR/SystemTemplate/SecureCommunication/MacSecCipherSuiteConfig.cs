@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
     /// <summary>
     /// Set of cipher suite parameters, each alterable by calling its associated descriptor property.
     /// </summary>
-    public interface IMacSecCipherSuiteConfig
+    public interface IMacSecCipherSuiteConfig : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
     {
         #region Properties
 
