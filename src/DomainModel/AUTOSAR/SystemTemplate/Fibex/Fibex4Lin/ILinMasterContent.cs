@@ -1,3 +1,5 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
     /// <summary>
@@ -5,5 +7,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
     /// </summary>
     public partial interface ILinMasterContent : ILinCommunicationControllerContent
     {
+        IPrimitiveDescriptor<double?> TimeBase { get; }
+
+        IPrimitiveDescriptor<double?> TimeBaseJitter { get; }
     }
 }

@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
@@ -7,5 +8,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
     /// </summary>
     public partial interface ILinSlaveConfig : IARObject
     {
+        IPrimitiveDescriptor<int?> ConfiguredNad { get; }
+
+        IPrimitiveDescriptor<uint?> FunctionId { get; }
+
+        IPrimitiveDescriptor<int?> InitialNad { get; }
+
+        ICreateableListDescriptor<ILinConfigurableFrame> LinConfigurableFrames { get; }
+
+        ICreateableListDescriptor<ILinOrderedConfigurableFrame> LinOrderedConfigurableFrames { get; }
+
+        IPrimitiveDescriptor<string> ProtocolVersion { get; }
+
+        IPrimitiveDescriptor<uint?> SupplierId { get; }
+
+        IPrimitiveDescriptor<uint?> VariantId { get; }
     }
 }

@@ -7,5 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     /// </summary>
     public partial interface ICommunicationClusterContent : IARObject
     {
+        CommunicationClusterContentDescriptors.IPhysicalChannelsDescriptor PhysicalChannels { get; }
     }
 }

@@ -1,3 +1,5 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>
@@ -5,5 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     /// </summary>
     public partial interface IISignal : IFibexElement
     {
+        IPrimitiveDescriptor<long?> Length { get; }
     }
 }
