@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
 {
     /// <summary>
     /// Interface of <see cref="GlobalTimeDomainRefConditional"/>.
     /// </summary>
-    public partial interface IGlobalTimeDomainRefConditional : IARObject
+    public partial interface IGlobalTimeDomainRefConditional : IARObject, ISplitCarrier
     {
     }
 }

@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
 {
     /// <summary>
     /// Interface of <see cref="NmClusterCoupling"/>.
     /// </summary>
-    public partial interface INmClusterCoupling : IARObject
+    public partial interface INmClusterCoupling : IARObject, ISplitCarrier
     {
     }
 }

@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
 {
     /// <summary>
     /// Interface of <see cref="NmNode"/>.
     /// </summary>
-    public partial interface INmNode : IIdentifiable, NmCoordinatorSubtypes.INmNodeRefs
+    public partial interface INmNode : IIdentifiable, NmCoordinatorSubtypes.INmNodeRefs, ISplitCarrier
     {
     }
 }

@@ -5,7 +5,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
 {
-	public partial interface INmPduRefConditional : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject
+	public partial interface INmPduRefConditional : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IARObject, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISplitCarrier
 	{
 		/// <summary>
 		/// Allows to get a descriptor for the NM-PDU-REF element.

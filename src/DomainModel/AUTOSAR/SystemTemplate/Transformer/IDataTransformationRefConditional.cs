@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
     /// <summary>
     /// Interface of <see cref="DataTransformationRefConditional"/>.
     /// </summary>
-    public partial interface IDataTransformationRefConditional : IARObject
+    public partial interface IDataTransformationRefConditional : IARObject, ISplitCarrier
     {
     }
 }

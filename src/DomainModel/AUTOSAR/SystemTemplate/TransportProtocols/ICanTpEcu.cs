@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     /// <summary>
     /// Interface of <see cref="CanTpEcu"/>.
     /// </summary>
-    public partial interface ICanTpEcu : IARObject
+    public partial interface ICanTpEcu : IARObject, ISplitCarrier
     {
     }
 }

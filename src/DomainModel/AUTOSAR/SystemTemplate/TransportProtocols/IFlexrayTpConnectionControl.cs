@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     /// <summary>
     /// Interface of <see cref="FlexrayTpConnectionControl"/>.
     /// </summary>
-    public partial interface IFlexrayTpConnectionControl : IIdentifiable
+    public partial interface IFlexrayTpConnectionControl : IIdentifiable, ISplitCarrier
     {
     }
 }

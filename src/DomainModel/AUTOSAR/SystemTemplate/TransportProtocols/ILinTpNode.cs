@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     /// <summary>
     /// Interface of <see cref="LinTpNode"/>.
     /// </summary>
-    public partial interface ILinTpNode : IIdentifiable
+    public partial interface ILinTpNode : IIdentifiable, ISplitCarrier
     {
     }
 }

@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>
     /// Interface of <see cref="ApplicationEndpointRefConditional"/>.
     /// </summary>
-    public partial interface IApplicationEndpointRefConditional : IARObject
+    public partial interface IApplicationEndpointRefConditional : IARObject, ISplitCarrier
     {
     }
 }

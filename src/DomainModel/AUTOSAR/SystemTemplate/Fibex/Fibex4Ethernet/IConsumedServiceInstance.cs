@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>
     /// Interface of <see cref="ConsumedServiceInstance"/>.
     /// </summary>
-    public partial interface IConsumedServiceInstance : IAbstractServiceInstance
+    public partial interface IConsumedServiceInstance : IAbstractServiceInstance, ISplitCarrier
     {
     }
 }

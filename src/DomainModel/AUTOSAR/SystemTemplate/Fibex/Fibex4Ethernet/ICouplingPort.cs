@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     /// <summary>
     /// Interface of <see cref="CouplingPort"/>.
     /// </summary>
-    public partial interface ICouplingPort : IIdentifiable
+    public partial interface ICouplingPort : IIdentifiable, ISplitCarrier
     {
     }
 }

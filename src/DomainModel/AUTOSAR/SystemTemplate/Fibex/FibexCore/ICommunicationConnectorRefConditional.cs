@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
@@ -6,7 +7,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     /// <summary>
     /// Interface of <see cref="CommunicationConnectorRefConditional"/>.
     /// </summary>
-    public partial interface ICommunicationConnectorRefConditional : IARObject
+    public partial interface ICommunicationConnectorRefConditional : IARObject, ISplitCarrier
     {
         IARPropertyDescriptor<CommunicationConnectorRefConditionalSubtypes.ICommunicationConnectorRef> CommunicationConnectorRef { get; }
     }

@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>
     /// Interface of <see cref="EcuInstanceRefConditional"/>.
     /// </summary>
-    public partial interface IEcuInstanceRefConditional : IARObject
+    public partial interface IEcuInstanceRefConditional : IARObject, ISplitCarrier
     {
     }
 }

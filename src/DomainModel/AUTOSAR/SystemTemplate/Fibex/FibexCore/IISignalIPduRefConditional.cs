@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>
     /// Interface of <see cref="ISignalIPduRefConditional"/>.
     /// </summary>
-    public partial interface IISignalIPduRefConditional : IARObject
+    public partial interface IISignalIPduRefConditional : IARObject, ISplitCarrier
     {
     }
 }

@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     /// <summary>
     /// Interface of <see cref="ISignalTriggeringRefConditional"/>.
     /// </summary>
-    public partial interface IISignalTriggeringRefConditional : IARObject
+    public partial interface IISignalTriggeringRefConditional : IARObject, ISplitCarrier
     {
     }
 }

@@ -1,6 +1,8 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
-    public partial interface IPhysicalChannel : PhysicalChannelRefConditionalSubtypes.IPhysicalChannelRef, PhysicalChannelSubtypes.IManagedPhysicalChannelRefs
+    public partial interface IPhysicalChannel : ISplitCarrier, PhysicalChannelRefConditionalSubtypes.IPhysicalChannelRef, PhysicalChannelSubtypes.IManagedPhysicalChannelRefs
     {
     }
 }

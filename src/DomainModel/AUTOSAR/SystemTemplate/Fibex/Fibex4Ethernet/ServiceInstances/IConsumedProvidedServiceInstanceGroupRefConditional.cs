@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances
 {
     /// <summary>
     /// Interface of <see cref="ConsumedProvidedServiceInstanceGroupRefConditional"/>.
     /// </summary>
-    public partial interface IConsumedProvidedServiceInstanceGroupRefConditional : IARObject
+    public partial interface IConsumedProvidedServiceInstanceGroupRefConditional : IARObject, ISplitCarrier
     {
     }
 }

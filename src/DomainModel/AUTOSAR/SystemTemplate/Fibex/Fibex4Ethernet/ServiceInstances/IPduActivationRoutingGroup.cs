@@ -1,11 +1,12 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances
 {
     /// <summary>
     /// Interface of <see cref="PduActivationRoutingGroup"/>.
     /// </summary>
-    public partial interface IPduActivationRoutingGroup : IIdentifiable
+    public partial interface IPduActivationRoutingGroup : IIdentifiable, ISplitCarrier
     {
     }
 }
