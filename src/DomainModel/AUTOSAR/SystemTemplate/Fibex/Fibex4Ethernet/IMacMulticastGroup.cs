@@ -1,4 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
@@ -7,5 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     /// </summary>
     public partial interface IMacMulticastGroup : IIdentifiable
     {
+        IPrimitiveDescriptor<string> MacMulticastAddress { get; }
     }
 }
