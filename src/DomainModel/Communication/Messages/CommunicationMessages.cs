@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.Communication.Messages
     using System;
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.SoftwareSystems;
 
 	/// <summary>
 	/// 'Messages' class for the communication domain.
