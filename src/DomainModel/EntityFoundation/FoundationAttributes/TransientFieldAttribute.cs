@@ -1,0 +1,12 @@
+namespace torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes
+{
+    using System;
+
+    /// <summary>
+    /// Marks a field whose content is computed and neither stored nor copied (e.g. a read-only descriptor).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
+    public sealed class TransientFieldAttribute : Attribute
+    {
+    }
+}
