@@ -579,16 +579,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
 				switch (value = xElement.Value)
 				{
 				case "IN":
-					this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum._IN);
+					this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.In);
 					break;
 				case "OUT":
-					this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.OUT);
+					this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.Out);
 					break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.NotSet);
+				this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.Unspecified);
 			}
 			if ((xElement = node.Element(node.Name.Namespace + "HEADER-TYPE")) != null)
 			{
@@ -802,10 +802,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
 			{
 				switch (this.Direction.Value)
 				{
-				case torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum._IN:
+				case torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.In:
 					writer.WriteElementString("DIRECTION", "IN");
 					break;
-				case torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.OUT:
+				case torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.Out:
 					writer.WriteElementString("DIRECTION", "OUT");
 					break;
 				}
@@ -950,7 +950,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if (!splitKeyList.Contains(this.Direction))
 			{
-				this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.NotSet);
+				this.Direction.Set(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.Unspecified);
 			}
 			if (!splitKeyList.Contains(this.HeaderType))
 			{
@@ -1098,7 +1098,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
 			{
 				return true;
 			}
-			if (!splitKeyList.Contains(this.Direction) && this.Direction.Value != torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.NotSet)
+			if (!splitKeyList.Contains(this.Direction) && this.Direction.Value != torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CommunicationDirectionTypeEnum.Unspecified)
 			{
 				return true;
 			}

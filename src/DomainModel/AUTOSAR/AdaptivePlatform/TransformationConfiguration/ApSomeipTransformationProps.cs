@@ -291,14 +291,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Transformatio
                         ByteOrder.Set(ByteOrderEnum.MostSignificantByteLast);
                         break;
                     case "OPAQUE":
-                        ByteOrder.Set(ByteOrderEnum.OPAQUE);
+                        ByteOrder.Set(ByteOrderEnum.Opaque);
                         break;
                     default: break;
                 }
             }
             else if (clearNonSplits)
             {
-                ByteOrder.Set(ByteOrderEnum.Unknown);
+                ByteOrder.Set(ByteOrderEnum.Unset);
             }
 
             if ((childNode = node.Element(node.Name.Namespace + "IMPLEMENTS-LEGACY-STRING-SERIALIZATION")) != null)
@@ -393,7 +393,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Transformatio
                     case ByteOrderEnum.MostSignificantByteLast:
                         writer.WriteElementString("BYTE-ORDER", "MOST-SIGNIFICANT-BYTE-LAST");
                         break;
-                    case ByteOrderEnum.OPAQUE:
+                    case ByteOrderEnum.Opaque:
                         writer.WriteElementString("BYTE-ORDER", "OPAQUE");
                         break;
                     default: break;
@@ -443,7 +443,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Transformatio
             }
             if (!splitKeyList.Contains(ByteOrder))
             {
-                ByteOrder.Set(ByteOrderEnum.Unknown);
+                ByteOrder.Set(ByteOrderEnum.Unset);
             }
             if (!splitKeyList.Contains(ImplementsLegacyStringSerialization))
             {
@@ -541,7 +541,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Transformatio
             {
                 return true;
             }
-            if (splitKeyList.Contains(ByteOrder) == false && ByteOrder.Value != ByteOrderEnum.Unknown)
+            if (splitKeyList.Contains(ByteOrder) == false && ByteOrder.Value != ByteOrderEnum.Unset)
             {
                 return true;
             }

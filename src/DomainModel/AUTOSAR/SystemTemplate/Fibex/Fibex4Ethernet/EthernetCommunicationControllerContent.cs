@@ -498,7 +498,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             }
             else if (clearNonSplits)
             {
-                this.MacLayerType.Set(EthernetMacLayerTypeEnum.Undefined);
+                this.MacLayerType.Set(EthernetMacLayerTypeEnum.INVALID);
             }
 
 
@@ -667,7 +667,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 
             if (!splitKeyList.Contains(this.MacLayerType))
             {
-                this.MacLayerType.Set(EthernetMacLayerTypeEnum.Undefined);
+                this.MacLayerType.Set(EthernetMacLayerTypeEnum.INVALID);
             }
 
             if (!splitKeyList.Contains(this.MacUnicastAddress))
@@ -761,7 +761,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                 if (splitKeyList.Contains(this.CouplingPorts) || !this.CouplingPorts.Any())
                 {
-                    if (splitKeyList.Contains(this.MacLayerType) || this.MacLayerType.Value == EthernetMacLayerTypeEnum.Undefined)
+                    if (splitKeyList.Contains(this.MacLayerType) || this.MacLayerType.Value == EthernetMacLayerTypeEnum.INVALID)
                     {
                         if (splitKeyList.Contains(this.MacUnicastAddress) || this.MacUnicastAddress.Value == null)
                         {

@@ -564,7 +564,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             }
             else if (clearNonSplits)
             {
-                IpAddressKeepBehavior.Set(IpAddressKeepEnum.UNKNOWN);
+                IpAddressKeepBehavior.Set(IpAddressKeepEnum.NULL);
             }
 
             if ((currentNode = node.Element(node.Name.Namespace + "IPV-4-ADDRESS")) != null)
@@ -744,7 +744,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 
             if (!splitKeyList.Contains(IpAddressKeepBehavior))
             {
-                IpAddressKeepBehavior.Set(IpAddressKeepEnum.UNKNOWN);
+                IpAddressKeepBehavior.Set(IpAddressKeepEnum.NULL);
             }
 
             if (!splitKeyList.Contains(Ipv4Address))
@@ -855,7 +855,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 return true;
             }
 
-            if (!splitKeyList.Contains(IpAddressKeepBehavior) && IpAddressKeepBehavior.Value != IpAddressKeepEnum.UNKNOWN)
+            if (!splitKeyList.Contains(IpAddressKeepBehavior) && IpAddressKeepBehavior.Value != IpAddressKeepEnum.NULL)
             {
                 return true;
             }

@@ -108,16 +108,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				switch(childNode.Value)
 				{
 					case "ACTIVATION-AND-TRIGGER-UNICAST":
-						EventGroupControlType.Set(EventGroupControlTypeEnum.ActivationAndTriggerUnicast);
+						EventGroupControlType.Set(EventGroupControlTypeEnum.ACTIVATION_AND_TRIGGER_UNICAST);
 						break;
 					case "ACTIVATION-MULTICAST":
-						EventGroupControlType.Set(EventGroupControlTypeEnum.ActivationMulticast);
+						EventGroupControlType.Set(EventGroupControlTypeEnum.ACTIVATION_MULTICAST);
 						break;
 					case "ACTIVATION-UNICAST":
-						EventGroupControlType.Set(EventGroupControlTypeEnum.ActivationUnicast);
+						EventGroupControlType.Set(EventGroupControlTypeEnum.ACTIVATION_UNICAST);
 						break;
 					case "TRIGGER-UNICAST":
-						EventGroupControlType.Set(EventGroupControlTypeEnum.TriggerUnicast);
+						EventGroupControlType.Set(EventGroupControlTypeEnum.TRIGGER_UNICAST);
 						break;
 				}
 			}
@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			{
 				if (clearNonSplits)
 				{
-					EventGroupControlType.Set(EventGroupControlTypeEnum.Undefined);
+					EventGroupControlType.Set(EventGroupControlTypeEnum.NONE);
 				}
 			}
 		}
@@ -140,16 +140,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			{
 				switch(EventGroupControlType.Value)
 				{
-					case EventGroupControlTypeEnum.ActivationAndTriggerUnicast:
+					case EventGroupControlTypeEnum.ACTIVATION_AND_TRIGGER_UNICAST:
 						writer.WriteElementString("EVENT-GROUP-CONTROL-TYPE", "ACTIVATION-AND-TRIGGER-UNICAST");
 						break;
-					case EventGroupControlTypeEnum.ActivationMulticast:
+					case EventGroupControlTypeEnum.ACTIVATION_MULTICAST:
 						writer.WriteElementString("EVENT-GROUP-CONTROL-TYPE", "ACTIVATION-MULTICAST");
 						break;
-					case EventGroupControlTypeEnum.ActivationUnicast:
+					case EventGroupControlTypeEnum.ACTIVATION_UNICAST:
 						writer.WriteElementString("EVENT-GROUP-CONTROL-TYPE", "ACTIVATION-UNICAST");
 						break;
-					case EventGroupControlTypeEnum.TriggerUnicast:
+					case EventGroupControlTypeEnum.TRIGGER_UNICAST:
 						writer.WriteElementString("EVENT-GROUP-CONTROL-TYPE", "TRIGGER-UNICAST");
 						break;
 				}
@@ -167,7 +167,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if (!splitKeyList.Contains(EventGroupControlType))
 			{
-				EventGroupControlType.Set(EventGroupControlTypeEnum.Undefined);
+				EventGroupControlType.Set(EventGroupControlTypeEnum.NONE);
 			}
 		}
 

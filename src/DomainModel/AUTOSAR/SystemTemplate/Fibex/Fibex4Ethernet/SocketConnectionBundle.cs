@@ -427,10 +427,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         switch (element.Value)
         {
           case "UDP-CHECKSUM-DISABLED":
-            this.UdpChecksumHandling.Set(EthernetCommunication.UdpChecksumCalculationEnum.UdpChecksumDisabled);
+            this.UdpChecksumHandling.Set(EthernetCommunication.UdpChecksumCalculationEnum.UDP_CHECKSUM_DISABLED);
             break;
           case "UDP-CHECKSUM-ENABLED":
-            this.UdpChecksumHandling.Set(EthernetCommunication.UdpChecksumCalculationEnum.UdpChecksumEnabled);
+            this.UdpChecksumHandling.Set(EthernetCommunication.UdpChecksumCalculationEnum.UDP_CHECKSUM_ENABLED);
             break;
         }
       }
@@ -504,10 +504,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
       {
         switch (this.UdpChecksumHandling.Value)
         {
-          case EthernetCommunication.UdpChecksumCalculationEnum.UdpChecksumDisabled:
+          case EthernetCommunication.UdpChecksumCalculationEnum.UDP_CHECKSUM_DISABLED:
             writer.WriteElementString("UDP-CHECKSUM-HANDLING", "UDP-CHECKSUM-DISABLED");
             break;
-          case EthernetCommunication.UdpChecksumCalculationEnum.UdpChecksumEnabled:
+          case EthernetCommunication.UdpChecksumCalculationEnum.UDP_CHECKSUM_ENABLED:
             writer.WriteElementString("UDP-CHECKSUM-HANDLING", "UDP-CHECKSUM-ENABLED");
             break;
         }

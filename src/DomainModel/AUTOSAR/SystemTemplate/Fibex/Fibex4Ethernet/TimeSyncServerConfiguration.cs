@@ -294,22 +294,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				switch (element.Value)
 				{
 					case "AVB--IEEE-802--1-AS":
-						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.AVB_IEEE_802_1_AS);
+						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.AvbIeee8021As);
 						break;
 					case "NTP--RFC-958":
-						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.NTP_RFC_958);
+						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.NtpRfc958);
 						break;
 					case "PTP--IEEE-1588--2002":
-						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.PTP_IEEE_1588_2002);
+						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.PtpIeee15882002);
 						break;
 					case "PTP--IEEE-1588--2008":
-						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.PTP_IEEE_1588_2008);
+						this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.PtpIeee15882008);
 						break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.NULL);
+				this.TimeSyncTechnology.Set(TimeSyncTechnologyEnum.Unknown);
 			}
 		}
 
@@ -345,16 +345,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			{
 				switch (this.TimeSyncTechnology.Value)
 				{
-					case TimeSyncTechnologyEnum.AVB_IEEE_802_1_AS:
+					case TimeSyncTechnologyEnum.AvbIeee8021As:
 						writer.WriteElementString("TIME-SYNC-TECHNOLOGY", "AVB--IEEE-802--1-AS");
 						break;
-					case TimeSyncTechnologyEnum.NTP_RFC_958:
+					case TimeSyncTechnologyEnum.NtpRfc958:
 						writer.WriteElementString("TIME-SYNC-TECHNOLOGY", "NTP--RFC-958");
 						break;
-					case TimeSyncTechnologyEnum.PTP_IEEE_1588_2002:
+					case TimeSyncTechnologyEnum.PtpIeee15882002:
 						writer.WriteElementString("TIME-SYNC-TECHNOLOGY", "PTP--IEEE-1588--2002");
 						break;
-					case TimeSyncTechnologyEnum.PTP_IEEE_1588_2008:
+					case TimeSyncTechnologyEnum.PtpIeee15882008:
 						writer.WriteElementString("TIME-SYNC-TECHNOLOGY", "PTP--IEEE-1588--2008");
 						break;
 				}

@@ -403,14 +403,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 switch (element.Value)
                 {
                 case "ALWAYS":
-                    Trigger.Set(PduCollectionTriggerEnum.Always); break;
+                    Trigger.Set(PduCollectionTriggerEnum.ALWAYS); break;
                 case "NEVER":
-                    Trigger.Set(PduCollectionTriggerEnum.Never); break;
+                    Trigger.Set(PduCollectionTriggerEnum.NEVER); break;
                 };
             }
             else if (clearNonSplits)
             {
-                Trigger.Set(PduCollectionTriggerEnum.Unknown);
+                Trigger.Set(PduCollectionTriggerEnum.NOT_SET);
             }
             if ((element = node.Element(node.Name.Namespace + "UPDATE-INDICATION-BIT-POSITION")) != null)
             {
@@ -465,9 +465,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             {
                 switch (Trigger.Value)
                 {
-                case PduCollectionTriggerEnum.Always:
+                case PduCollectionTriggerEnum.ALWAYS:
                     writer.WriteElementString("TRIGGER", @"ALWAYS"); ; break;
-                case PduCollectionTriggerEnum.Never:
+                case PduCollectionTriggerEnum.NEVER:
                     writer.WriteElementString("TRIGGER", @"NEVER"); ; break;
                 };
             }
@@ -511,7 +511,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             }
             if (!splitKeyList.Contains(Trigger))
             {
-                Trigger.Set(PduCollectionTriggerEnum.Unknown);
+                Trigger.Set(PduCollectionTriggerEnum.NOT_SET);
             }
             if (!splitKeyList.Contains(UpdateIndicationBitPosition))
             {
@@ -595,7 +595,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             {
                 return true;
             }
-            if (!splitKeyList.Contains(Trigger) && Trigger.Value != PduCollectionTriggerEnum.Unknown)
+            if (!splitKeyList.Contains(Trigger) && Trigger.Value != PduCollectionTriggerEnum.NOT_SET)
             {
                 return true;
             }

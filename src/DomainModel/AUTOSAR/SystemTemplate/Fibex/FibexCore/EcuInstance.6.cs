@@ -101,9 +101,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			if (!splitKeyList.Contains(this.SleepModeSupported)) this.SleepModeSupported.Set((bool?)null);
 			if (!splitKeyList.Contains(this.TcpIpIcmpPropsRef)) this.TcpIpIcmpPropsRef.Clear();
 			if (!splitKeyList.Contains(this.TcpIpPropsRef)) this.TcpIpPropsRef.Clear();
-			// V2XSupported is reset to "none" instead of null, the same value HasNonSplits treats
+			// V2XSupported is reset to "Unspecified" instead of null, the same value HasNonSplits treats
 			// as empty.
-			if (!splitKeyList.Contains(this.V2XSupported)) this.V2XSupported.Set(CoreTopology.V2xSupportEnum.none);
+			if (!splitKeyList.Contains(this.V2XSupported)) this.V2XSupported.Set(CoreTopology.V2xSupportEnum.Unspecified);
 			if (!splitKeyList.Contains(this.WakeUpOverBusSupported)) this.WakeUpOverBusSupported.Set((bool?)null);
 		}
 
@@ -170,9 +170,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			if (!splitKeyList.Contains(this.SleepModeSupported) && this.SleepModeSupported.Value != null) return true;
 			if (!splitKeyList.Contains(this.TcpIpIcmpPropsRef) && this.TcpIpIcmpPropsRef.Value != null) return true;
 			if (!splitKeyList.Contains(this.TcpIpPropsRef) && this.TcpIpPropsRef.Value != null) return true;
-			// V2XSupported has no null state here, so "none" serves as its unset value, matching
+			// V2XSupported has no null state here, so "Unspecified" serves as its unset value, matching
 			// the reset in InternalDeleteNonSplitProperties.
-			if (!splitKeyList.Contains(this.V2XSupported) && this.V2XSupported.Value != CoreTopology.V2xSupportEnum.none) return true;
+			if (!splitKeyList.Contains(this.V2XSupported) && this.V2XSupported.Value != CoreTopology.V2xSupportEnum.Unspecified) return true;
 			if (!splitKeyList.Contains(this.WakeUpOverBusSupported) && this.WakeUpOverBusSupported.Value != null) return true;
 			return false;
 		}

@@ -9,7 +9,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         {
             using (torneTec.SystemDesk.Core.UserTransactionManager.CreateTransaction("ConvertImage", DomainModel.Properties.Resources.ConvertImageTransaction))
             {
-                if (CommunicationDirection.Value == CommunicationDirectionTypeEnum.Writer)
+                if (CommunicationDirection.Value == CommunicationDirectionTypeEnum.Out)
                 {
                     return DomainModel.Properties.DomainImages.FramePortOut;
                 }

@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         {
             using (UserTransactionManager.CreateTransaction("ConvertImage", Resources.ConvertImageTransaction, UserTransactionType.Default, true, false))
             {
-                if (this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.OUT)
+                if (this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.Out)
                 {
                     return global::torneTec.SystemDesk.DomainModel.Properties.DomainImages.IPduPortOut;
                 }

@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         {
             switch (DataTypePolicy.Value)
             {
-                case DataTypePolicyEnum.Base:
+                case DataTypePolicyEnum.transformingISignal:
                     if (implementationDataType == null)
                     {
                         var message = Communication.Messages.CommunicationMessages.ISignalNetworkBaseTypeMissingErrorMessage(this);
@@ -186,8 +186,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
                     return ValidateSignalLength(this, element, implementationDataType, applicationDataType, dataConstr, compuMethod);
 
-                case DataTypePolicyEnum.LegacyForceBase:
-                case DataTypePolicyEnum.Override:
+                case DataTypePolicyEnum.legacy:
+                case DataTypePolicyEnum.@override:
                     {
                         var signalBaseType = GetBaseType();
                         if (signalBaseType == null)
@@ -234,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                         return ValidateSignalLength(this, signalBaseType, true);
                     }
 
-                case DataTypePolicyEnum.Network:
+                case DataTypePolicyEnum.networkRepresentationFromComSpec:
                     return ElementCheckResult.Empty;
 
                 default:

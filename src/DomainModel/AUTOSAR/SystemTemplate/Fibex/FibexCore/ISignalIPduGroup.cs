@@ -316,16 +316,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				switch (readNode.Value)
 				{
 					case "IN":
-						CommunicationDirection.Set(CommunicationDirectionTypeEnum.IN);
+						CommunicationDirection.Set(CommunicationDirectionTypeEnum.In);
 						break;
 					case "OUT":
-						CommunicationDirection.Set(CommunicationDirectionTypeEnum.OUT);
+						CommunicationDirection.Set(CommunicationDirectionTypeEnum.Out);
 						break;
 				}
 			}
 			else if (clearNonSplits)
 			{
-				CommunicationDirection.Set(CommunicationDirectionTypeEnum.UNDEFINED);
+				CommunicationDirection.Set(CommunicationDirectionTypeEnum.Unspecified);
 			}
 
 			// CommunicationMode
@@ -456,10 +456,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				switch (this.CommunicationDirection.Value)
 				{
-					case CommunicationDirectionTypeEnum.IN:
+					case CommunicationDirectionTypeEnum.In:
 						writer.WriteElementString("COMMUNICATION-DIRECTION", "IN");
 						break;
-					case CommunicationDirectionTypeEnum.OUT:
+					case CommunicationDirectionTypeEnum.Out:
 						writer.WriteElementString("COMMUNICATION-DIRECTION", "OUT");
 						break;
 				}
@@ -574,7 +574,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
 			if (!splitKeyList.Contains(this.CommunicationDirection))
 			{
-				this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.UNDEFINED);
+				this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.Unspecified);
 			}
 
 			if (!splitKeyList.Contains(this.CommunicationMode))
@@ -631,7 +631,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				return true;
 			}
 
-			if (splitKeyList.Contains(this.CommunicationDirection) || this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.UNDEFINED)
+			if (splitKeyList.Contains(this.CommunicationDirection) || this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.Unspecified)
 			{
 				if (splitKeyList.Contains(this.CommunicationMode) || this.CommunicationMode.Value == null)
 				{

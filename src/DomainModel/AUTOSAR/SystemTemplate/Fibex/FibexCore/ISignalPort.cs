@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         {
             // Only OUT gets its own icon. Every other direction, including an unset value, falls
             // back to the base icon.
-            if (CommunicationDirection.Value == CommunicationDirectionTypeEnum.OUT)
+            if (CommunicationDirection.Value == CommunicationDirectionTypeEnum.Out)
             {
                 //the communication direction of the port is OUT
                 return torneTec.SystemDesk.DomainModel.Properties.DomainImages.ISignalPortOut;

@@ -337,7 +337,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			}
 			else if (clearNonSplits)
 			{
-				PackingByteOrder.Set(ByteOrderEnum.WindowsNoEnum);
+				PackingByteOrder.Set(ByteOrderEnum.Unset);
 			}
 
 			if ((element = node.Element(node.Name.Namespace + "START-POSITION")) != null)
@@ -811,7 +811,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
 			if (!splitKeyList.Contains(PackingByteOrder))
 			{
-				PackingByteOrder.Set(ByteOrderEnum.WindowsNoEnum);
+				PackingByteOrder.Set(ByteOrderEnum.Unset);
 			}
 
 			if (!splitKeyList.Contains(StartPosition))
@@ -859,7 +859,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				return true;
 			}
 
-			if ((splitKeyList.Contains(ISignalGroupRef) || (ISignalGroupRef.Value == null)) && (splitKeyList.Contains(ISignalRef) || (ISignalRef.Value == null)) && (splitKeyList.Contains(PackingByteOrder) || (PackingByteOrder.Value == ByteOrderEnum.WindowsNoEnum)) && (splitKeyList.Contains(StartPosition) || (StartPosition.Value == null)) && (splitKeyList.Contains(TransferProperty) || (TransferProperty.Value == TransferPropertyEnum.WindowsNoEnum)) && (splitKeyList.Contains(UpdateIndicationBitPosition) || (UpdateIndicationBitPosition.Value == null)) && (splitKeyList.Contains(VariationPoint) || (VariationPoint.Value == null)))
+			if ((splitKeyList.Contains(ISignalGroupRef) || (ISignalGroupRef.Value == null)) && (splitKeyList.Contains(ISignalRef) || (ISignalRef.Value == null)) && (splitKeyList.Contains(PackingByteOrder) || (PackingByteOrder.Value == ByteOrderEnum.Unset)) && (splitKeyList.Contains(StartPosition) || (StartPosition.Value == null)) && (splitKeyList.Contains(TransferProperty) || (TransferProperty.Value == TransferPropertyEnum.WindowsNoEnum)) && (splitKeyList.Contains(UpdateIndicationBitPosition) || (UpdateIndicationBitPosition.Value == null)) && (splitKeyList.Contains(VariationPoint) || (VariationPoint.Value == null)))
 			{
 				return false;
 			}

@@ -377,13 +377,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				switch (current.Value)
 				{
 					case "MOST-SIGNIFICANT-BYTE-FIRST":
-						this.SelectorFieldByteOrder.Set(ByteOrderEnum.MOST_SIGNIFICANT_BYTE_FIRST);
+						this.SelectorFieldByteOrder.Set(ByteOrderEnum.MostSignificantByteFirst);
 						break;
 					case "MOST-SIGNIFICANT-BYTE-LAST":
-						this.SelectorFieldByteOrder.Set(ByteOrderEnum.MOST_SIGNIFICANT_BYTE_LAST);
+						this.SelectorFieldByteOrder.Set(ByteOrderEnum.MostSignificantByteLast);
 						break;
 					case "OPAQUE":
-						this.SelectorFieldByteOrder.Set(ByteOrderEnum.OPAQUE);
+						this.SelectorFieldByteOrder.Set(ByteOrderEnum.Opaque);
 						break;
 					default:
 						break;
@@ -391,7 +391,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			}
 			else if (clearNonSplits)
 			{
-				this.SelectorFieldByteOrder.Set(ByteOrderEnum._empty_);
+				this.SelectorFieldByteOrder.Set(ByteOrderEnum.Unset);
 			}
 			
 			if ((current = node.Element(node.Name.Namespace + "SELECTOR-FIELD-LENGTH")) != null)
@@ -516,13 +516,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				switch (this.SelectorFieldByteOrder.Value)
 				{
-					case ByteOrderEnum.MOST_SIGNIFICANT_BYTE_FIRST:
+					case ByteOrderEnum.MostSignificantByteFirst:
 						writer.WriteElementString("SELECTOR-FIELD-BYTE-ORDER", "MOST-SIGNIFICANT-BYTE-FIRST");
 						break;
-					case ByteOrderEnum.MOST_SIGNIFICANT_BYTE_LAST:
+					case ByteOrderEnum.MostSignificantByteLast:
 						writer.WriteElementString("SELECTOR-FIELD-BYTE-ORDER", "MOST-SIGNIFICANT-BYTE-LAST");
 						break;
-					case ByteOrderEnum.OPAQUE:
+					case ByteOrderEnum.Opaque:
 						writer.WriteElementString("SELECTOR-FIELD-BYTE-ORDER", "OPAQUE");
 						break;
 					default:
@@ -617,7 +617,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			base.InternalDeleteNonSplitProperties(splitKeyList);
 			if (!splitKeyList.Contains(this.SelectorFieldByteOrder))
 			{
-				this.SelectorFieldByteOrder.Set(ByteOrderEnum._empty_);
+				this.SelectorFieldByteOrder.Set(ByteOrderEnum.Unset);
 			}
 			
 			if (!splitKeyList.Contains(this.SelectorFieldLength))
@@ -694,7 +694,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				return true;
 			}
 			
-			if (!splitKeyList.Contains(this.SelectorFieldByteOrder) && (this.SelectorFieldByteOrder.Value != ByteOrderEnum._empty_))
+			if (!splitKeyList.Contains(this.SelectorFieldByteOrder) && (this.SelectorFieldByteOrder.Value != ByteOrderEnum.Unset))
 			{
 				return true;
 			}

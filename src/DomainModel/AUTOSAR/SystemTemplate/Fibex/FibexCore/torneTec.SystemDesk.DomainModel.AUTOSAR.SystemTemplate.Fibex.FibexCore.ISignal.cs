@@ -59,22 +59,22 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 /** @remarks property is non derived and has singular multiplicity: DataTypePolicy*/
                 switch (DataTypePolicy.Value)
                 {
-                    case DataTypePolicyEnum.DdsService:
+                    case DataTypePolicyEnum.ddsKbService:
                         writer.WriteElementString("DATA-TYPE-POLICY", "DDS-SERVICE");
                         break;
-                    case DataTypePolicyEnum.DdsSignal:
+                    case DataTypePolicyEnum.ddsKbSignal:
                         writer.WriteElementString("DATA-TYPE-POLICY", "DDS-SIGNAL");
                         break;
-                    case DataTypePolicyEnum.Legacy:
+                    case DataTypePolicyEnum.legacy:
                         writer.WriteElementString("DATA-TYPE-POLICY", "LEGACY");
                         break;
-                    case DataTypePolicyEnum.NetworkRepresentationFromComSpec:
+                    case DataTypePolicyEnum.networkRepresentationFromComSpec:
                         writer.WriteElementString("DATA-TYPE-POLICY", "NETWORK-REPRESENTATION-FROM-COM-SPEC");
                         break;
-                    case DataTypePolicyEnum.Override:
+                    case DataTypePolicyEnum.@override:
                         writer.WriteElementString("DATA-TYPE-POLICY", "OVERRIDE");
                         break;
-                    case DataTypePolicyEnum.TransformingISignal:
+                    case DataTypePolicyEnum.transformingISignal:
                         writer.WriteElementString("DATA-TYPE-POLICY", "TRANSFORMING-I-SIGNAL");
                         break;
                 }
@@ -94,10 +94,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 /** @remarks property is non derived and has singular multiplicity: ISignalType*/
                 switch (ISignalType.Value)
                 {
-                    case CoreCommunication.ISignalTypeEnum.Array:
+                    case CoreCommunication.ISignalTypeEnum.array:
                         writer.WriteElementString("I-SIGNAL-TYPE", "ARRAY");
                         break;
-                    case CoreCommunication.ISignalTypeEnum.Primitive:
+                    case CoreCommunication.ISignalTypeEnum.primitive:
                         writer.WriteElementString("I-SIGNAL-TYPE", "PRIMITIVE");
                         break;
                 }

@@ -206,22 +206,22 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 						        switch (crcValidatedXml.Value)
 						        {
 						            case "CRC-IGNORED":
-						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CRC_IGNORED);
+						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcIgnored);
 						                break;
 						            case "CRC-NOT-VALIDATED":
-						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CRC_NOT_VALIDATED);
+						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcNotValidated);
 						                break;
 						            case "CRC-OPTIONAL":
-						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CRC_OPTIONAL);
+						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcOptional);
 						                break;
 						            case "CRC-VALIDATED":
-						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CRC_VALIDATED);
+						                CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcValidated);
 						                break;
 						        }
 						    }
 						    else if (clearNonSplits)
 						    {
-						        CrcValidated.Set(GlobalTimeCrcValidationEnum.Empty);
+						        CrcValidated.Set(GlobalTimeCrcValidationEnum.Unspecified);
 						    }
 						    if (node.Element(node.Name.Namespace + "SEQUENCE-COUNTER-JUMP-WIDTH") is var sequenceCounterJumpWidthXml && sequenceCounterJumpWidthXml != null)
 						    {
@@ -246,16 +246,16 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 						    {
 						        switch (CrcValidated.Value)
 						        {
-						            case GlobalTimeCrcValidationEnum.CRC_IGNORED:
+						            case GlobalTimeCrcValidationEnum.CrcIgnored:
 						                writer.WriteElementString("CRC-VALIDATED", "CRC-IGNORED");
 						                break;
-						            case GlobalTimeCrcValidationEnum.CRC_NOT_VALIDATED:
+						            case GlobalTimeCrcValidationEnum.CrcNotValidated:
 						                writer.WriteElementString("CRC-VALIDATED", "CRC-NOT-VALIDATED");
 						                break;
-						            case GlobalTimeCrcValidationEnum.CRC_OPTIONAL:
+						            case GlobalTimeCrcValidationEnum.CrcOptional:
 						                writer.WriteElementString("CRC-VALIDATED", "CRC-OPTIONAL");
 						                break;
-						            case GlobalTimeCrcValidationEnum.CRC_VALIDATED:
+						            case GlobalTimeCrcValidationEnum.CrcValidated:
 						                writer.WriteElementString("CRC-VALIDATED", "CRC-VALIDATED");
 						                break;
 						        }
@@ -288,7 +288,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 						    base.InternalDeleteNonSplitProperties(splitKeyList);
 						    if (!splitKeyList.Contains(CrcValidated))
 						    {
-						        CrcValidated.Set(GlobalTimeCrcValidationEnum.Empty);
+						        CrcValidated.Set(GlobalTimeCrcValidationEnum.Unspecified);
 						    }
 						    if (!splitKeyList.Contains(SequenceCounterJumpWidth))
 						    {
@@ -340,7 +340,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 						    else
 						    {
 						        if (splitKeyList.Contains(CrcValidated)
-						            || CrcValidated.Value == GlobalTimeCrcValidationEnum.Empty)
+						            || CrcValidated.Value == GlobalTimeCrcValidationEnum.Unspecified)
 						        {
 						            if (!splitKeyList.Contains(SequenceCounterJumpWidth))
 						            {

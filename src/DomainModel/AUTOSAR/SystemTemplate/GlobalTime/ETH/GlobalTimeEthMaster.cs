@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
             }
             else if (clearNonSplits)
             {
-                this.CrcSecured.Set(GlobalTimeCrcSupportEnum.NonSplitDefaultValue);
+                this.CrcSecured.Set(GlobalTimeCrcSupportEnum.Undefined);
             }
 
             if ((childNode = node.Element(node.Name.Namespace + "HOLD-OVER-TIME")) != null)
@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
 
             if (!splitKeyList.Contains(this.CrcSecured))
             {
-                this.CrcSecured.Set(GlobalTimeCrcSupportEnum.NonSplitDefaultValue);
+                this.CrcSecured.Set(GlobalTimeCrcSupportEnum.Undefined);
             }
 
             if (!splitKeyList.Contains(this.HoldOverTime))
@@ -351,7 +351,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
                 return true;
             }
 
-            if ((!splitKeyList.Contains(this.CrcSecured) && this.CrcSecured.Value != GlobalTimeCrcSupportEnum.NonSplitDefaultValue) || (!splitKeyList.Contains(this.HoldOverTime) && this.HoldOverTime.Value.HasValue) || (!splitKeyList.Contains(this.SubTlvConfig) && this.SubTlvConfig.Value != null))
+            if ((!splitKeyList.Contains(this.CrcSecured) && this.CrcSecured.Value != GlobalTimeCrcSupportEnum.Undefined) || (!splitKeyList.Contains(this.HoldOverTime) && this.HoldOverTime.Value.HasValue) || (!splitKeyList.Contains(this.SubTlvConfig) && this.SubTlvConfig.Value != null))
             {
 
                 return true;

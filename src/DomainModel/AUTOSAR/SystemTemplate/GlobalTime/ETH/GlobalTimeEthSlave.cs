@@ -107,16 +107,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
 				switch (childNode.Value)
 				{
 					case "CRC-IGNORED":
-						CrcValidated.Set(GlobalTimeCrcValidationEnum.IGNORED);
+						CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcIgnored);
 						break;
 					case "CRC-NOT-VALIDATED":
-						CrcValidated.Set(GlobalTimeCrcValidationEnum.NOT_VALIDATED);
+						CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcNotValidated);
 						break;
 					case "CRC-OPTIONAL":
-						CrcValidated.Set(GlobalTimeCrcValidationEnum.OPTIONAL);
+						CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcOptional);
 						break;
 					case "CRC-VALIDATED":
-						CrcValidated.Set(GlobalTimeCrcValidationEnum.VALIDATED);
+						CrcValidated.Set(GlobalTimeCrcValidationEnum.CrcValidated);
 						break;
 				}
 			}
@@ -141,16 +141,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
 
 				switch (this.CrcValidated.Value)
 				{
-					case GlobalTimeCrcValidationEnum.IGNORED:
+					case GlobalTimeCrcValidationEnum.CrcIgnored:
 						writer.WriteElementString("CRC-VALIDATED", "CRC-IGNORED");
 						break;
-					case GlobalTimeCrcValidationEnum.NOT_VALIDATED:
+					case GlobalTimeCrcValidationEnum.CrcNotValidated:
 						writer.WriteElementString("CRC-VALIDATED", "CRC-NOT-VALIDATED");
 						break;
-					case GlobalTimeCrcValidationEnum.OPTIONAL:
+					case GlobalTimeCrcValidationEnum.CrcOptional:
 						writer.WriteElementString("CRC-VALIDATED", "CRC-OPTIONAL");
 						break;
-					case GlobalTimeCrcValidationEnum.VALIDATED:
+					case GlobalTimeCrcValidationEnum.CrcValidated:
 						writer.WriteElementString("CRC-VALIDATED", "CRC-VALIDATED");
 						break;
 				}

@@ -132,7 +132,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.FR
                 }
                 else if (clearNonSplits)
                 {
-                    this.CrcSecured.Set(GlobalTimeCrcSupportEnum.undefined);
+                    this.CrcSecured.Set(GlobalTimeCrcSupportEnum.Undefined);
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.FR
             {
                 if ((!splitKeyList.Contains(this.CrcSecured)))
                 {
-                    this.CrcSecured.Set(GlobalTimeCrcSupportEnum.undefined);
+                    this.CrcSecured.Set(GlobalTimeCrcSupportEnum.Undefined);
                 }
             }
         }

@@ -283,16 +283,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 switch (childNode.Value)
                 {
                     case "IN":
-            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.IN);
+            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.In);
                         break;
                     case "OUT":
-            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.OUT);
+            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.Out);
                         break;
                 }
             }
             else if (clearNonSplits)
             {
-            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.nullValue);
+            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.Unspecified);
             }
             childNode = node.Element(node.Name.Namespace + "DESTINATION-MAC-ADDRESS");
             if ((childNode != null))
@@ -362,10 +362,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
             switch (this.CommunicationDirection.Value)
             {
-                case CommunicationDirectionTypeEnum.IN:
+                case CommunicationDirectionTypeEnum.In:
                     writer.WriteElementString("COMMUNICATION-DIRECTION", "IN");
                     break;
-                case CommunicationDirectionTypeEnum.OUT:
+                case CommunicationDirectionTypeEnum.Out:
                     writer.WriteElementString("COMMUNICATION-DIRECTION", "OUT");
                     break;
             }
@@ -410,7 +410,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(this.CommunicationDirection))
             {
-            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.nullValue);
+            this.CommunicationDirection.Set(CommunicationDirectionTypeEnum.Unspecified);
             }
             if (!splitKeyList.Contains(this.DestinationMacAddress))
             {
@@ -466,7 +466,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
         protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
         {
             if (base.HasNonSplits(splitKeyList)) return true;
-            if ((splitKeyList.Contains(this.CommunicationDirection) || this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.nullValue))
+            if ((splitKeyList.Contains(this.CommunicationDirection) || this.CommunicationDirection.Value == CommunicationDirectionTypeEnum.Unspecified))
             {
             if ((splitKeyList.Contains(this.DestinationMacAddress) || this.DestinationMacAddress.Value == null))
             {

@@ -232,7 +232,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             }
             else if (clearNonSplits)
             {
-                this.PduCollectionSemantics.Set(PduCollectionSemanticsEnum.__NOTINITIALIZED__);
+                this.PduCollectionSemantics.Set(PduCollectionSemanticsEnum.NOT_SET);
             }
             if ((child = node.Element(node.Name.Namespace + "PDU-COLLECTION-TRIGGER")) != null)
             {
@@ -248,7 +248,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             }
             else if (clearNonSplits)
             {
-                this.PduCollectionTrigger.Set(PduCollectionTriggerEnum.__NOTINITIALIZED__);
+                this.PduCollectionTrigger.Set(PduCollectionTriggerEnum.NOT_SET);
             }
             if ((child = node.Element(node.Name.Namespace + "PDU-TRIGGERING-REF")) != null)
             {
@@ -515,8 +515,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             base.InternalDeleteNonSplitProperties(splitKeyList);
             if (!splitKeyList.Contains(HeaderId)) { HeaderId.Set(null); }
             if (!splitKeyList.Contains(PduCollectionPduTimeout)) { PduCollectionPduTimeout.Set(null); }
-            if (!splitKeyList.Contains(PduCollectionSemantics)) { PduCollectionSemantics.Set(PduCollectionSemanticsEnum.__NOTINITIALIZED__); }
-            if (!splitKeyList.Contains(PduCollectionTrigger)) { PduCollectionTrigger.Set(PduCollectionTriggerEnum.__NOTINITIALIZED__); }
+            if (!splitKeyList.Contains(PduCollectionSemantics)) { PduCollectionSemantics.Set(PduCollectionSemanticsEnum.NOT_SET); }
+            if (!splitKeyList.Contains(PduCollectionTrigger)) { PduCollectionTrigger.Set(PduCollectionTriggerEnum.NOT_SET); }
             if (!splitKeyList.Contains(PduTriggeringRef)) { PduTriggeringRef.Clear(); }
 
         }
@@ -565,11 +565,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                 return true;
             }
-            if (!splitKeyList.Contains(PduCollectionSemantics) && this.PduCollectionSemantics.Value != PduCollectionSemanticsEnum.__NOTINITIALIZED__)
+            if (!splitKeyList.Contains(PduCollectionSemantics) && this.PduCollectionSemantics.Value != PduCollectionSemanticsEnum.NOT_SET)
             {
                 return true;
             }
-            if (!splitKeyList.Contains(PduCollectionTrigger) && this.PduCollectionTrigger.Value != PduCollectionTriggerEnum.__NOTINITIALIZED__)
+            if (!splitKeyList.Contains(PduCollectionTrigger) && this.PduCollectionTrigger.Value != PduCollectionTriggerEnum.NOT_SET)
             {
                 return true;
             }

@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
         }
       }
       else if (clearNonSplits)
-        CollectionTrigger.Set(PduCollectionTriggerEnum.None);
+        CollectionTrigger.Set(PduCollectionTriggerEnum.NOT_SET);
       #endregion
 
       #region VariationPoint
@@ -600,7 +600,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
       base.InternalDeleteNonSplitProperties(splitKeyList);
       if (!splitKeyList.Contains( this.CollectionTrigger))
       {
-        this.CollectionTrigger.Set(PduCollectionTriggerEnum.None);
+        this.CollectionTrigger.Set(PduCollectionTriggerEnum.NOT_SET);
       }
       if (!splitKeyList.Contains( this.VariationPoint))
       {
@@ -643,7 +643,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
       if (base.HasNonSplits(splitKeyList))
         return true;
       #region CollectionTrigger
-      if (!splitKeyList.Contains(this.CollectionTrigger) && this.CollectionTrigger.Value != torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.PduCollectionTriggerEnum.None)
+      if (!splitKeyList.Contains(this.CollectionTrigger) && this.CollectionTrigger.Value != torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.PduCollectionTriggerEnum.NOT_SET)
       {
         return true;
       }

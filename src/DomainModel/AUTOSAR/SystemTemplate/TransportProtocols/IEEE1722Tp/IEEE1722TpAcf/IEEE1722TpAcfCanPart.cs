@@ -362,10 +362,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 switch (currentElement.Value)
                 {
                     case "CAN-20":
-                        CanFrameTxBehavior.Set(CanFrameTxBehaviorEnum.CAN20);
+                        CanFrameTxBehavior.Set(CanFrameTxBehaviorEnum.CAN_20);
                         break;
                     case "CAN-FD":
-                        CanFrameTxBehavior.Set(CanFrameTxBehaviorEnum.CANFD);
+                        CanFrameTxBehavior.Set(CanFrameTxBehaviorEnum.CAN_FD);
                         break;
                 }
             } 
@@ -448,10 +448,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             }
             switch (CanFrameTxBehavior.Value)
             {
-                case CanFrameTxBehaviorEnum.CAN20:
+                case CanFrameTxBehaviorEnum.CAN_20:
                     if (writeNonSplits) writer.WriteElementString("CAN-FRAME-TX-BEHAVIOR", "CAN-20");
                     break;
-                case CanFrameTxBehaviorEnum.CANFD:
+                case CanFrameTxBehaviorEnum.CAN_FD:
                     if (writeNonSplits) writer.WriteElementString("CAN-FRAME-TX-BEHAVIOR", "CAN-FD");
                     break;
                 
