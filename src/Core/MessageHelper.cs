@@ -27,8 +27,31 @@ namespace torneTec.SystemDesk.Core
             /// <summary>The linked element; null for a plain text parameter.</summary>
             public IBaseElement Element { get; }
 
-            /// <summary>The text that fills the parameter's placeholder in the message text.</summary>
+            /// <summary>The text given for the parameter (for an element link, its prefix, e.g. the element's kind).</summary>
             public string Text { get; }
+
+            /// <summary>
+            /// What fills the parameter's placeholder in the message text: the text, followed for a linked element
+            /// by the element's text from <see cref="ElementNameHelper.GetMessageInfos"/> (its path) in quotes.
+            /// </summary>
+            public string DisplayText
+            {
+                get
+                {
+                    string text = Text ?? string.Empty;
+                    if (Element == null)
+                    {
+                        return text;
+                    }
+                    string prefix, elementText;
+                    ElementNameHelper.GetMessageInfos(Element, out prefix, out elementText);
+                    if (string.IsNullOrEmpty(elementText) || elementText == text)
+                    {
+                        return text;
+                    }
+                    return text.Length == 0 ? elementText : text + " '" + elementText + "'";
+                }
+            }
 
             /// <summary>
             /// Creates a parameter shown as the given text, linking to nothing but the given link type.
@@ -48,7 +71,7 @@ namespace torneTec.SystemDesk.Core
 
             public override string ToString()
             {
-                return Text ?? string.Empty;
+                return DisplayText;
             }
         }
     }

@@ -15,8 +15,8 @@ namespace torneTec.SystemDesk.Core
     /// (<c>torneTec.SystemDesk.DomainModel.Properties.Resources</c>): the entry whose key is the domain and
     /// the message number joined by an underscore (see <see cref="ResourceKey"/>, e.g. "Communication_1266").
     /// The message number is unique within its domain, so the key picks exactly one entry. The entry is a
-    /// composite format string whose placeholders {0}, {1}, ... are filled with the parameters' texts in
-    /// the order they were added.
+    /// composite format string whose placeholders {0}, {1}, ... are filled with the parameters' display texts
+    /// (<see cref="MessageHelper.ParameterLinkItem.DisplayText"/>) in the order they were added.
     /// </remarks>
     public class RawMessage
     {
@@ -72,7 +72,7 @@ namespace torneTec.SystemDesk.Core
         {
             get
             {
-                string[] arguments = parameters.Select(p => p.Text ?? string.Empty).ToArray();
+                string[] arguments = parameters.Select(p => p.DisplayText).ToArray();
                 var resources = torneTec.SystemDesk.DomainModel.Properties.Resources.ResourceManager;
                 string format = resources.GetString(ResourceKey, torneTec.SystemDesk.DomainModel.Properties.Resources.Culture);
                 if (format == null)
