@@ -43,7 +43,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.FirewallRuleRefsStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IListDescriptorStatic FirewallRuleRefsStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.FirewallRuleRefs = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.FirewallRuleRefs ?? new ListDescriptorStatic("FirewallRuleRefs");
+        public static IListDescriptorStatic FirewallRuleRefsStatic => EcuInstanceStatic.FirewallRuleRefs = EcuInstanceStatic.FirewallRuleRefs ?? new ListDescriptorStatic("FirewallRuleRefs");
         #endregion // complex attribute FirewallRuleRefs
         #region complex attribute Partitions
 
@@ -64,7 +64,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PartitionsStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IListDescriptorStatic PartitionsStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.Partitions = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.Partitions ?? new ListDescriptorStatic("Partitions");
+        public static IListDescriptorStatic PartitionsStatic => EcuInstanceStatic.Partitions = EcuInstanceStatic.Partitions ?? new ListDescriptorStatic("Partitions");
         #endregion // complex attribute Partitions
         #region primitive attribute PnResetTime
 
@@ -85,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PnResetTimeStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PnResetTimeStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PnResetTime = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PnResetTime ?? new PrimitiveDescriptorStatic("PnResetTime");
+        public static IPrimitiveDescriptorStatic PnResetTimeStatic => EcuInstanceStatic.PnResetTime = EcuInstanceStatic.PnResetTime ?? new PrimitiveDescriptorStatic("PnResetTime");
         #endregion // primitive attribute PnResetTime
         #region primitive attribute PncNmRequest
 
@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncNmRequestStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncNmRequestStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncNmRequest = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncNmRequest ?? new PrimitiveDescriptorStatic("PncNmRequest");
+        public static IPrimitiveDescriptorStatic PncNmRequestStatic => EcuInstanceStatic.PncNmRequest = EcuInstanceStatic.PncNmRequest ?? new PrimitiveDescriptorStatic("PncNmRequest");
         #endregion // primitive attribute PncNmRequest
         #region primitive attribute PncPrepareSleepTimer
 
@@ -127,7 +127,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncPrepareSleepTimerStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncPrepareSleepTimerStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncPrepareSleepTimer = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncPrepareSleepTimer ?? new PrimitiveDescriptorStatic("PncPrepareSleepTimer");
+        public static IPrimitiveDescriptorStatic PncPrepareSleepTimerStatic => EcuInstanceStatic.PncPrepareSleepTimer = EcuInstanceStatic.PncPrepareSleepTimer ?? new PrimitiveDescriptorStatic("PncPrepareSleepTimer");
         #endregion // primitive attribute PncPrepareSleepTimer
         #region primitive attribute PncSynchronousWakeup
 
@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncSynchronousWakeupStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncSynchronousWakeupStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncSynchronousWakeup = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncSynchronousWakeup ?? new PrimitiveDescriptorStatic("PncSynchronousWakeup");
+        public static IPrimitiveDescriptorStatic PncSynchronousWakeupStatic => EcuInstanceStatic.PncSynchronousWakeup = EcuInstanceStatic.PncSynchronousWakeup ?? new PrimitiveDescriptorStatic("PncSynchronousWakeup");
         #endregion // primitive attribute PncSynchronousWakeup
         #region primitive attribute SleepModeSupported
 
@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.SleepModeSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic SleepModeSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.SleepModeSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.SleepModeSupported ?? new PrimitiveDescriptorStatic("SleepModeSupported");
+        public static IPrimitiveDescriptorStatic SleepModeSupportedStatic => EcuInstanceStatic.SleepModeSupported = EcuInstanceStatic.SleepModeSupported ?? new PrimitiveDescriptorStatic("SleepModeSupported");
         #endregion // primitive attribute SleepModeSupported
         #region simple attribute TcpIpIcmpPropsRef
 
@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.TcpIpIcmpPropsRefStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPropertyDescriptorStatic TcpIpIcmpPropsRefStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpIcmpPropsRef = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpIcmpPropsRef ?? new PropertyDescriptorStatic("TcpIpIcmpPropsRef");
+        public static IPropertyDescriptorStatic TcpIpIcmpPropsRefStatic => EcuInstanceStatic.TcpIpIcmpPropsRef = EcuInstanceStatic.TcpIpIcmpPropsRef ?? new PropertyDescriptorStatic("TcpIpIcmpPropsRef");
         #endregion // simple attribute TcpIpIcmpPropsRef
         #region simple attribute TcpIpPropsRef
 
@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.TcpIpPropsRefStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPropertyDescriptorStatic TcpIpPropsRefStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpPropsRef = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpPropsRef ?? new PropertyDescriptorStatic("TcpIpPropsRef");
+        public static IPropertyDescriptorStatic TcpIpPropsRefStatic => EcuInstanceStatic.TcpIpPropsRef = EcuInstanceStatic.TcpIpPropsRef ?? new PropertyDescriptorStatic("TcpIpPropsRef");
         #endregion // simple attribute TcpIpPropsRef
         #region primitive attribute V2XSupported
 
@@ -232,7 +232,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.V2XSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic V2XSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.V2XSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.V2XSupported ?? new PrimitiveDescriptorStatic("V2XSupported");
+        public static IPrimitiveDescriptorStatic V2XSupportedStatic => EcuInstanceStatic.V2XSupported = EcuInstanceStatic.V2XSupported ?? new PrimitiveDescriptorStatic("V2XSupported");
         #endregion // primitive attribute V2XSupported
         #region primitive attribute WakeUpOverBusSupported
 
@@ -253,7 +253,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.WakeUpOverBusSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic WakeUpOverBusSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.WakeUpOverBusSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.WakeUpOverBusSupported ?? new PrimitiveDescriptorStatic("WakeUpOverBusSupported");
+        public static IPrimitiveDescriptorStatic WakeUpOverBusSupportedStatic => EcuInstanceStatic.WakeUpOverBusSupported = EcuInstanceStatic.WakeUpOverBusSupported ?? new PrimitiveDescriptorStatic("WakeUpOverBusSupported");
         #endregion // primitive attribute WakeUpOverBusSupported
 
         /// <inheritdoc />

@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     {
         /// <summary>
         /// Holds the static descriptor information of <see cref="EcuInstance"/>; the class's static properties fill it on first use.
-        /// Nested, as the class's pieces name it <c>EcuInstance.EcuInstanceStatic</c>.
+        /// Nested in the class, whose pieces name it <c>EcuInstance.EcuInstanceStatic</c> or <c>EcuInstanceStatic</c>.
         /// </summary>
         public static class EcuInstanceStatic
         {
