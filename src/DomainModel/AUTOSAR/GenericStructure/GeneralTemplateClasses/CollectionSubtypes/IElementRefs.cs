@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes
 {
     /// <summary>
     /// Marks the elements a collection may refer to in its ELEMENT-REFS.
     /// </summary>
-    public interface IElementRefs
+    public interface IElementRefs : IReferrable
     {
     }
 }

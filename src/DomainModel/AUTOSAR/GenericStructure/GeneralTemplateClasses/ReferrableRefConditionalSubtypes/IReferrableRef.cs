@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes
 {
     /// <summary>
     /// Marks the elements a ReferrableRefConditional may refer to.
     /// </summary>
-    public interface IReferrableRef
+    public interface IReferrableRef : IReferrable
     {
     }
 }

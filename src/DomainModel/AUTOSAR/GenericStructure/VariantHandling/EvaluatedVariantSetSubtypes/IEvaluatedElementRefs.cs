@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes
 {
     /// <summary>
     /// Marks the elements an evaluated variant set may refer to.
     /// </summary>
-    public interface IEvaluatedElementRefs
+    public interface IEvaluatedElementRefs : IReferrable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeGatewaySubtypes
 {
     /// <summary>
-    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeGateway.SlaveRef"/> may refer to.
+    /// Marks the elements (referrables) that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.GlobalTimeGateway.SlaveRef"/> may refer to.
     /// </summary>
-    public interface ISlaveRef
+    public interface ISlaveRef : IReferrable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties.TlvDataIdDefinitionSubtypes
 {
     /// <summary>
-    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties.TlvDataIdDefinition.TlvImplementationDataTypeElementRef"/> may refer to.
+    /// Marks the elements (referrables) that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties.TlvDataIdDefinition.TlvImplementationDataTypeElementRef"/> may refer to.
     /// </summary>
-    public interface ITlvImplementationDataTypeElementRef
+    public interface ITlvImplementationDataTypeElementRef : IReferrable
     {
     }
 }

@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRefSubtypes
 {
     /// <summary>
-    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRef.ContextDataPrototypeRef"/> may refer to.
+    /// Marks the elements (referrables) that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.SomethingInPortInterfaceInstanceRef.DataPrototypeInServiceInterfaceInstanceRef.ContextDataPrototypeRef"/> may refer to.
     /// </summary>
-    public interface IContextDataPrototypeRef
+    public interface IContextDataPrototypeRef : IReferrable
     {
     }
 }

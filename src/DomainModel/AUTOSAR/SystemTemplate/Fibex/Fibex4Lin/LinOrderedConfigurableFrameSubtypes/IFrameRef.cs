@@ -1,9 +1,11 @@
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.LinOrderedConfigurableFrameSubtypes
 {
     /// <summary>
-    /// Marks the elements that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.LinOrderedConfigurableFrame.FrameRef"/> may refer to.
+    /// Marks the elements (referrables) that <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin.LinOrderedConfigurableFrame.FrameRef"/> may refer to.
     /// </summary>
-    public interface IFrameRef
+    public interface IFrameRef : IReferrable
     {
     }
 }
