@@ -1,11 +1,9 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes
 {
     /// <summary>
     /// Marks the elements a collection may refer to in its ELEMENT-REFS.
     /// </summary>
-    public interface IElementRefs : IReferrable
+    public interface IElementRefs
     {
     }
 }

@@ -1,11 +1,9 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes
 {
     /// <summary>
     /// Marks the elements a ReferrableRefConditional may refer to.
     /// </summary>
-    public interface IReferrableRef : IReferrable
+    public interface IReferrableRef
     {
     }
 }

@@ -1,11 +1,9 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes
 {
     /// <summary>
     /// Marks the elements an evaluated variant set may refer to.
     /// </summary>
-    public interface IEvaluatedElementRefs : IReferrable
+    public interface IEvaluatedElementRefs
     {
     }
 }
