@@ -259,7 +259,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
             
             }
             if ( null != (element =  node.Element( node.Name.Namespace + "NODE-NAME"))){
-            this.NodeName.Value = this.Create<J1939NodeName>();
+            if (this.NodeName.Value == null) this.NodeName.SetNew(false);
             this.NodeName.Value.ReadFromXml( element, ref atElement, protocol , true);
             } else if (clearNonSplits){
             if (null != this.NodeName.Value)

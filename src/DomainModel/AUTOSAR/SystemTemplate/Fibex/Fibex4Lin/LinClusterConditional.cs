@@ -13,7 +13,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.BaseTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.GlobalConstraints.GlobalConstraintDetails;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using torneTec.SystemDesk.DomainModel.Communication;
+using Messages = torneTec.SystemDesk.DomainModel.Communication.Messages;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes.Functional;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

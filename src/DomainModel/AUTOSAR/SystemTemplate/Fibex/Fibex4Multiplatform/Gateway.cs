@@ -227,7 +227,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
         /// </summary>
         /// <param name="protocol">The clone protocol used for the copy.</param>
         /// <returns>A deep copy of the current element.</returns>
-        public IGateway DeepCopyForSystemExtract(ref torneTec.SystemDesk.Entities.EntityFoundation.Core.ICloneProtocol protocol)
+        public IGateway DeepCopyForSystemExtract(ref torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ICloneProtocol protocol)
         {
             return DeepCopy<IGateway>(ref protocol, Owner);
         }

@@ -20,8 +20,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using IdentifiableRef = torneTec.SystemDesk.DomainModel.EntityFoundation.Id.IdentifiableRef;
 
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-    [DataContract(IsReference=true)]
-    [ContextID(101, 800, 101)]
     public partial class EcuInstance : FibexElement, IEcuInstance
     {
         #region complex attribute FirewallRuleRefs

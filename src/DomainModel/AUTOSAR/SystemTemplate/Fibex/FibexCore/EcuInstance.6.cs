@@ -42,7 +42,6 @@ using torneTec.SystemDesk.DomainModel.InterfaceLayer.Images;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
-	[DataContract(IsReference = true)] [ContextID(ProjectContext.Autosar3_2, 800, ProjectContext.Autosar3_2)]
 	public partial
 	class EcuInstance : FibexElement, IEcuInstance
 	{

@@ -50,8 +50,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     ///             Context: FibexTop
     ///             Base: ^FibexElement^
     /// </summary>
-    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 800, 101)]
     public partial class EcuInstance : FibexElement, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ISupportsDependencyDeletion, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.IEntityId, IEcuInstance, IFibexElement, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.IUploadableDesignElement, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.IUploadablePackageElement
     {
         /// <summary>
@@ -92,7 +90,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
         [global::System.Runtime.Serialization.DataContractAttribute()]
-        internal class CommControllersDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<ICommunicationController, CommunicationController>, EcuInstanceDescriptors.ICommControllersDescriptor
+        internal partial class CommControllersDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ListDescriptor<ICommunicationController, CommunicationController>, EcuInstanceDescriptors.ICommControllersDescriptor
         {
             /// <summary>
             /// gets all possible types for creation as IEnumerable of ICreationDelegate

@@ -205,12 +205,18 @@ public partial class ISignal : FibexElement, IISignal
         {
             get
             {
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewApplicationAssocMapValueSpecification(out _))); // ApplicationAssocMapValueSpecification
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewApplicationRuleBasedValueSpecification(out _))); // ApplicationRuleBasedValueSpecification
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewApplicationValueSpecification(out _))); // ApplicationValueSpecification
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewArrayValueSpecification(out _))); // ArrayValueSpecification
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewCompositeRuleBasedValueSpecification(out _))); // CompositeRuleBasedValueSpecification
-                yield return this.GetCreateableType(TryGetParamList(() => this.TrySetNewConstantReference(out _))); // ConstantReference
+                yield return new CreationDelegate(typeof(IApplicationAssocMapValueSpecification), () => this.SetNewApplicationAssocMapValueSpecification(false), this.CheckSetNewApplicationAssocMapValueSpecification); // ApplicationAssocMapValueSpecification
+                yield return new CreationDelegate(typeof(IApplicationRuleBasedValueSpecification), () => this.SetNewApplicationRuleBasedValueSpecification(false), this.CheckSetNewApplicationRuleBasedValueSpecification); // ApplicationRuleBasedValueSpecification
+                yield return new CreationDelegate(typeof(IApplicationValueSpecification), () => this.SetNewApplicationValueSpecification(false), this.CheckSetNewApplicationValueSpecification); // ApplicationValueSpecification
+                yield return new CreationDelegate(typeof(IArrayValueSpecification), () => this.SetNewArrayValueSpecification(false), this.CheckSetNewArrayValueSpecification); // ArrayValueSpecification
+                yield return new CreationDelegate(typeof(ICompositeRuleBasedValueSpecification), () => this.SetNewCompositeRuleBasedValueSpecification(false), this.CheckSetNewCompositeRuleBasedValueSpecification); // CompositeRuleBasedValueSpecification
+                yield return new CreationDelegate(typeof(IConstantReference), () => this.SetNewConstantReference(false), this.CheckSetNewConstantReference); // ConstantReference
+                yield return new CreationDelegate(typeof(INotAvailableValueSpecification), () => this.SetNewNotAvailableValueSpecification(false), this.CheckSetNewNotAvailableValueSpecification); // NotAvailableValueSpecification
+                yield return new CreationDelegate(typeof(INumericalRuleBasedValueSpecification), () => this.SetNewNumericalRuleBasedValueSpecification(false), this.CheckSetNewNumericalRuleBasedValueSpecification); // NumericalRuleBasedValueSpecification
+                yield return new CreationDelegate(typeof(INumericalValueSpecification), () => this.SetNewNumericalValueSpecification(false), this.CheckSetNewNumericalValueSpecification); // NumericalValueSpecification
+                yield return new CreationDelegate(typeof(IRecordValueSpecification), () => this.SetNewRecordValueSpecification(false), this.CheckSetNewRecordValueSpecification); // RecordValueSpecification
+                yield return new CreationDelegate(typeof(IReferenceValueSpecification), () => this.SetNewReferenceValueSpecification(false), this.CheckSetNewReferenceValueSpecification); // ReferenceValueSpecification
+                yield return new CreationDelegate(typeof(ITextValueSpecification), () => this.SetNewTextValueSpecification(false), this.CheckSetNewTextValueSpecification); // TextValueSpecification
             }
         }
 

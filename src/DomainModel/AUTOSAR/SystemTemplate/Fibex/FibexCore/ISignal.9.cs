@@ -83,8 +83,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 {
                     yield break;
                 }
-                // The parts from qi() come first, before the signal's own children.
-                foreach (ISplittable splittable in this.qi())
+                // The base class's splittables come first, before the signal's own children.
+                foreach (ISplittable splittable in base.GetSplittables())
                 {
                     yield return splittable;
                 }

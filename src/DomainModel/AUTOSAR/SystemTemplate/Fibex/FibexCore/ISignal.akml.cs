@@ -63,47 +63,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         /// <summary>
         /// Provides type-safe access to the descriptor of the associated property.
         /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-        [global::System.Runtime.Serialization.DataContractAttribute()]
         internal partial class TimeoutSubstitutionValueDescriptor : torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.PropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IValueSpecification, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ValueSpecification>, ISignalDescriptors.ITimeoutSubstitutionValueDescriptor
         {
-            /// <summary>
-            /// Returns a list of all entity types the attribute may hold.
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("AR", "")]
-            public override global::System.Collections.Generic.IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ICreationDelegate> CreateableTypes
-            {
-                get
-                {
-                    // The getter is an iterator, so nothing here runs until a caller enumerates
-                    // it, and every enumeration builds a fresh set of delegates. There are eleven
-                    // entries, one per value specification kind this property accepts. The
-                    // delegates call the creation methods on the owning ISignal, not on this
-                    // descriptor, so the owner must expose a matching SetNew method for each kind
-                    // listed. Every delegate passes false for configure and ignores the descriptor
-                    // and parameters arguments.
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes.IApplicationAssocMapValueSpecification>((owner, descriptor, parameters) => owner.SetNewApplicationAssocMapValueSpecification(false));
-                    // A new kind added to this list also needs a SetNew method on ISignal, plus a
-                    // TrySetNew, SetNew and CheckSetNew group in this descriptor, so that all
-                    // three stay in step.
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IApplicationRuleBasedValueSpecification>((owner, descriptor, parameters) => owner.SetNewApplicationRuleBasedValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IApplicationValueSpecification>((owner, descriptor, parameters) => owner.SetNewApplicationValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IArrayValueSpecification>((owner, descriptor, parameters) => owner.SetNewArrayValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ICompositeRuleBasedValueSpecification>((owner, descriptor, parameters) => owner.SetNewCompositeRuleBasedValueSpecification(false));
-                    // A constant reference is offered next to the inline value kinds, so the
-                    // timeout value can be given either inline or through a reference.
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IConstantReference>((owner, descriptor, parameters) => owner.SetNewConstantReference(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INotAvailableValueSpecification>((owner, descriptor, parameters) => owner.SetNewNotAvailableValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalRuleBasedValueSpecification>((owner, descriptor, parameters) => owner.SetNewNumericalRuleBasedValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalValueSpecification>((owner, descriptor, parameters) => owner.SetNewNumericalValueSpecification(false));
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IRecordValueSpecification>((owner, descriptor, parameters) => owner.SetNewRecordValueSpecification(false));
-                    // This is the last entry; the list is finite and holds no duplicates, so a
-                    // consumer that stops early simply creates no delegates for the remaining
-                    // kinds.
-                    yield return new PropertyCreationDelegate<ISignal, TimeoutSubstitutionValueDescriptor, torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IReferenceValueSpecification>((owner, descriptor, parameters) => owner.SetNewReferenceValueSpecification(false));
-                }
-            }
-
             /// <summary>
             /// Creates a new <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes.IApplicationAssocMapValueSpecification" />
             /// and assigns it to the attribute.
