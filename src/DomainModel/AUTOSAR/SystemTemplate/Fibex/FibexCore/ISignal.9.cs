@@ -28,45 +28,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     
     public partial class ISignal : FibexElement, IISignal
     {
-        #region Descriptors
-        internal partial class TransformationISignalPropssDescriptor : ListDescriptor<ITransformationISignalProps, TransformationISignalProps>, ISignalDescriptors.ITransformationISignalPropssDescriptor
-        {
-            #region Properties
-            /// <summary>
-            /// List of available types to choose.
-            /// </summary>
-            /// <value>List of available types to choose.</value>
-            public IEnumerable<ICreationDelegate> CreationDelegates
-            {
-                // The three creatable kinds are offered in a fixed order. Each entry pairs the
-                // interface type shown to the user, a factory that adds a new item to the owning
-                // signal, and a check that decides whether that add is allowed at the moment.
-                get
-                {
-                    // The factory runs only when the entry is chosen, so merely listing the
-                    // options adds nothing to the owner. Each call of the factory adds another
-                    // item.
-                    yield return new CreationDelegate(typeof(IEndToEndTransformationISignalProps), () =>
-                    {
-                        return Owner.AddNewEndToEndTransformationISignalProps();
-                    },
-                    CheckAddNewEndToEndTransformationISignalProps);
-                    yield return new CreationDelegate(typeof(ISOMEIPTransformationISignalProps), () =>
-                    {
-                        return Owner.AddNewSOMEIPTransformationISignalProps();
-                    },
-                    CheckAddNewSOMEIPTransformationISignalProps);
-                    yield return new CreationDelegate(typeof(IUserDefinedTransformationISignalProps), () =>
-                    {
-                        return Owner.AddNewUserDefinedTransformationISignalProps();
-                    },
-                    CheckAddNewUserDefinedTransformationISignalProps);
-                }
-            }
-            #endregion
-        }
-        #endregion
-
         #region Splitting
         /// <summary>
         /// Lists this signal's parts that can be split across project files, in a fixed order.
