@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes
+{
+    /// <summary>
+    /// Marks the classes whose instances a software cluster design (REQUIRED-FIBEX-ELEMENT-REF) may refer to.
+    /// </summary>
+    public interface IRequiredFibexElementRefs
+    {
+    }
+}

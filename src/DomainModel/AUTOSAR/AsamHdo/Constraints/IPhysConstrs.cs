@@ -1,0 +1,27 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Units;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints
+{
+    /// <summary>
+    /// The limits of the physical value (PHYS-CONSTRS).
+    /// </summary>
+    public interface IPhysConstrs : IARObject
+    {
+        /// <summary>The lower limit.</summary>
+        IPrimitiveDescriptor<double?> LowerLimit { get; }
+
+        /// <summary>The lower limit.</summary>
+        IPrimitiveDescriptor<IntervalTypeEnum> LowerLimitIntervalType { get; }
+
+        /// <summary>The upper limit.</summary>
+        IPrimitiveDescriptor<double?> UpperLimit { get; }
+
+        /// <summary>The upper limit.</summary>
+        IPrimitiveDescriptor<IntervalTypeEnum> UpperLimitIntervalType { get; }
+
+        /// <summary>The unit of the limits.</summary>
+        IARPropertyDescriptor<IUnit> UnitRef { get; }
+    }
+}

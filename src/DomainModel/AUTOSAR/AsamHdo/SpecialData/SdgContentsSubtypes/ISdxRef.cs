@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes
+{
+    /// <summary>
+    /// Marks the classes whose instances special data (SDX-REF) may refer to.
+    /// </summary>
+    public interface ISdxRef
+    {
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Linq;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
+{
+    /// <summary>
+    /// A value that is a reference to a data prototype (REFERENCE-VALUE-SPECIFICATION).
+    /// </summary>
+    [DataContract(IsReference = true)]
+    public class ReferenceValueSpecification : ValueSpecification, IReferenceValueSpecification
+    {
+        /// <summary>
+        /// Constructs a new instance
+        /// </summary>
+        /// <param name="owner">The owner of the new instance</param>
+        [GeneratedCode("AR", "")]
+        public ReferenceValueSpecification(BaseElement owner) : base(owner)
+        {
+        }
+
+        /// <summary>
+        /// Copy protected constructor
+        /// </summary>
+        /// <param name="source">The source element for the copy</param>
+        /// <param name="newOwner">The new owner of the element (or null)</param>
+        /// <param name="copyProtocol">The copy protocol</param>
+        [GeneratedCode("AR", "")]
+        protected ReferenceValueSpecification(ReferenceValueSpecification source, IBaseElement newOwner, ICopyProtocol copyProtocol) : base(source, newOwner, copyProtocol)
+        {
+        }
+
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
+        private ARPropertyDescriptor<IIdentifiable> referenceValueRefDescriptor;
+
+        /// <summary>
+        /// The data prototype.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public IARPropertyDescriptor<IIdentifiable> ReferenceValueRef
+        {
+            get
+            {
+                referenceValueRefDescriptor = referenceValueRefDescriptor ?? new ARPropertyDescriptor<IIdentifiable>();
+                if (!referenceValueRefDescriptor.IsInitialized)
+                {
+                    referenceValueRefDescriptor.Initialize(this, ReferenceValueRefStatic, true);
+                }
+                return referenceValueRefDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// The static instance of the property descriptor
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public static IPropertyDescriptorStatic ReferenceValueRefStatic
+        {
+            get
+            {
+                return ReferenceValueSpecificationStatic.ReferenceValueRef ?? (ReferenceValueSpecificationStatic.ReferenceValueRef = new PropertyDescriptorStatic("ReferenceValueRef"));
+            }
+        }
+
+        /// <summary>
+        /// Creates a new element of this type which is used for a copy.
+        /// </summary>
+        [GeneratedCode("AR", "")]
+        public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+        {
+            return new ReferenceValueSpecification(this, newOwner, copyProtocol);
+        }
+
+        /// <summary>
+        /// Reads the contents of this class from an XML element; the base classes read theirs first.
+        /// </summary>
+        public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
+        {
+            base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+            XElement element;
+            if ((element = node.Element(node.Name.Namespace + "REFERENCE-VALUE-REF")) != null)
+            {
+                ReferenceValueRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out string referenceValueRefPath, out string referenceValueRefDest, out uint? referenceValueRefIndex, out string referenceValueRefText), referenceValueRefPath, referenceValueRefDest, referenceValueRefIndex, referenceValueRefText);
+            }
+            else if (clearNonSplits)
+            {
+                ReferenceValueRef.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Writes the content of this class to XML (the caller writes the element's own tag).
+        /// </summary>
+        [GeneratedCode("ARXML", "")]
+        public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        {
+            base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
+            if (!string.IsNullOrEmpty(ReferenceValueRef.AUTOSARReference.ExportInformation.Path) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(ReferenceValueRef))))
+            {
+                XmlReaderHelper.WriteObjectReference(writer, ReferenceValueRef.AUTOSARReference, "REFERENCE-VALUE-REF");
+            }
+        }
+
+        /// <summary>
+        /// Clears the properties which are not split.
+        /// </summary>
+        protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            base.InternalDeleteNonSplitProperties(splitKeyList);
+            if (!splitKeyList.Contains(ReferenceValueRef))
+            {
+                ReferenceValueRef.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Looks whether the read element contains non-split children.
+        /// </summary>
+        protected override bool HasNonSplits(XElement node, HashSet<string> splitKeyList)
+        {
+            if (base.HasNonSplits(node, splitKeyList))
+            {
+                return true;
+            }
+            if (!splitKeyList.Contains("REFERENCE-VALUE-REF") && node.Element(node.Name.Namespace + "REFERENCE-VALUE-REF") != null)
+            {
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Looks whether this element holds non-split values.
+        /// </summary>
+        protected override bool HasNonSplits(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            if (base.HasNonSplits(splitKeyList))
+            {
+                return true;
+            }
+            if (!splitKeyList.Contains(ReferenceValueRef) && (!string.IsNullOrEmpty(ReferenceValueRef.AUTOSARReference.ExportInformation.Path)))
+            {
+                return true;
+            }
+            return false;
+        }
+    }
+}

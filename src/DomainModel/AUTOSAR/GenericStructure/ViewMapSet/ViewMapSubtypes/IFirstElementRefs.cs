@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes
+{
+    /// <summary>
+    /// Marks the classes whose instances a view map (FIRST-ELEMENT-REF) may refer to.
+    /// </summary>
+    public interface IFirstElementRefs
+    {
+    }
+}
