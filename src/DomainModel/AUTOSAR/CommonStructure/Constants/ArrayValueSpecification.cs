@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
@@ -89,7 +90,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
         {
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement element;
-            ReadValueSpecifications(Elements, this, node.Element(node.Name.Namespace + "ELEMENTS"), ref atElement, protocol, clearNonSplits);
+            ReadValueSpecifications((ListDescriptor<IValueSpecification, ValueSpecification>)Elements, this, node.Element(node.Name.Namespace + "ELEMENTS"), ref atElement, protocol, clearNonSplits);
         }
 
         /// <summary>

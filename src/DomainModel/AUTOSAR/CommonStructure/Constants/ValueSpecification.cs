@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.DataTypes;
@@ -270,7 +271,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
         /// list, in their order. A missing container clears the list when
         /// <paramref name="clearNonSplits"/> is set.
         /// </summary>
-        protected static void ReadValueSpecifications(ICreateableListDescriptor<IValueSpecification> list, BaseElement owner, XElement container, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits)
+        protected static void ReadValueSpecifications(ListDescriptor<IValueSpecification, ValueSpecification> list, BaseElement owner, XElement container, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits)
         {
             if (container == null)
             {
@@ -283,12 +284,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants
             list.Clear();
             foreach (XElement element in container.Elements())
             {
-                ValueSpecification created = CreateByTag(element.Name.LocalName, owner);
-                if (created != null)
+                string tag = element.Name.LocalName;
+                if (!Tags.ContainsValue(tag))
                 {
-                    list.Add(created);
-                    created.ReadFromXml(element, ref atElement, protocol, true);
+                    continue;
                 }
+                IValueSpecification created;
+                BaseElement.EvaluateResultForException(list.TryAddNewGeneric<ValueSpecification, IValueSpecification>(() => CreateByTag(tag, owner), null, out created, false));
+                ((ARObject)created).ReadFromXml(element, ref atElement, protocol, true);
             }
         }
 

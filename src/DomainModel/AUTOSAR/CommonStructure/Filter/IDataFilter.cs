@@ -1,3 +1,5 @@
+using System.Xml;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
@@ -28,5 +30,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Filter
 
         /// <summary>The value compared with by the MASKED-NEW-... filters.</summary>
         IPrimitiveDescriptor<long?> X { get; }
+
+        /// <summary>Writes the content to XML with no split key list.</summary>
+        void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits);
     }
 }

@@ -131,6 +131,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements
         }
 
         /// <summary>
+        /// Writes the content of this class to XML with no split key list (all properties when
+        /// <paramref name="writeNonSplits"/> is set).
+        /// </summary>
+        public void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits)
+        {
+            WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+        }
+
+        /// <summary>
         /// Clears the properties which are not split.
         /// </summary>
         protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
