@@ -16,7 +16,10 @@ namespace torneTec.SystemDesk.DomainModel.Utility.SwDataDefProps
     public static class SwDataDefPropsMultiplicityChecks
     {
         /// <summary>The number of the message that reports a count outside a multiplicity.</summary>
-        public const int MultiplicityViolationMessageNumber = 1685;
+        public const int MultiplicityViolationMessageNumber = 1;
+
+        /// <summary>The message domain of the multiplicity checks; the text is the resource entry "DataDictionary_1".</summary>
+        public const string MessageDomain = "DataDictionary";
 
         private delegate bool MultiplicityCheck(out RawMessage message, IHasSwDataDefProps element);
 
@@ -434,7 +437,7 @@ namespace torneTec.SystemDesk.DomainModel.Utility.SwDataDefProps
         /// </summary>
         private static RawMessage CreateMessage(IBaseElement element, string propertyName, long count, SwDataDefPropsMultiplicity multiplicity)
         {
-            RawMessage message = RawMessage.CreateMessage("Communication", 101, 800, MultiplicityViolationMessageNumber, Severity.Warning, DialogFormat.Message, null);
+            RawMessage message = RawMessage.CreateMessage(MessageDomain, 101, 800, MultiplicityViolationMessageNumber, Severity.Warning, DialogFormat.Message, null);
             if (element != null)
             {
                 string messagePrefix, messageText;
