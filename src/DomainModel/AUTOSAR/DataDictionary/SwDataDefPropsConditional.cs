@@ -446,7 +446,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public bool HasUniqueAutosarProjectFile()
         {
-            return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
         }
 
         /// <inheritdoc/>

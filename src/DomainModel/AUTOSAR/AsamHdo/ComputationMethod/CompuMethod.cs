@@ -366,69 +366,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod
         }
 
         /// <summary>
-        /// Adds the split key descriptors (short name and variation point).
-        /// </summary>
-        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
-        {
-            splitKeyList.Add(ShortName);
-            splitKeyList.Add(VariationPoint);
-        }
-
-        /// <summary>
-        /// Reads the split key (short name and short label of the variation point) from an XML node.
-        /// </summary>
-        public static string ParseSplitKey(ARObject owner, XElement node)
-        {
-            string result = string.Empty;
-            string shortName = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-            if (!string.IsNullOrEmpty(shortName))
-            {
-                result = shortName;
-            }
-            string shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-            if (!string.IsNullOrEmpty(shortLabel))
-            {
-                result += "," + shortLabel;
-            }
-            return result;
-        }
-
-        /// <summary>
-        /// The split key of this element (short name and short label of the variation point).
-        /// </summary>
-        public override string SplitKey()
-        {
-            string result = string.Empty;
-            string shortName = ShortName.Value;
-            if (!string.IsNullOrEmpty(shortName))
-            {
-                result = shortName;
-            }
-            string shortLabel = ((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value?.ShortLabel.Value;
-            if (!string.IsNullOrEmpty(shortLabel))
-            {
-                result += "," + shortLabel;
-            }
-            return result;
-        }
-
-        protected override void DeleteNonSplitPropertiesSpecialHandling()
-        {
-            base.DeleteNonSplitPropertiesSpecialHandling();
-            ((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value)?.DeleteNonSplitProperties();
-        }
-
-        protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
-        {
-            var result = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
-            if (((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
-            {
-                result.Add(((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value.ShortLabel);
-            }
-            return result;
-        }
-
-        /// <summary>
         /// Converts a physical value into the internal value. IDENTICAL returns the value itself; otherwise
         /// the physical-to-internal computation is used, or else a linear internal-to-physical computation
         /// is inverted.

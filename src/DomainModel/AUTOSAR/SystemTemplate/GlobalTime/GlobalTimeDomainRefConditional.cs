@@ -467,7 +467,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		public bool HasUniqueAutosarProjectFile()
 		{
-			return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+			return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
 		}
 
 		/// <inheritdoc/>

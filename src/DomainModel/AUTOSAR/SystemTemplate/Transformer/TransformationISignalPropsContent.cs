@@ -584,7 +584,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public bool HasUniqueAutosarProjectFile()
         {
-            return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
         }
         /// <summary>
         /// Tests whether this instance belongs to a certain AutosarProjectFile.

@@ -1075,7 +1075,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public bool HasUniqueAutosarProjectFile()
         {
-            return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
         }
 
         /// <summary>

@@ -412,7 +412,7 @@
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
 		public Boolean HasUniqueAutosarProjectFile()
 		{
-			return AutosarProjectFileRefs.HasUniqueAutosarProjectFile();
+			return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
 		}
 
 		[GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
