@@ -6,18 +6,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
 
     /// <summary>
     /// A splittable element whose splits are read and written separately: it records the files it stands in
-    /// (<see cref="AutosarProjectFileRefs"/>), the file holding its non-split properties
-    /// (<see cref="MainSplitCarrierRef"/>) and the file new splits below it go to (<see cref="ActiveSplitCarrierRef"/>).
+    /// (<see cref="AutosarProjectFileRefs"/>) and the file holding its non-split properties
+    /// (<see cref="MainSplitCarrierRef"/>). Most carriers also have an ActiveSplitCarrierRef: the file new splits
+    /// below them go to (see Splittables.GetActiveSplitCarrierRef).
     /// </summary>
     public interface ISplitCarrier : ISplittable
     {
         IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs { get; }
 
-        IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef { get; }
-
         IORPropertyDescriptor<IAutosarProjectFile> MainSplitCarrierRef { get; }
-
-        IReadOnlyPropertyDescriptor<string> ReadableSplitKey { get; }
 
         IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get; }
 

@@ -58,7 +58,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             var carrier = splittable as ISplitCarrier;
             if (carrier != null)
             {
-                IAutosarProjectFile file = carrier.ActiveSplitCarrierRef.Value ?? carrier.MainSplitCarrierRef.Value;
+                IORPropertyDescriptor<IAutosarProjectFile> active = GetActiveSplitCarrierRef(carrier);
+                IAutosarProjectFile file = (active != null ? active.Value : null) ?? carrier.MainSplitCarrierRef.Value;
                 if (file != null)
                 {
                     return file;
@@ -136,9 +137,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 {
                     carrier.MainSplitCarrierRef.Set(target);
                 }
-                if (ReferenceEquals(carrier.ActiveSplitCarrierRef.Value, source))
+                IORPropertyDescriptor<IAutosarProjectFile> active = GetActiveSplitCarrierRef(carrier);
+                if (active != null && ReferenceEquals(active.Value, source))
                 {
-                    carrier.ActiveSplitCarrierRef.Set(target);
+                    active.Set(target);
                 }
             }
             source.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Remove, splittable);
@@ -184,7 +186,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             if (carrier != null)
             {
                 carrier.MainSplitCarrierRef.Set(target);
-                carrier.ActiveSplitCarrierRef.Set(target);
+                IORPropertyDescriptor<IAutosarProjectFile> active = GetActiveSplitCarrierRef(carrier);
+                if (active != null)
+                {
+                    active.Set(target);
+                }
             }
         }
 
@@ -284,6 +290,28 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                 return list.AUTOSARReferences.Any();
             }
             return list.SplittableAutosarReferences.Any(r => r.BelongsToAutosarProjectFile(file));
+        }
+
+        /// <summary>
+        /// The ActiveSplitCarrierRef of <paramref name="carrier"/> (the file new splits below it go to), or null for a
+        /// carrier without one.
+        /// </summary>
+        public static IORPropertyDescriptor<IAutosarProjectFile> GetActiveSplitCarrierRef(ISplitCarrier carrier)
+        {
+            if (carrier == null)
+            {
+                return null;
+            }
+            for (Type type = carrier.GetType(); type != null && type != typeof(object); type = type.BaseType)
+            {
+                System.Reflection.PropertyInfo property = type.GetProperty("ActiveSplitCarrierRef",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (property != null && typeof(IORPropertyDescriptor<IAutosarProjectFile>).IsAssignableFrom(property.PropertyType))
+                {
+                    return (IORPropertyDescriptor<IAutosarProjectFile>)property.GetValue(carrier, null);
+                }
+            }
+            return null;
         }
 
         /// <summary>Assigns an element moved to another owner to the files remembered by <see cref="StoreForMove"/>.</summary>

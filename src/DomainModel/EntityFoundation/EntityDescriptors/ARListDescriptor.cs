@@ -75,7 +75,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         /// Binds the list. <paramref name="checkAdd"/> and <paramref name="checkRemove"/> are asked for each target
         /// added or removed, <paramref name="checkClear"/> before the list is cleared.
         /// </summary>
-        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, bool isMixedContent = false, bool isUnique = false, Func<IMixedContentDescriptor> mixedContent = null, Func<T, ElementCheckResult> checkAdd = null, Func<T, ElementCheckResult> checkRemove = null, Func<ElementCheckResult> checkClear = null)
+        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, bool isMixedContent = false, bool isUnique = false, Func<IMixedContentDescriptor> getMixedContentDescriptor = null, Func<T, ElementCheckResult> checkAdd = null, Func<T, ElementCheckResult> checkRemove = null, Func<ElementCheckResult> checkClear = null)
         {
             InitializeBase(owner, descriptorStatic);
             MustBeSplitable = mustBeSplitable;
@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             IsOrdered = isOrdered;
             IsMixedContent = isMixedContent;
             IsUnique = isUnique;
-            this.mixedContent = mixedContent;
+            this.mixedContent = getMixedContentDescriptor;
             this.checkAdd = checkAdd;
             this.checkRemove = checkRemove;
             this.checkClear = checkClear;

@@ -85,9 +85,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         }
 
         /// <summary>Binds a list without a create function of its own (see <see cref="CreateableTypes"/>).</summary>
-        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> mixedContent = null, Func<ElementCheckResult> checkAddNew = null, Func<I, ElementCheckResult> checkElement = null, Func<ElementCheckResult> checkClear = null)
+        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> getMixedContentDescriptor = null, Func<ElementCheckResult> checkAddNew = null, Func<I, ElementCheckResult> checkElement = null, Func<ElementCheckResult> checkClear = null)
         {
-            Initialize(owner, descriptorStatic, null, mustBeSplitable, min, max, isOrdered, mixedContent, checkAddNew, checkElement, checkClear);
+            Initialize(owner, descriptorStatic, null, mustBeSplitable, min, max, isOrdered, getMixedContentDescriptor, checkAddNew, checkElement, checkClear);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         /// <paramref name="checkAddNew"/> is asked before a child is added, <paramref name="checkElement"/> for each
         /// child added, <paramref name="checkClear"/> before the list is cleared.
         /// </summary>
-        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, Func<C> createFunc, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> mixedContent = null, Func<ElementCheckResult> checkAddNew = null, Func<I, ElementCheckResult> checkElement = null, Func<ElementCheckResult> checkClear = null)
+        public void Initialize(BaseElement owner, IListDescriptorStatic descriptorStatic, Func<C> createFunc, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> getMixedContentDescriptor = null, Func<ElementCheckResult> checkAddNew = null, Func<I, ElementCheckResult> checkElement = null, Func<ElementCheckResult> checkClear = null)
         {
             InitializeBase(owner, descriptorStatic);
             this.createFunc = createFunc;
@@ -103,7 +103,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             MinOccurs = min;
             MaxOccurs = max;
             IsOrdered = isOrdered;
-            this.mixedContent = mixedContent;
+            this.mixedContent = getMixedContentDescriptor;
             this.checkAddNew = checkAddNew;
             this.checkElement = checkElement;
             this.checkClear = checkClear;

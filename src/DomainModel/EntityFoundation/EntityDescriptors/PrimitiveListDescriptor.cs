@@ -50,14 +50,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         /// Binds the list. <paramref name="validate"/> checks each value added, <paramref name="checkAdd"/> is asked
         /// before a value is added, <paramref name="checkClear"/> before Clear.
         /// </summary>
-        public void Initialize(BaseElement owner, IPrimitiveListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> mixedContent = null, Func<T, ElementCheckResult> validate = null, Func<ElementCheckResult> checkAdd = null, Func<ElementCheckResult> checkClear = null)
+        public void Initialize(BaseElement owner, IPrimitiveListDescriptorStatic descriptorStatic, bool mustBeSplitable = true, byte min = 0, byte max = 255, bool isOrdered = false, Func<IMixedContentDescriptor> getMixedContentDescriptor = null, Func<T, ElementCheckResult> validate = null, Func<ElementCheckResult> checkAdd = null, Func<ElementCheckResult> checkClear = null)
         {
             InitializeBase(owner, descriptorStatic);
             MustBeSplitable = mustBeSplitable;
             MinOccurs = min;
             MaxOccurs = max;
             IsOrdered = isOrdered;
-            this.mixedContent = mixedContent;
+            this.mixedContent = getMixedContentDescriptor;
             this.validate = validate;
             this.checkAdd = checkAdd;
             this.checkClear = checkClear;

@@ -5,7 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes
     /// <summary>
     /// Marks a field whose content is computed and neither stored nor copied (e.g. a read-only descriptor).
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
     public sealed class TransientFieldAttribute : Attribute
     {
     }

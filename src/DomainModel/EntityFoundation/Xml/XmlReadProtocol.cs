@@ -66,7 +66,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
                 return true;
             }
             RegisterFile(carrier);
-            carrier.ActiveSplitCarrierRef.Set(AutosarProjectFile);
+            IORPropertyDescriptor<IAutosarProjectFile> active = Splittables.GetActiveSplitCarrierRef(carrier);
+            if (active != null)
+            {
+                active.Set(AutosarProjectFile);
+            }
             var arObject = carrier as ARObject;
             bool hasNonSplits = arObject == null || arObject.HasNonSplitContent(node);
             if (hasNonSplits || carrier.MainSplitCarrierRef.Value == null)

@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
 				{
 					this.dltLogChannelsDescriptor.Initialize(this, DltConfig.DltLogChannelsStatic
 						, () => new DltLogChannel(ElementNameHelper.CreateNewDefaultName(this, "DltLogChannel"), this)
-								, isStructural: true
+								, true
 					);
 				}
 				return dltLogChannelsDescriptor;
@@ -121,7 +121,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
 				if (!sessionIdSupportDescriptor.IsInitialized)
 				{
 					this.sessionIdSupportDescriptor.Initialize(this, DltConfig.SessionIdSupportStatic
-					    , isMandatory: true
+					    , true
 					);
 				}
 				return sessionIdSupportDescriptor;
@@ -146,7 +146,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
 				if (!timestampSupportDescriptor.IsInitialized)
 				{
 					this.timestampSupportDescriptor.Initialize(this, DltConfig.TimestampSupportStatic
-					    , isMandatory: true
+					    , true
 					);
 				}
 				return timestampSupportDescriptor;

@@ -95,7 +95,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 doIpLogicAddresssDescriptor = doIpLogicAddresssDescriptor ?? new CreateableListDescriptor<IDoIpLogicAddress, DoIpLogicAddress>();
                 if ((doIpLogicAddresssDescriptor.IsInitialized == false))
                 {
-                    doIpLogicAddresssDescriptor.Initialize(this, DoIpLogicAddresssStatic, () => new DoIpLogicAddress(ElementNameHelper.CreateNewDefaultName(this, "DoIpLogicAddress"), this), isSorted: true, lowerBound: 0, upperBound: 255, isSplittable: false);
+                    doIpLogicAddresssDescriptor.Initialize(this, DoIpLogicAddresssStatic, () => new DoIpLogicAddress(ElementNameHelper.CreateNewDefaultName(this, "DoIpLogicAddress"), this), true, 0, 255, false);
                 }
 
                 return doIpLogicAddresssDescriptor;
@@ -135,7 +135,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 tpConnectionsDescriptor = tpConnectionsDescriptor ?? new CreateableListDescriptor<IDoIpTpConnection, DoIpTpConnection>();
                 if ((tpConnectionsDescriptor.IsInitialized == false))
                 {
-                    tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new DoIpTpConnection(this), isSorted: true, lowerBound: 0, upperBound: 255, isSplittable: false);
+                    tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new DoIpTpConnection(this), true, 0, 255, false);
                 }
 
                 return tpConnectionsDescriptor;

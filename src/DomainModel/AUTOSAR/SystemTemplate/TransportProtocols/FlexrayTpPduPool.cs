@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
       {
         this.nPduRefsDescriptor = this.nPduRefsDescriptor ?? new ARListDescriptor<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu>();
         if (!this.nPduRefsDescriptor.IsInitialized)
-          this.nPduRefsDescriptor.Initialize((BaseElement) this, FlexrayTpPduPool.NPduRefsStatic, defaultListEvents: true, minOccurs: (byte) 0, maxOccurs: byte.MaxValue, push: false, mixedContent: false, hasIdentifiers: false, mixedContentDescriptorCreator: (Func<IMixedContentDescriptor>) null, elementValidationHandler: (Func<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu, ElementCheckResult>) null, addValidationHandler: (Func<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu, ElementCheckResult>) null, initializationErrorHandler: (Func<ElementCheckResult>) null);
+          this.nPduRefsDescriptor.Initialize((BaseElement) this, FlexrayTpPduPool.NPduRefsStatic, true, (byte) 0, byte.MaxValue, false, false, false, (Func<IMixedContentDescriptor>) null, (Func<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu, ElementCheckResult>) null, (Func<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu, ElementCheckResult>) null, (Func<ElementCheckResult>) null);
         return (IARListDescriptor<AUTOSAR.SystemTemplate.Fibex.FibexCore.INPdu>) this.nPduRefsDescriptor;
       }
     }
@@ -177,7 +177,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
       {
         this.autosarProjectFileRefsDescriptor = this.autosarProjectFileRefsDescriptor ?? new ORListDescriptor<EntityFoundation.IAutosarProjectFile>();
         if (!this.autosarProjectFileRefsDescriptor.IsInitialized)
-          this.autosarProjectFileRefsDescriptor.Initialize((BaseElement) this, FlexrayTpPduPool.AutosarProjectFileRefsStatic, defaultListEvents: true);
+          this.autosarProjectFileRefsDescriptor.Initialize((BaseElement) this, FlexrayTpPduPool.AutosarProjectFileRefsStatic, true);
         return (IORListDescriptor<EntityFoundation.IAutosarProjectFile>) this.autosarProjectFileRefsDescriptor;
       }
     }

@@ -917,7 +917,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.activeSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, ActiveSplitCarrierRefStatic, false
-                , isReadOnly:false, delegateCheckSet: CheckSetActiveSplitCarrierRef); 
+                , isReadOnly:false, CheckSetActiveSplitCarrierRef); 
             }
             return this.activeSplitCarrierRefDescriptor;
           }
@@ -953,7 +953,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.mainSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, MainSplitCarrierRefStatic, false
-                , isReadOnly:false, delegateCheckSet: CheckSetMainSplitCarrierRef); 
+                , isReadOnly:false, CheckSetMainSplitCarrierRef); 
             }
             return this.mainSplitCarrierRefDescriptor;
           }

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
               
                 if (!someipSdClientEventGroupTimingConfigRefDescriptor.IsInitialized)
                 {
-                    someipSdClientEventGroupTimingConfigRefDescriptor.Initialize(this, SomeipSdClientEventGroupTimingConfigRefStatic, true, true, false, false, onValueIndirectlySetAndChecked: null, beforeSet: null);
+                    someipSdClientEventGroupTimingConfigRefDescriptor.Initialize(this, SomeipSdClientEventGroupTimingConfigRefStatic, true, true, false, false, null, null);
                 }
                 return someipSdClientEventGroupTimingConfigRefDescriptor;
             }
@@ -238,7 +238,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, onCheckAdd: null, onCheckRemove: null, onCheckClear: null);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, null, null, null);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -272,7 +272,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, onCheckGet: null, onCheckSet: CheckSetActiveSplitCarrierRef);
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetActiveSplitCarrierRef);
                 }
                 return activeSplitCarrierRefDescriptor;
             }
@@ -306,7 +306,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, onCheckGet: null, onCheckSet: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }

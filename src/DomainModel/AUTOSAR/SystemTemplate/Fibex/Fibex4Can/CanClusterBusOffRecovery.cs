@@ -73,7 +73,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				borCounterL1ToL2Descriptor = borCounterL1ToL2Descriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!borCounterL1ToL2Descriptor.IsInitialized)
 				{
-					borCounterL1ToL2Descriptor.Initialize(this, BorCounterL1ToL2Static, isRemoveable: true, isRedefinable: false);
+					borCounterL1ToL2Descriptor.Initialize(this, BorCounterL1ToL2Static, true, false);
 				}
 				return borCounterL1ToL2Descriptor;
 			}
@@ -96,7 +96,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				borTimeL1Descriptor = borTimeL1Descriptor ?? new PrimitiveDescriptor<double?>();
 				if (!borTimeL1Descriptor.IsInitialized)
 				{
-					borTimeL1Descriptor.Initialize(this, BorTimeL1Static, isRemoveable: true, isRedefinable: false);
+					borTimeL1Descriptor.Initialize(this, BorTimeL1Static, true, false);
 				}
 				return borTimeL1Descriptor;
 			}
@@ -119,7 +119,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				borTimeL2Descriptor = borTimeL2Descriptor ?? new PrimitiveDescriptor<double?>();
 				if (!borTimeL2Descriptor.IsInitialized)
 				{
-					borTimeL2Descriptor.Initialize(this, BorTimeL2Static, isRemoveable: true, isRedefinable: false);
+					borTimeL2Descriptor.Initialize(this, BorTimeL2Static, true, false);
 				}
 				return borTimeL2Descriptor;
 			}
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				borTimeTxEnsuredDescriptor = borTimeTxEnsuredDescriptor ?? new PrimitiveDescriptor<double?>();
 				if (!borTimeTxEnsuredDescriptor.IsInitialized)
 				{
-					borTimeTxEnsuredDescriptor.Initialize(this, BorTimeTxEnsuredStatic, isRemoveable: true, isRedefinable: false);
+					borTimeTxEnsuredDescriptor.Initialize(this, BorTimeTxEnsuredStatic, true, false);
 				}
 				return borTimeTxEnsuredDescriptor;
 			}
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				mainFunctionPeriodDescriptor = mainFunctionPeriodDescriptor ?? new PrimitiveDescriptor<double?>();
 				if (!mainFunctionPeriodDescriptor.IsInitialized)
 				{
-					mainFunctionPeriodDescriptor.Initialize(this, MainFunctionPeriodStatic, isRemoveable: true, isRedefinable: false);
+					mainFunctionPeriodDescriptor.Initialize(this, MainFunctionPeriodStatic, true, false);
 				}
 				return mainFunctionPeriodDescriptor;
 			}

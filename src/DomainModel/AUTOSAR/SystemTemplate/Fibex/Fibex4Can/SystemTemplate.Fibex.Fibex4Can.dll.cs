@@ -33,7 +33,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                     variationPointDescriptor.Initialize(
                         this,
                         VariationPointStatic,            
-            () => new global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true, false, checkFunc: null, finishingFunc: null);
+            () => new global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true, false, checkFunc: null, null);
 
                 return this.variationPointDescriptor;
             }

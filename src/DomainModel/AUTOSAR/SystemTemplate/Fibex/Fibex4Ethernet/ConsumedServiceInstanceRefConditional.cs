@@ -270,7 +270,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.autosarProjectFileRefsDescriptor.Initialize(
                 this,
                 AutosarProjectFileRefsStatic,
-                isAggregation: true
+                true
                     , null // checkSetter delegate -> no individual checks
                     , null // checkAdder delegate, no individual checks
                     , null // checkRemover delegate, no individual checks
@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.activeSplitCarrierRefDescriptor.Initialize(
                      this,
                      ActiveSplitCarrierRefStatic,
-                     isRefType: false
+                     false
                     , false // isOptional
                     , null // checkSetter delegate -> no individual checks
                     , c => CheckSetActiveSplitCarrierRef(c as IAutosarProjectFile)
@@ -354,7 +354,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.mainSplitCarrierRefDescriptor.Initialize(
                      this,
                      MainSplitCarrierRefStatic,
-                     isRefType: false
+                     false
                     , false // isOptional
                     , null // checkSetter delegate -> no individual checks
                     , c => base.CheckSetMainSplitCarrierRef(c as IAutosarProjectFile)
@@ -397,7 +397,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                      this,
                      ReadableSplitKeyStatic,
                         InternalReadableSplitKey,
-                    isMetaElement: false
+                    false
                     , InternalReadableSplitKeyNotificationDescriptors
                      );
                 }
@@ -438,7 +438,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                      this,
                      CollectableElement.UniqueAutosarProjectFileAssignmentStatic,
                         () => HasUniqueAutosarProjectFile(),
-                    isMetaElement: false
+                    false
                     , null // checkNotificationDescriptors
                      );
                 }

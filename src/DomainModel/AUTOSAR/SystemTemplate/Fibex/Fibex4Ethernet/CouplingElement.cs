@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         this.communicationClusterRefDescriptor = this.communicationClusterRefDescriptor ?? new ARPropertyDescriptor<IEthernetCluster>();
         if (!this.communicationClusterRefDescriptor.IsInitialized)
           {
-          this.communicationClusterRefDescriptor.Initialize(this, CouplingElement.CommunicationClusterRefStatic, sortable: true, filterForSplittables: false, filterForAutosarPackageName: false, filterForUploadablePackageName: false, hasDefaultValueCheck: null, canAddCheck: null);
+          this.communicationClusterRefDescriptor.Initialize(this, CouplingElement.CommunicationClusterRefStatic, true, false, false, false, null, null);
           }
 
         return this.communicationClusterRefDescriptor;
@@ -135,14 +135,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             this,
             CouplingElement.CouplingElementDetailsStatic,
             () => new CouplingElementSwitchDetails(ElementNameHelper.CreateNewDefaultName(this, @"CouplingElementDetail", null), this),
-            isIndex: true,
-            indexMinimum: 0,
-            indexMaximum: 255,
-            forceCollectionEvents: false,
-            mixedContentCheck: null,
-            defaultValueCheck: null,
-            canAddCheck: null,
-            sortCheck: null);
+            true,
+            0,
+            255,
+            false,
+            null,
+            null,
+            null,
+            null);
           }
 
         return this.couplingElementDetailsDescriptor;
@@ -177,14 +177,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             this,
             CouplingElement.CouplingPortsStatic,
             () => new CouplingPort(ElementNameHelper.CreateNewDefaultName(this, @"CouplingPort", null), this),
-            isIndex: true,
-            indexMinimum: 0,
-            indexMaximum: 255,
-            forceCollectionEvents: false,
-            mixedContentCheck: null,
-            defaultValueCheck: null,
-            canAddCheck: null,
-            sortCheck: null);
+            true,
+            0,
+            255,
+            false,
+            null,
+            null,
+            null,
+            null);
           }
 
         return this.couplingPortsDescriptor;
@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         this.couplingTypeDescriptor = this.couplingTypeDescriptor ?? new PrimitiveDescriptor<CouplingElementEnum>();
         if (!this.couplingTypeDescriptor.IsInitialized)
           {
-          this.couplingTypeDescriptor.Initialize(this, CouplingElement.CouplingTypeStatic, filterForSplittables: true, defaultValueCheck: null);
+          this.couplingTypeDescriptor.Initialize(this, CouplingElement.CouplingTypeStatic, filterForSplittables: true, validate: null);
           }
 
         return this.couplingTypeDescriptor;
@@ -246,7 +246,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         this.ecuInstanceRefDescriptor = this.ecuInstanceRefDescriptor ?? new ARPropertyDescriptor<IEcuInstance>();
         if (!this.ecuInstanceRefDescriptor.IsInitialized)
           {
-          this.ecuInstanceRefDescriptor.Initialize(this, CouplingElement.EcuInstanceRefStatic, sortable: true, filterForSplittables: false, filterForAutosarPackageName: false, filterForUploadablePackageName: false, hasDefaultValueCheck: null, canAddCheck: null);
+          this.ecuInstanceRefDescriptor.Initialize(this, CouplingElement.EcuInstanceRefStatic, true, false, false, false, null, null);
           }
 
         return this.ecuInstanceRefDescriptor;
@@ -280,16 +280,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           this.firewallRuleRefsDescriptor.Initialize(
             this,
             CouplingElement.FirewallRuleRefsStatic,
-            isIndex: true,
-            indexMinimum: 0,
-            indexMaximum: 255,
-            filterForSplittables: false,
-            filterForAutosarPackageName: false,
-            filterForUploadablePackageName: false,
-            mixedContentCheck: null,
-            defaultValueCheck: null,
-            canAddCheck: null,
-            sortCheck: null);
+            true,
+            0,
+            255,
+            false,
+            false,
+            false,
+            null,
+            null,
+            null,
+            null);
           }
 
         return this.firewallRuleRefsDescriptor;

@@ -60,8 +60,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.fullyQualifiedDomainNameDescriptor.Initialize(
                         owner: this,
                         descriptorStatic: FullyQualifiedDomainNameStatic,
-                        mustBeSplitable: true,
-                        ignoreEvent: false);
+                        true,
+                        false);
                 }
 
                 return this.fullyQualifiedDomainNameDescriptor;
@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                         descriptorStatic: InfrastructureServicesStatic,
                         createFunc: () => new InfrastructureServices(this),
                         mustBeSplitable: true,
-                        ignoreEvent: false);
+                        false);
                 }
 
                 return this.infrastructureServicesDescriptor;
@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                         descriptorStatic: IpSecConfigStatic,
                         createFunc: () => new IPSecConfig(this),
                         mustBeSplitable: true,
-                        ignoreEvent: false);
+                        false);
                 }
 
                 return this.ipSecConfigDescriptor;
@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                         mustBeSplitable: true,
                         min: 0,
                         max: 255,
-                        autoSetOwner: false);
+                        false);
                 }
 
                 return this.networkEndpointAddressesDescriptor;
@@ -161,8 +161,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.priorityDescriptor.Initialize(
                         owner: this,
                         descriptorStatic: PriorityStatic,
-                        mustBeSplitable: true,
-                        ignoreEvent: false);
+                        true,
+                        false);
                 }
 
                 return this.priorityDescriptor;
@@ -394,10 +394,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     this.mainSplitCarrierRefDescriptor.Initialize(
                         owner: this,
                         descriptorStatic: MainSplitCarrierRefStatic,
-                        mustBeSplitable: false,
-                        ignoreEvent: false,
-                        checkCreationDelegates: null,
-                        checkSetValueDelegates: base.CheckSetMainSplitCarrierRef);
+                        false,
+                        false,
+                        null,
+                        base.CheckSetMainSplitCarrierRef);
                 }
 
                 return this.mainSplitCarrierRefDescriptor;
@@ -426,7 +426,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                         owner: this,
                         descriptorStatic: CollectableElement.UniqueAutosarProjectFileAssignmentStatic,
                         getFunc: () => this.HasUniqueAutosarProjectFile(),
-                        ignoreEvent: false);
+                        false);
                 }
 
                 return this.uniqueAutosarProjectFileAssignmentDescriptor;

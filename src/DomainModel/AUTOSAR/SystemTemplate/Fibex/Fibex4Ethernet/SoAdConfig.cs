@@ -49,7 +49,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         connectionsDescriptor = connectionsDescriptor ?? new CreateableListDescriptor<ISocketConnection, SocketConnection>();
         if (! this.connectionsDescriptor.IsInitialized)
         {
-          this.connectionsDescriptor.Initialize(this, ConnectionsStatic, () => new SocketConnection(this), isContainment: true, minCount: 0, maxCount: 255, isOrdered: false);
+          this.connectionsDescriptor.Initialize(this, ConnectionsStatic, () => new SocketConnection(this), true, 0, 255, isOrdered: false);
         }
         return this.connectionsDescriptor;
       }
@@ -78,7 +78,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         connectionBundlesDescriptor = connectionBundlesDescriptor ?? new CreateableListDescriptor<ISocketConnectionBundle, SocketConnectionBundle>();
         if (! this.connectionBundlesDescriptor.IsInitialized)
         {
-          this.connectionBundlesDescriptor.Initialize(this, ConnectionBundlesStatic, () => new SocketConnectionBundle(ElementNameHelper.CreateNewDefaultName(this, "ConnectionBundle"), this), isContainment: true, minCount: 0, maxCount: 255, isOrdered: false);
+          this.connectionBundlesDescriptor.Initialize(this, ConnectionBundlesStatic, () => new SocketConnectionBundle(ElementNameHelper.CreateNewDefaultName(this, "ConnectionBundle"), this), true, 0, 255, isOrdered: false);
         }
         return this.connectionBundlesDescriptor;
       }
@@ -107,7 +107,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         socketAddresssDescriptor = socketAddresssDescriptor ?? new CreateableListDescriptor<ISocketAddress, SocketAddress>();
         if (! this.socketAddresssDescriptor.IsInitialized)
         {
-          this.socketAddresssDescriptor.Initialize(this, SocketAddresssStatic, () => new SocketAddress(ElementNameHelper.CreateNewDefaultName(this, "SocketAddress"), this), isContainment: true, minCount: 0, maxCount: 255, isOrdered: false);
+          this.socketAddresssDescriptor.Initialize(this, SocketAddresssStatic, () => new SocketAddress(ElementNameHelper.CreateNewDefaultName(this, "SocketAddress"), this), true, 0, 255, isOrdered: false);
         }
         return this.socketAddresssDescriptor;
       }
@@ -373,7 +373,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
         if (! this.autosarProjectFileRefsDescriptor.IsInitialized)
         {
-          this.autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isOrdered: true);
+          this.autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
         }
         return this.autosarProjectFileRefsDescriptor;
       }

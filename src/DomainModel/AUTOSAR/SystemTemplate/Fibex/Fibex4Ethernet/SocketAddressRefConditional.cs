@@ -82,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.socketAddressRefDescriptor = this.socketAddressRefDescriptor ?? new ARPropertyDescriptor<ISocketAddress>();
                 if (!this.socketAddressRefDescriptor.IsInitialized)
                 {
-                    this.socketAddressRefDescriptor.Initialize(this, SocketAddressRefStatic, isSplittable: true, isVariant: true, isMandatory: false, isUnsettable: false, checkAdd: null, checkSet: null);
+                    this.socketAddressRefDescriptor.Initialize(this, SocketAddressRefStatic, true, true, false, false, null, checkSet: null);
                 }
                 return this.socketAddressRefDescriptor;
             }
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.variationPointDescriptor = this.variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, VariationPoint>();
                 if (!this.variationPointDescriptor.IsInitialized)
                 {
-                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, createDelegate: () => new VariationPoint(this), isSplittable: true, isUnsettable: false, checkAdd: null, checkSet: null);
+                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true, false, null, null);
                 }
                 return this.variationPointDescriptor;
             }
@@ -291,7 +291,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.autosarProjectFileRefsDescriptor = this.autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
                 if (!this.autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    this.autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isSplittable: true, checkAdd: null, checkDelete: null, checkMove: null);
+                    this.autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, null, null, null);
                 }
                 return this.autosarProjectFileRefsDescriptor;
             }
@@ -354,7 +354,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.activeSplitCarrierRefDescriptor = this.activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!this.activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, isMandatory: false, isUnsettable: false, checkAdd: null, checkSet: CheckSetActiveSplitCarrierRef);
+                    this.activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, checkSet: CheckSetActiveSplitCarrierRef);
                 }
                 return this.activeSplitCarrierRefDescriptor;
             }
@@ -417,7 +417,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.mainSplitCarrierRefDescriptor = this.mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!this.mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isMandatory: false, isUnsettable: false, checkAdd: null, checkSet: CheckSetMainSplitCarrierRef);
+                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, checkSet: CheckSetMainSplitCarrierRef);
                 }
                 return this.mainSplitCarrierRefDescriptor;
             }
@@ -487,7 +487,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.readableSplitKeyDescriptor = this.readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
                 if (!this.readableSplitKeyDescriptor.IsInitialized)
                 {
-                    this.readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isVariant: false, InternalReadableSplitKeyNotificationDescriptors);
+                    this.readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, false, InternalReadableSplitKeyNotificationDescriptors);
                 }
                 return this.readableSplitKeyDescriptor;
             }
@@ -563,7 +563,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 this.uniqueAutosarProjectFileAssignmentDescriptor = this.uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
                 if (!this.uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
                 {
-                    this.uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => this.HasUniqueAutosarProjectFile(), isVariant: false, null);
+                    this.uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => this.HasUniqueAutosarProjectFile(), false, null);
                 }
                 return this.uniqueAutosarProjectFileAssignmentDescriptor;
             }

@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 
                 if (!variationPointDescriptor.IsInitialized)
                 {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), splittable: true);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true);
                 }
                 
                 return variationPointDescriptor;

@@ -85,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
       { 
         busIdleTimeoutPeriodDescriptor = busIdleTimeoutPeriodDescriptor ?? new PrimitiveDescriptor<Nullable<double>>();
         if (!busIdleTimeoutPeriodDescriptor.IsInitialized)
-        { busIdleTimeoutPeriodDescriptor.Initialize(this, BusIdleTimeoutPeriodStatic, isReadCandidate: true, isWriteCandidate: false);
+        { busIdleTimeoutPeriodDescriptor.Initialize(this, BusIdleTimeoutPeriodStatic, true, false);
         }
         return busIdleTimeoutPeriodDescriptor;
       }
@@ -114,7 +114,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
       { 
         scheduleTablesDescriptor = scheduleTablesDescriptor ?? new CreateableListDescriptor<ILinScheduleTable, LinScheduleTable>();
         if (!scheduleTablesDescriptor.IsInitialized)
-        { scheduleTablesDescriptor.Initialize(this, ScheduleTablesStatic, () => new LinScheduleTable(ElementNameHelper.CreateNewDefaultName(this, @"ScheduleTable"), this), alwaysWriteDefault: true);
+        { scheduleTablesDescriptor.Initialize(this, ScheduleTablesStatic, () => new LinScheduleTable(ElementNameHelper.CreateNewDefaultName(this, @"ScheduleTable"), this), true);
         }
         return scheduleTablesDescriptor;
       }

@@ -112,7 +112,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.configuredNadDescriptor = this.configuredNadDescriptor ?? new PrimitiveDescriptor<int?>();
 				if (!this.configuredNadDescriptor.IsInitialized)
 				{
-					this.configuredNadDescriptor.Initialize(this, LinSlaveConfig.ConfiguredNadStatic, isNullAllowed: true, isReadOnly: false);
+					this.configuredNadDescriptor.Initialize(this, LinSlaveConfig.ConfiguredNadStatic, true, isReadOnly: false);
 				}
 
 				return this.configuredNadDescriptor;
@@ -130,7 +130,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.functionIdDescriptor = this.functionIdDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!this.functionIdDescriptor.IsInitialized)
 				{
-					this.functionIdDescriptor.Initialize(this, LinSlaveConfig.FunctionIdStatic, isNullAllowed: true, isReadOnly: false);
+					this.functionIdDescriptor.Initialize(this, LinSlaveConfig.FunctionIdStatic, true, isReadOnly: false);
 				}
 
 				return this.functionIdDescriptor;
@@ -148,7 +148,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.identDescriptor = this.identDescriptor ?? new CreateablePropertyDescriptor<ILinSlaveConfigIdent, LinSlaveConfigIdent>();
 				if (!this.identDescriptor.IsInitialized)
 				{
-					this.identDescriptor.Initialize(this, LinSlaveConfig.IdentStatic, () => new LinSlaveConfigIdent(ElementNameHelper.CreateNewDefaultName(this, "Ident"), this), isAggregation: true, isReadOnly: false);
+					this.identDescriptor.Initialize(this, LinSlaveConfig.IdentStatic, () => new LinSlaveConfigIdent(ElementNameHelper.CreateNewDefaultName(this, "Ident"), this), true, isReadOnly: false);
 				}
 
 				return this.identDescriptor;
@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.initialNadDescriptor = this.initialNadDescriptor ?? new PrimitiveDescriptor<int?>();
 				if (!this.initialNadDescriptor.IsInitialized)
 				{
-					this.initialNadDescriptor.Initialize(this, LinSlaveConfig.InitialNadStatic, isNullAllowed: true, isReadOnly: false);
+					this.initialNadDescriptor.Initialize(this, LinSlaveConfig.InitialNadStatic, true, isReadOnly: false);
 				}
 
 				return this.initialNadDescriptor;
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.linConfigurableFramesDescriptor = this.linConfigurableFramesDescriptor ?? new CreateableListDescriptor<ILinConfigurableFrame, LinConfigurableFrame>();
 				if (!this.linConfigurableFramesDescriptor.IsInitialized)
 				{
-					this.linConfigurableFramesDescriptor.Initialize(this, LinSlaveConfig.LinConfigurableFramesStatic, () => new LinConfigurableFrame(this), isAggregation: true, mergeMode: MergeMode.Default, upperMultiplicity: 255, hasMixedContent: false);
+					this.linConfigurableFramesDescriptor.Initialize(this, LinSlaveConfig.LinConfigurableFramesStatic, () => new LinConfigurableFrame(this), true, MergeMode.Default, 255, false);
 				}
 
 				return this.linConfigurableFramesDescriptor;
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.linErrorResponseDescriptor = this.linErrorResponseDescriptor ?? new CreateablePropertyDescriptor<ILinErrorResponse, LinErrorResponse>();
 				if (!this.linErrorResponseDescriptor.IsInitialized)
 				{
-					this.linErrorResponseDescriptor.Initialize(this, LinSlaveConfig.LinErrorResponseStatic, () => new LinErrorResponse(this), isAggregation: true, isReadOnly: false);
+					this.linErrorResponseDescriptor.Initialize(this, LinSlaveConfig.LinErrorResponseStatic, () => new LinErrorResponse(this), true, isReadOnly: false);
 				}
 
 				return this.linErrorResponseDescriptor;
@@ -222,7 +222,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.linOrderedConfigurableFramesDescriptor = this.linOrderedConfigurableFramesDescriptor ?? new CreateableListDescriptor<ILinOrderedConfigurableFrame, LinOrderedConfigurableFrame>();
 				if (!this.linOrderedConfigurableFramesDescriptor.IsInitialized)
 				{
-					this.linOrderedConfigurableFramesDescriptor.Initialize(this, LinSlaveConfig.LinOrderedConfigurableFramesStatic, () => new LinOrderedConfigurableFrame(this), isAggregation: true, mergeMode: MergeMode.Default, upperMultiplicity: 255, hasMixedContent: false);
+					this.linOrderedConfigurableFramesDescriptor.Initialize(this, LinSlaveConfig.LinOrderedConfigurableFramesStatic, () => new LinOrderedConfigurableFrame(this), true, MergeMode.Default, 255, false);
 				}
 
 				return this.linOrderedConfigurableFramesDescriptor;
@@ -240,7 +240,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.protocolVersionDescriptor = this.protocolVersionDescriptor ?? new PrimitiveDescriptor<string>();
 				if (!this.protocolVersionDescriptor.IsInitialized)
 				{
-					this.protocolVersionDescriptor.Initialize(this, LinSlaveConfig.ProtocolVersionStatic, isNullAllowed: true, isReadOnly: false);
+					this.protocolVersionDescriptor.Initialize(this, LinSlaveConfig.ProtocolVersionStatic, true, isReadOnly: false);
 				}
 
 				return this.protocolVersionDescriptor;
@@ -258,7 +258,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.supplierIdDescriptor = this.supplierIdDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!this.supplierIdDescriptor.IsInitialized)
 				{
-					this.supplierIdDescriptor.Initialize(this, LinSlaveConfig.SupplierIdStatic, isNullAllowed: true, isReadOnly: false);
+					this.supplierIdDescriptor.Initialize(this, LinSlaveConfig.SupplierIdStatic, true, isReadOnly: false);
 				}
 
 				return this.supplierIdDescriptor;
@@ -276,7 +276,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				this.variantIdDescriptor = this.variantIdDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!this.variantIdDescriptor.IsInitialized)
 				{
-					this.variantIdDescriptor.Initialize(this, LinSlaveConfig.VariantIdStatic, isNullAllowed: true, isReadOnly: false);
+					this.variantIdDescriptor.Initialize(this, LinSlaveConfig.VariantIdStatic, true, isReadOnly: false);
 				}
 
 				return this.variantIdDescriptor;

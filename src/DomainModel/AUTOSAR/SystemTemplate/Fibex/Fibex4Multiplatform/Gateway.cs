@@ -93,7 +93,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
                 ecuRefDescriptor = ecuRefDescriptor ?? new ARPropertyDescriptor<IEcuInstance>();
 				if (!ecuRefDescriptor.IsInitialized)
 				{
-                    ecuRefDescriptor.Initialize(this, EcuRefStatic, trackOwnerElementChanges: true);
+                    ecuRefDescriptor.Initialize(this, EcuRefStatic, true);
 				}
 				return ecuRefDescriptor;
 			}
@@ -129,7 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
                 frameMappingsDescriptor = frameMappingsDescriptor ?? new CreateableListDescriptor<IFrameMapping, FrameMapping>();
 				if (!frameMappingsDescriptor.IsInitialized)
 				{
-					frameMappingsDescriptor.Initialize(this, FrameMappingsStatic, () => new FrameMapping(this), trackOwnerElementChanges: true);
+					frameMappingsDescriptor.Initialize(this, FrameMappingsStatic, () => new FrameMapping(this), true);
 				}
 				return frameMappingsDescriptor;
 			}
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
                 iPduMappingsDescriptor = iPduMappingsDescriptor ?? new CreateableListDescriptor<IIPduMapping, IPduMapping>();
 				if (!iPduMappingsDescriptor.IsInitialized)
 				{
-					iPduMappingsDescriptor.Initialize(this, IPduMappingsStatic, () => new IPduMapping(this), trackOwnerElementChanges: true);
+					iPduMappingsDescriptor.Initialize(this, IPduMappingsStatic, () => new IPduMapping(this), true);
 				}
 				return iPduMappingsDescriptor;
 			}
@@ -201,7 +201,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
                 signalMappingsDescriptor = signalMappingsDescriptor ?? new CreateableListDescriptor<IISignalMapping, ISignalMapping>();
 				if (!signalMappingsDescriptor.IsInitialized)
 				{
-					signalMappingsDescriptor.Initialize(this, SignalMappingsStatic, () => new ISignalMapping(this), trackOwnerElementChanges: true);
+					signalMappingsDescriptor.Initialize(this, SignalMappingsStatic, () => new ISignalMapping(this), true);
 				}
 				return signalMappingsDescriptor;
 			}

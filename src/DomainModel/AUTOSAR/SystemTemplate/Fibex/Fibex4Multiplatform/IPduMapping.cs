@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.introductionDescriptor.IsInitialized)
                 {
-                    this.introductionDescriptor.Initialize(this, IntroductionStatic, () => new DocumentationBlock(this), suppressEvent: true);
+                    this.introductionDescriptor.Initialize(this, IntroductionStatic, () => new DocumentationBlock(this), true);
                 }
 
                 return this.introductionDescriptor;
@@ -85,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.pduMaxLengthDescriptor.IsInitialized)
                 {
-                    this.pduMaxLengthDescriptor.Initialize(this, PduMaxLengthStatic, suppressCommitEvent: true);
+                    this.pduMaxLengthDescriptor.Initialize(this, PduMaxLengthStatic, true);
                 }
 
                 return this.pduMaxLengthDescriptor;
@@ -104,7 +104,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.pdurTpChunkSizeDescriptor.IsInitialized)
                 {
-                    this.pdurTpChunkSizeDescriptor.Initialize(this, PdurTpChunkSizeStatic, suppressCommitEvent: true);
+                    this.pdurTpChunkSizeDescriptor.Initialize(this, PdurTpChunkSizeStatic, true);
                 }
 
                 return this.pdurTpChunkSizeDescriptor;
@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.sourceIPduRefDescriptor.IsInitialized)
                 {
-                    this.sourceIPduRefDescriptor.Initialize(this, SourceIPduRefStatic, suppressCommitEvent: true);
+                    this.sourceIPduRefDescriptor.Initialize(this, SourceIPduRefStatic, true);
                 }
 
                 return this.sourceIPduRefDescriptor;
@@ -142,7 +142,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.targetIPduDescriptor.IsInitialized)
                 {
-                    this.targetIPduDescriptor.Initialize(this, TargetIPduStatic, () => new TargetIPduRef(this), suppressEvent: true);
+                    this.targetIPduDescriptor.Initialize(this, TargetIPduStatic, () => new TargetIPduRef(this), true);
                 }
 
                 return this.targetIPduDescriptor;
@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.variationPointDescriptor.IsInitialized)
                 {
-                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), suppressEvent: true);
+                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new VariationPoint(this), true);
                 }
 
                 return this.variationPointDescriptor;
@@ -401,7 +401,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, setter: this.CheckSetActiveSplitCarrierRef);
+                    this.activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, checkSet: this.CheckSetActiveSplitCarrierRef);
                 }
 
                 return this.activeSplitCarrierRefDescriptor;
@@ -427,7 +427,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
                 if (!this.mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, setter: this.CheckSetMainSplitCarrierRef);
+                    this.mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkSet: this.CheckSetMainSplitCarrierRef);
                 }
 
                 return this.mainSplitCarrierRefDescriptor;

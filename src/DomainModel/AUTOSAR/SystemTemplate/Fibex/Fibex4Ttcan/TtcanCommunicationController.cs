@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
                {
                   return new TtcanCommunicationControllerConditional(this);
                },
-               isSplitable: true);
+               true);
             }
             return ttcanCommunicationControllerVariantsDescriptor;
          }

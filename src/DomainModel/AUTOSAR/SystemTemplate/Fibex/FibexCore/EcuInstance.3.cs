@@ -56,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 partitionsDescriptor = partitionsDescriptor ?? new CreateableListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.IEcuPartition, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.EcuPartition>();
                 if (!partitionsDescriptor.IsInitialized)
                 {
-                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), isCloneable: true);
+                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), true);
                 }
                 return partitionsDescriptor;
             }

@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 ecuInstanceRefDescriptor = ecuInstanceRefDescriptor ?? new ARPropertyDescriptor<IEcuInstance>();
                 if (!((BaseDescriptor)(object)ecuInstanceRefDescriptor).IsInitialized)
                 {
-                    ecuInstanceRefDescriptor.Initialize(this, EcuInstanceRefStatic, isWeak: true, isAttribute: true, isORSemantic: false);
+                    ecuInstanceRefDescriptor.Initialize(this, EcuInstanceRefStatic, true, true, false);
                 }
                 return ecuInstanceRefDescriptor;
             }
@@ -89,7 +89,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, AUTOSAR.GenericStructure.VariantHandling.VariationPoint>();
                 if (!((BaseDescriptor)(object)variationPointDescriptor).IsInitialized)
                 {
-                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), isComposition: true);
+                    variationPointDescriptor.Initialize(this, VariationPointStatic, () => new AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true);
                 }
                 return variationPointDescriptor;
             }
@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
                 if (!((BaseDescriptor)(object)autosarProjectFileRefsDescriptor).IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, isUnresolvable: true);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -188,7 +188,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!((BaseDescriptor)(object)activeSplitCarrierRefDescriptor).IsInitialized)
                 {
-                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, isCollectable: false, isComposition: false, null, CheckSetActiveSplitCarrierRef);
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
                 }
                 return activeSplitCarrierRefDescriptor;
             }
@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
                 if (!((BaseDescriptor)(object)mainSplitCarrierRefDescriptor).IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, isCollectable: false, isComposition: false, null, CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }

@@ -107,9 +107,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     frameLengthDescriptor.Initialize(
                         this,
                         FrameLengthStatic,
-                        isNullable: true,
-                        isSplittable: false,
-                        validationDelegate:null);
+                        true,
+                        false,
+                        null);
                 }
 
                 return frameLengthDescriptor;
@@ -137,9 +137,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                         this,
                         PduToFrameMappingsStatic,
                         () => new PduToFrameMapping(ElementNameHelper.CreateNewDefaultName(this, "PduToFrameMapping"), this),
-                        isNullable: true,
-                        minOccurs: 0,
-                        maxOccurs: 255);
+                        true,
+                        0,
+                        255);
                 }
 
                 return pduToFrameMappingsDescriptor;

@@ -210,7 +210,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 this.iSignalPortRefsDescriptor = this.iSignalPortRefsDescriptor ?? new ARListDescriptor<IISignalPort>();
                 if (!this.iSignalPortRefsDescriptor.IsInitialized)
                 {
-                    this.iSignalPortRefsDescriptor.Initialize(this, ISignalPortRefsStatic, isSplitableValueChangeRelevant: true, lowerBound: 0, upperBound: byte.MaxValue, isMixedContent: false, isUnique: false);
+                    this.iSignalPortRefsDescriptor.Initialize(this, ISignalPortRefsStatic, true, 0, byte.MaxValue, isMixedContent: false, isUnique: false);
                 }
 
                 return this.iSignalPortRefsDescriptor;
@@ -278,7 +278,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 this.variationPointDescriptor = this.variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, GenericStructure.VariantHandling.VariationPoint>();
                 if (!this.variationPointDescriptor.IsInitialized)
                 {
-                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new GenericStructure.VariantHandling.VariationPoint(this), isValueChangeRelevant: true, isUnique: false);
+                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new GenericStructure.VariantHandling.VariationPoint(this), true, false);
                 }
 
                 return this.variationPointDescriptor;

@@ -274,7 +274,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				
 				if (! activeSplitCarrierRefDescriptor.IsInitialized)
 				{
-					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, checkSetter: CheckSetActiveSplitCarrierRef);
+					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
 				}
 				
                 return activeSplitCarrierRefDescriptor;
@@ -303,7 +303,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				
 				if (! mainSplitCarrierRefDescriptor.IsInitialized)
 				{
-					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, checkSetter: CheckSetMainSplitCarrierRef);
+					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
 				}
 				
                 return mainSplitCarrierRefDescriptor;

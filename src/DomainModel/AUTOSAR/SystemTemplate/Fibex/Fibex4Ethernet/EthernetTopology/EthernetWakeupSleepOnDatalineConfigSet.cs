@@ -90,14 +90,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 							{
 								return new EthernetWakeupSleepOnDatalineConfig(torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementNameHelper.CreateNewDefaultName(this, "EthernetWakeupSleepOnDatalineConfig"), this);
 							},
-							isSplittableChild: true,
-							numberOfOccurrencesMin: 0,
-							numberOfOccurrencesMax: 255,
-							considerOrder: false,
+							true,
+							0,
+							255,
+							false,
 							getMixedContentDescriptor: null,
-							elementCheckFunc: null,
-							elementCheckFuncWithInstance: null,
-							sortCompareFunc: null);
+							null,
+							null,
+							null);
 				}
 				}
 

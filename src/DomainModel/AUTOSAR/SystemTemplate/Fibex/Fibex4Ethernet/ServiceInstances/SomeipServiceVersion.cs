@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				majorVersionDescriptor = majorVersionDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!majorVersionDescriptor.IsInitialized)
 				{
-					majorVersionDescriptor.Initialize(this, MajorVersionStatic, isWritable: true, multiValue: false, checkActionCallback: null);
+					majorVersionDescriptor.Initialize(this, MajorVersionStatic, true, false, null);
 				}
                 return majorVersionDescriptor;
 			}
@@ -82,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				minorVersionDescriptor = minorVersionDescriptor ?? new PrimitiveDescriptor<uint?>();
 				if (!minorVersionDescriptor.IsInitialized)
 				{
-					minorVersionDescriptor.Initialize(this, MinorVersionStatic, isWritable: true, multiValue: false, checkActionCallback: null);
+					minorVersionDescriptor.Initialize(this, MinorVersionStatic, true, false, null);
 				}
                 return minorVersionDescriptor;
 			}

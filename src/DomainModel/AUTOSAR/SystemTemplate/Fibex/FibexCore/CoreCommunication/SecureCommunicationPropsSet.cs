@@ -152,9 +152,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                                             this,
                                             AuthenticationPropssStatic,
                                             () => new SecureCommunicationAuthenticationProps(ElementNameHelper.CreateNewDefaultName(this, "AuthenticationProps"), this),
-                                            graphFlags: (byte)0,
-                                            contextFlags: (byte)255,
-                                            isMixedContent: false);
+                                            min: (byte)0,
+                                            max: (byte)255,
+                                            isOrdered: false);
                 }
 
                 return this.authenticationPropssDescriptor;
@@ -185,9 +185,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                                             this,
                                             FreshnessPropssStatic,
                                             () => new SecureCommunicationFreshnessProps(ElementNameHelper.CreateNewDefaultName(this, "FreshnessProps"), this),
-                                            graphFlags: (byte)0,
-                                            contextFlags: (byte)255,
-                                            isMixedContent: false);
+                                            min: (byte)0,
+                                            max: (byte)255,
+                                            isOrdered: false);
                 }
 
                 return this.freshnessPropssDescriptor;
