@@ -136,11 +136,11 @@ public class IPSecConfig : torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStruct
         {
             ReferrablesDictionary foundReferrables = ReferrablesDictionary.InitializeReferrable(this.IpSecRules);
             int index = 0;
-            int oldIndex;
+            int oldIndex = 0;
             foreach(XElement childNode in foundElement.Elements(foundElement.Name.Namespace + "IP-SEC-RULE"))
             {
                 string itemName = childNode.Element(childNode.Name.Namespace + "SHORT-NAME").Value;
-                ARObject item = foundReferrables.TryGetByKey(itemName, out oldIndex) as ARObject;
+                ARObject item = foundReferrables.TryGetByKey(itemName, ref oldIndex) as ARObject;
                 if (item == null)
                 {
                     item = (ARObject)this.IpSecRules.AddNew(false);

@@ -438,8 +438,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 				    string newTargetRefPath;
 				    uint? atElementForCheck;
 					string newTargetRequiredInterface;
-				    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child1, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-				    ApplicationContextRefs.Add(newTarget, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+				    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child1, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+				    ApplicationContextRefs.Add(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			    }
 			}
 			
@@ -466,7 +466,7 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 				    uint? atElementForCheck;
 					string newRequiredInterface;
 				    //no candidate check -> REF is editable
-				    DltMessageRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(child1, out newProxyPath, out atElementForCheck, out newRequiredInterface), newProxyPath, atElementForCheck, newRequiredInterface);
+				    DltMessageRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(child1, out newProxyPath, out string newProxyDest, out atElementForCheck, out newRequiredInterface), newProxyPath, newProxyDest, atElementForCheck, newRequiredInterface);
 			    }
 			}
 			
@@ -507,8 +507,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			    uint? atElementForCheck;
 				string newTargetRequiredInterface;
 			    //no candidate check -> REF is editable
-			    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-			    RxPduTriggeringRef.Set(newTarget as IPduTriggering, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+			    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+			    RxPduTriggeringRef.Set(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			}
 			else if(clearNonSplits)
 			{
@@ -535,8 +535,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			    uint? atElementForCheck;
 				string newTargetRequiredInterface;
 			    //no candidate check -> REF is editable
-			    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-			    TxPduTriggeringRef.Set(newTarget as IPduTriggering, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+			    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+			    TxPduTriggeringRef.Set(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			}
 			else if(clearNonSplits)
 			{

@@ -217,7 +217,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
         {
     
             // lokale Var:
-            int atChild;
+            int atChild = 0;
     
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
     
@@ -249,7 +249,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
     
                 foreach (var elem in listNode.Elements(listNode.Name.Namespace + "DATA-PROTOTYPE-TRANSFORMATION-PROPS"))
                 {
-                    var foundObject = referrables.TryGetByKey(DataPrototypeTransformationProps.ParseSplitKey(this, elem), out atChild);
+                    var foundObject = referrables.TryGetByKey(DataPrototypeTransformationProps.ParseSplitKey(this, elem), ref atChild);
             
                     if (foundObject == null)
                     {

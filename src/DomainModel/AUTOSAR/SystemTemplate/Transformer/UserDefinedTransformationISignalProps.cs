@@ -128,7 +128,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 				uint i = 0;
                 foreach (XElement currNode in childNode.Elements(childNode.Name.Namespace + "USER-DEFINED-TRANSFORMATION-I-SIGNAL-PROPS-CONDITIONAL"))
 				{
-					var arObject = (ARObject)splittables.TryGetByKey(UserDefinedTransformationISignalPropsConditional.ParseSplitKey(this, currNode), out var index);
+					int index = 0; var arObject = (ARObject)splittables.TryGetByKey(UserDefinedTransformationISignalPropsConditional.ParseSplitKey(this, currNode), ref index);
 					if (arObject == null) 
 					{
 						arObject = (ARObject)UserDefinedTransformationISignalPropsVariants.AddNew();

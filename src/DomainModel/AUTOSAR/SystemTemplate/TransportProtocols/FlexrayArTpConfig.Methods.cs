@@ -172,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     var i = 0;
                     foreach (var aElement in aDelimSequenceContainer.Elements(aDelimSequenceContainer.Name.Namespace + "TP-ADDRESS"))
                     {
-                        var aListElement = referrables.TryGetByKey(TpAddress.ParseSplitKey(this, aElement), out aNewIndex);
+                        var aListElement = referrables.TryGetByKey(TpAddress.ParseSplitKey(this, aElement), ref aNewIndex);
                         if (aListElement == null)
                         {
                             aListElement = (ARObject) this.TpAddresss.AddNew();
@@ -203,7 +203,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     var i = 0;
                     foreach (var aElement in aDelimSequenceContainer.Elements(aDelimSequenceContainer.Name.Namespace + "FLEXRAY-AR-TP-CHANNEL"))
                     {
-                        var aListElement = referrables.TryGetByKey(FlexrayArTpChannel.ParseSplitKey(this, aElement), out aNewIndex);
+                        var aListElement = referrables.TryGetByKey(FlexrayArTpChannel.ParseSplitKey(this, aElement), ref aNewIndex);
                         if (aListElement == null)
                         {
                             aListElement = (ARObject) this.TpChannels.AddNew();
@@ -233,7 +233,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     var i = 0;
                     foreach (var aElement in aDelimSequenceContainer.Elements(aDelimSequenceContainer.Name.Namespace + "FLEXRAY-AR-TP-NODE"))
                     {
-                        var aListElement = referrables.TryGetByKey(FlexrayArTpNode.ParseSplitKey(this, aElement), out aNewIndex);
+                        var aListElement = referrables.TryGetByKey(FlexrayArTpNode.ParseSplitKey(this, aElement), ref aNewIndex);
                         if (aListElement == null)
                         {
                             aListElement = (ARObject) this.TpNodes.AddNew();

@@ -258,7 +258,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
               string id;
               uint? atAttribute;
               string caption;
-              ConnectorRefs.Add((IFlexrayCommunicationConnector)arElement.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
+              ConnectorRefs.Add(arElement.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
             }
           }
 
@@ -268,7 +268,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             string id;
             uint? atAttribute;
             string caption;
-            TpAddressRef.Set((ITpAddress)element.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
+            TpAddressRef.Set(element.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
           }
           else if (clearNonSplits && TpAddressRef.Value != null)
           {

@@ -358,7 +358,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "FLEXRAY-TP-PDU-POOL"))
 				{
 					var key = TransportProtocols.FlexrayTpPduPool.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) PduPools.AddNew();
@@ -387,7 +387,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "TP-ADDRESS"))
 				{
 					var key = TransportProtocols.TpAddress.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) TpAddresss.AddNew();
@@ -416,7 +416,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "FLEXRAY-TP-CONNECTION"))
 				{
 					var key = TransportProtocols.FlexrayTpConnection.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) TpConnections.AddNew();
@@ -444,7 +444,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "FLEXRAY-TP-CONNECTION-CONTROL"))
 				{
 					var key = TransportProtocols.FlexrayTpConnectionControl.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) TpConnectionControls.AddNew();
@@ -473,7 +473,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "FLEXRAY-TP-ECU"))
 				{
 					var key = TransportProtocols.FlexrayTpEcu.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) TpEcus.AddNew();
@@ -501,7 +501,7 @@ XElement xSplitContainer;
 				foreach (var xSplitNode in xSplitContainer.Elements(xSplitContainer.Name.Namespace + "FLEXRAY-TP-NODE"))
 				{
 					var key = TransportProtocols.FlexrayTpNode.ParseSplitKey(this, xSplitNode);
-					var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, out var orgPos);
+					int orgPos = 0; var split = (GeneralStructure.ARObject)dict.TryGetByKey(key, ref orgPos);
 					if (split == null)
 					{
 						split = (GeneralStructure.ARObject) TpNodes.AddNew();

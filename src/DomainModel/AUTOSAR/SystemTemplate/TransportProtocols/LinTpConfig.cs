@@ -281,8 +281,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "TP-ADDRESS"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(TpAddress.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(TpAddress.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpAddresss.AddNew(false);
@@ -311,8 +311,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "LIN-TP-CONNECTION"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(LinTpConnection.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(LinTpConnection.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpConnections.AddNew(false);
@@ -340,8 +340,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "LIN-TP-NODE"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(LinTpNode.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(LinTpNode.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpNodes.AddNew(false);

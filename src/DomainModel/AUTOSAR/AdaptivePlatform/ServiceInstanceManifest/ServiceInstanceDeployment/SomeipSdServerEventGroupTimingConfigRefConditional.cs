@@ -125,13 +125,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
                     string fileName, simpleRef;
                     uint? line;
                     string fileKey;
-                    if (XmlReaderHelper.ReadObjectReferenceContent(element, out fileName, out simpleRef, out line, out fileKey) == ObjectReferenceContentType.NamedElementReference)
+                    if (XmlReaderHelper.ReadObjectReferenceContent(element, out fileName, out simpleRef, out line, out fileKey).Length == 0)
                     {
-                         SomeipSdServerEventGroupTimingConfigRef.Set(simpleRef, fileName);
+                         SomeipSdServerEventGroupTimingConfigRef.Clear();
                     }
                     else
                     {
-                         SomeipSdServerEventGroupTimingConfigRef.Set(simpleRef, fileName, line, fileKey);
+                         SomeipSdServerEventGroupTimingConfigRef.Set(fileName, simpleRef, line, fileKey);
                     }
                }
                else if(clearNonSplits && SomeipSdServerEventGroupTimingConfigRef.Value != null)

@@ -184,7 +184,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                 var destinationIndex = 0;
                 foreach (var element in childNode.Elements(childNode.Name.Namespace + "J-1939-CLUSTER-CONDITIONAL"))
                 {
-                    var splittable = referrablesDictionary.TryGetByKey(J1939ClusterConditional.ParseSplitKey(this, element), out var originIndex);
+                    int originIndex = 0; var splittable = referrablesDictionary.TryGetByKey(J1939ClusterConditional.ParseSplitKey(this, element), ref originIndex);
                     if (splittable == null)
                     {
                         splittable = this.J1939ClusterVariants.AddNew(false);

@@ -280,7 +280,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 foreach (var child in element.Elements(element.Name.Namespace + "COUPLING-PORT-REF-CONDITIONAL"))
                 {
                     uint oldpos;
-                    var item = (ARObject) referrables.TryGetByKey(CouplingPortRefConditional.ParseSplitKey(this, child), out oldpos);
+                    var item = (ARObject) referrables.TryGetByKey(CouplingPortRefConditional.ParseSplitKey(this, child), ref oldpos);
 
                     if (item == null)
                     {

@@ -233,8 +233,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				int i = 0;
 				foreach (var entityNode in subNode.Elements(subNode.Name.Namespace + "COUPLING-PORT-CONNECTION"))
 				{
-					int lastIndex;
-					var entity = dict.TryGetByKey(CouplingPortConnection.ParseSplitKey(this, entityNode), out lastIndex) as ICouplingPortConnection;
+					int lastIndex = 0;
+					var entity = dict.TryGetByKey(CouplingPortConnection.ParseSplitKey(this, entityNode), ref lastIndex) as ICouplingPortConnection;
 					if (entity == null)
 					{
 						entity = CouplingPortConnections.AddNew();
@@ -278,9 +278,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				int i = 0;
 				foreach (var entityNode in subNode.Elements(subNode.Name.Namespace + "MAC-MULTICAST-GROUP"))
 				{
-					int lastIndex;
+					int lastIndex = 0;
 					string shortName = entityNode.Element(entityNode.Name.Namespace + "SHORT-NAME").Value;
-					var entity = dict.TryGetByKey(shortName, out lastIndex) as IMacMulticastGroup;
+					var entity = dict.TryGetByKey(shortName, ref lastIndex) as IMacMulticastGroup;
 					if (entity == null)
 					{
 						entity = MacMulticastGroups.AddNew();

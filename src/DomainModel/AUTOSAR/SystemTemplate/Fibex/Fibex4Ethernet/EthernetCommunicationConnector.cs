@@ -418,7 +418,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 foreach (var item in support.Elements(support.Name.Namespace + "AP-APPLICATION-ENDPOINT"))
                 {
                     string key = item.Element(item.Name.Namespace + "SHORT-NAME").Value;
-                    if ((ApApplicationEndpoints.TryGetByKey(key, out index) is not ARObject subElement))
+                    if ((ApApplicationEndpoints.TryGetByKey(key, ref index) is not ARObject subElement))
                     {
                         subElement = (ARObject)ApApplicationEndpoints.AddNew();
                         subElement.Uuid.Set(null);

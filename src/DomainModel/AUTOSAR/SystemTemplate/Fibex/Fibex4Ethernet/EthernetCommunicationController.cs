@@ -173,11 +173,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 
         foreach (var currentNode in EntityExtension.Elements(containerNode, containerNode.Name.Namespace, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
         {
-          int splitIndexInXmlOld;
+          int splitIndexInXmlOld = 0;
           // Look up an existing variant by the split key parsed from the XML node, so that
           // re-reading a file updates the matching variant instead of adding a duplicate;
           // splitIndexInXmlOld receives its previous position.
-          var splitEthernetCommunicationControllerConditional = referrableDictionary.TryGetByKey(EthernetCommunicationControllerConditional.ParseSplitKey(this, currentNode), out splitIndexInXmlOld) as EthernetCommunicationControllerConditional;
+          var splitEthernetCommunicationControllerConditional = referrableDictionary.TryGetByKey(EthernetCommunicationControllerConditional.ParseSplitKey(this, currentNode), ref splitIndexInXmlOld) as EthernetCommunicationControllerConditional;
           if(splitEthernetCommunicationControllerConditional == null)
           {
             // No variant matches this key, so a new one is added and registered in the dictionary,

@@ -290,8 +290,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             string dest;
             uint? iOffset;
             string envelopeName;
-            FibexCore.IPduTriggering frameRef = XmlReaderHelper.ReadObjectReferenceContent<FibexCore.IPduTriggering>(currentNode, out dest, out envelopeName, out iOffset);
-            PduTriggeringRef.Set(frameRef, dest, envelopeName, iOffset);
+            string frameRef = XmlReaderHelper.ReadObjectReferenceContent(currentNode, out string path, out dest, out iOffset, out envelopeName);
+            PduTriggeringRef.Set(frameRef, path, dest, iOffset, envelopeName);
          }
          else
          {
@@ -311,8 +311,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                string dest;
                uint? iOffset;
                string envelopeName;
-               ISoAdRoutingGroup value = XmlReaderHelper.ReadObjectReferenceContent<ISoAdRoutingGroup>(actNode, out dest, out envelopeName, out iOffset);
-               RoutingGroupRefs.Add(value, dest, envelopeName, iOffset);
+               string value = XmlReaderHelper.ReadObjectReferenceContent(actNode, out string path, out dest, out iOffset, out envelopeName);
+               RoutingGroupRefs.Add(value, path, dest, iOffset, envelopeName);
             }
          }
       }

@@ -99,12 +99,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				{
 					var referrablesDictionary = EntityFoundation.Xml.ReferrablesDictionary.InitializeReferrable(TcpOptionFilterLists);
 					int listPos = 0;
-					int oldListPos;
+					int oldListPos = 0;
 
 					foreach(var subSubNode in subnode.Elements(subnode.Name.Namespace + "TCP-OPTION-FILTER-LIST"))
 					{
 						var shortname = subSubNode.Element(subSubNode.Name.Namespace + "SHORT-NAME").Value;
-						var child = referrablesDictionary.TryGetByKey(shortname, out oldListPos);
+						var child = referrablesDictionary.TryGetByKey(shortname, ref oldListPos);
 						if (child == null)
 						{
 							child = (ARObject)TcpOptionFilterLists.AddNew(false);

@@ -371,8 +371,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 string path, documentation;
                 uint? pos;
                 ICommController referee;
-                referee = XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out documentation, out pos) as ICommController;
-                CommControllerRef.Set(referee, path, documentation, pos);
+                XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out documentation, out pos, out string baseName);
+                CommControllerRef.Set(path, documentation, pos, baseName);
             }
             else if (clearNonSplits)
             {
@@ -411,7 +411,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     {
                         // FramePort
                         case "FRAME-PORT":
-                            splitCarrier = dict.TryGetByKey(FramePort.ParseSplitKey(this, item), ref existingSplitIndex);
+                            splitCarrier = dict.TryGetByKey(FramePort.ParseSplitKey(this, item), ref existingSplitIndex) as ISplitCarrier;
                             if (splitCarrier != null && !(splitCarrier is FramePort))
                             {
                                 // type mismatch: remove existing element
@@ -440,7 +440,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
                         // IPduPort
                         case "I-PDU-PORT":
-                            splitCarrier = dict.TryGetByKey(IPduPort.ParseSplitKey(this, item), ref existingSplitIndex);
+                            splitCarrier = dict.TryGetByKey(IPduPort.ParseSplitKey(this, item), ref existingSplitIndex) as ISplitCarrier;
                             if (splitCarrier != null && !(splitCarrier is IPduPort))
                             {
                                 // type mismatch: remove existing element
@@ -469,7 +469,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
                         // ISignalPort
                         case "I-SIGNAL-PORT":
-                            splitCarrier = dict.TryGetByKey(ISignalPort.ParseSplitKey(this, item), ref existingSplitIndex);
+                            splitCarrier = dict.TryGetByKey(ISignalPort.ParseSplitKey(this, item), ref existingSplitIndex) as ISplitCarrier;
                             if (splitCarrier != null && !(splitCarrier is ISignalPort))
                             {
                                 // type mismatch: remove existing element

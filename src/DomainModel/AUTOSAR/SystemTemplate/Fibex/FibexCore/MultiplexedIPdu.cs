@@ -343,10 +343,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				int managedObjectPosition = 0;
 				foreach (XElement item in current.Elements(current.Name.Namespace + "DYNAMIC-PART"))
 				{
-					int pos;
+					int pos = 0;
 					IDynamicPart resultObject;
 					
-					resultObject = (IDynamicPart)dict.TryGetByKey(DynamicPart.ParseSplitKey(this, item), out pos);
+					resultObject = (IDynamicPart)dict.TryGetByKey(DynamicPart.ParseSplitKey(this, item), ref pos);
 					if (resultObject == null)
 					{
 						resultObject = this.DynamicParts.AddNew();
@@ -418,10 +418,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				int managedObjectPosition = 0;
 				foreach (XElement item in current.Elements(current.Name.Namespace + "STATIC-PART"))
 				{
-					int pos;
+					int pos = 0;
 					IStaticPart resultObject;
 					
-					resultObject = (IStaticPart)dict.TryGetByKey(StaticPart.ParseSplitKey(this, item), out pos);
+					resultObject = (IStaticPart)dict.TryGetByKey(StaticPart.ParseSplitKey(this, item), ref pos);
 					if (resultObject == null)
 					{
 						resultObject = this.StaticParts.AddNew();

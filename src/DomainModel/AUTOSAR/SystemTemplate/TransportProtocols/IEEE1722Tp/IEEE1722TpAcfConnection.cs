@@ -242,8 +242,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     switch (childElementNode.Name.LocalName)
                     {
                         case "IEEE-1722-TP-ACF-CAN":
-                            existingElement = referrables.TryGetByKey<global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfCan>(
-                            global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfCan.ParseSplitKey(this, childElementNode), out idx);
+                            existingElement = (ISplitCarrier)referrables.TryGetByKey(
+                            global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfCan.ParseSplitKey(this, childElementNode), ref idx);
                             if (existingElement != null && (existingElement is global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfCan) == false)
                             {
                                 referrables.RemoveSplittable(existingElement);
@@ -270,8 +270,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                             pos++;
                             break;
                         case "IEEE-1722-TP-ACF-LIN":
-                            existingElement = referrables.TryGetByKey<global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfLin>(
-                            global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfLin.ParseSplitKey(this, childElementNode), out idx);
+                            existingElement = (ISplitCarrier)referrables.TryGetByKey(
+                            global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfLin.ParseSplitKey(this, childElementNode), ref idx);
                             if (existingElement != null && (existingElement is global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp.IEEE1722TpAcf.IEEE1722TpAcfLin) == false)
                             {
                                 referrables.RemoveSplittable(existingElement);

@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 {
                     string key2 = subNode2.Element(subNode2.Name.Namespace + "SHORT-NAME").Value;
                     int index2 = 0;
-                    ARObject elem2 = dict.TryGetByKey(key2, out index2);
+                    ARObject elem2 = dict.TryGetByKey(key2, ref index2);
                     
                     if (elem2 == null)
                     {
@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 {
                     string key2 = subNode2.Element(subNode2.Name.Namespace + "SHORT-NAME").Value;
                     int index2 = 0;
-                    ARObject elem2 = dict.TryGetByKey(key2, out index2);
+                    ARObject elem2 = dict.TryGetByKey(key2, ref index2);
                     
                     if (elem2 == null)
                     {

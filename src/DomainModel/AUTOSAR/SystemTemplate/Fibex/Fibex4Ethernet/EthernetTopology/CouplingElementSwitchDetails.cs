@@ -211,8 +211,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-FLOW-METERING-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)FlowMeterings.AddNew(false);
             listItem.Uuid.Set(null);
@@ -234,8 +234,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-FILTER-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamFilters.AddNew(false);
             listItem.Uuid.Set(null);
@@ -257,8 +257,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-GATE-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamGates.AddNew(false);
             listItem.Uuid.Set(null);
@@ -280,8 +280,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-IDENTIFICATION")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)SwitchStreamIdentifications.AddNew(false);
             listItem.Uuid.Set(null);
@@ -303,8 +303,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-ASYNCHRONOUS-TRAFFIC-SHAPER-GROUP-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)TrafficShaperGroups.AddNew(false);
             listItem.Uuid.Set(null);

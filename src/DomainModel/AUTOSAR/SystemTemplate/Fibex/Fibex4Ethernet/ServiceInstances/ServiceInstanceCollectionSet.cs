@@ -90,14 +90,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 // read ServiceInstances
                 var referrablesDictionary = ReferrablesDictionary.InitializeSplittable(ServiceInstances);
                 ISplitCarrier splittable;
-                int destIndex;
+                int destIndex = 0;
                 int newIndex = 0;
                 foreach (XElement subNode in collectionNode.Elements())
                 {
                     switch (subNode.Name.LocalName)
                     {
                         case "CONSUMED-SERVICE-INSTANCE":
-                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(ConsumedServiceInstance.ParseSplitKey(this, subNode), out destIndex);
+                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(ConsumedServiceInstance.ParseSplitKey(this, subNode), ref destIndex);
                             if (splittable != null && !(splittable is IConsumedServiceInstance))
                             {
                                 referrablesDictionary.RemoveSplittable(splittable);
@@ -122,7 +122,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                             newIndex++;
                             break;
                         case "DDS-CP-CONSUMED-SERVICE-INSTANCE":
-                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(DdsCpConsumedServiceInstance.ParseSplitKey(this, subNode), out destIndex);
+                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(DdsCpConsumedServiceInstance.ParseSplitKey(this, subNode), ref destIndex);
                             if (splittable != null && !(splittable is IDdsCpConsumedServiceInstance))
                             {
                                 referrablesDictionary.RemoveSplittable(splittable);
@@ -147,7 +147,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                             newIndex++;
                             break;
                         case "DDS-CP-PROVIDED-SERVICE-INSTANCE":
-                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(DdsCpProvidedServiceInstance.ParseSplitKey(this, subNode), out destIndex);
+                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(DdsCpProvidedServiceInstance.ParseSplitKey(this, subNode), ref destIndex);
                             if (splittable != null && !(splittable is IDdsCpProvidedServiceInstance))
                             {
                                 referrablesDictionary.RemoveSplittable(splittable);
@@ -172,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                             newIndex++;
                             break;
                         case "PROVIDED-SERVICE-INSTANCE":
-                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(ProvidedServiceInstance.ParseSplitKey(this, subNode), out destIndex);
+                            splittable = (ISplitCarrier)referrablesDictionary.TryGetByKey(ProvidedServiceInstance.ParseSplitKey(this, subNode), ref destIndex);
                             if (splittable != null && !(splittable is IProvidedServiceInstance))
                             {
                                 referrablesDictionary.RemoveSplittable(splittable);

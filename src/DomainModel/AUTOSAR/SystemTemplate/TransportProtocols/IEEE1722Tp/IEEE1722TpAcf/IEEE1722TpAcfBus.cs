@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 					switch (i_Element.Name.LocalName)
 					{
 						case "IEEE-1722-TP-ACF-CAN-PART":							
-							splitCarrier = i_Dictionary.TryGetByKey(IEEE1722TpAcfCanPart.ParseSplitKey(this, i_Element), out originalPos);
+							splitCarrier = i_Dictionary.TryGetByKey(IEEE1722TpAcfCanPart.ParseSplitKey(this, i_Element), ref originalPos) as ISplitCarrier;
 							if (splitCarrier != null && !(splitCarrier is IEEE1722TpAcfCanPart))
 							{
 								i_Dictionary.RemoveSplittable(splitCarrier);
@@ -188,7 +188,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 							pos++;
 							break;
 						case "IEEE-1722-TP-ACF-LIN-PART":							
-							splitCarrier = i_Dictionary.TryGetByKey(IEEE1722TpAcfLinPart.ParseSplitKey(this, i_Element), out originalPos);
+							splitCarrier = i_Dictionary.TryGetByKey(IEEE1722TpAcfLinPart.ParseSplitKey(this, i_Element), ref originalPos) as ISplitCarrier;
 							if (splitCarrier != null && !(splitCarrier is IEEE1722TpAcfLinPart))
 							{
 								i_Dictionary.RemoveSplittable(splitCarrier);
