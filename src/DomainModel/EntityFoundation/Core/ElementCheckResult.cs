@@ -109,6 +109,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return empty;
         }
 
+        /// <summary>Throws the exception of this result when the check failed (see BaseElement.EvaluateResultForException).</summary>
+        public void EvaluateResultForException()
+        {
+            BaseElement.EvaluateResultForException(this);
+        }
+
         public static implicit operator bool(ElementCheckResult result)
         {
             return (object)result == null || result.IsSuccessful;

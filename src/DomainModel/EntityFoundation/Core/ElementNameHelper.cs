@@ -13,7 +13,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         /// A name unique among the named children of <paramref name="owner"/>: <paramref name="defaultName"/>, else
         /// defaultName_1, defaultName_2, ... With <paramref name="separator"/> the number is joined by it instead of '_'.
         /// </summary>
-        public static string CreateNewDefaultName(IBaseElement owner, string defaultName, string separator = null)
+        public static string CreateNewDefaultName(this IBaseElement owner, string defaultName, string separator = null)
         {
             string baseName = string.IsNullOrEmpty(defaultName) ? "Element" : defaultName;
             var element = owner as BaseElement;

@@ -17,6 +17,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     public abstract class ARObject : BaseElement, IARObject
     {
+        /// <summary>The XML namespace of AUTOSAR 4 documents.</summary>
+        public static readonly XNamespace BaseNamespace = XNamespace.Get("http://autosar.org/schema/r4.0");
+
         private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
 
         protected ARObject(BaseElement owner)
@@ -79,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// Writes the element's own content; the caller has written the start tag. The base writes the element's
         /// attributes (see <see cref="WriteXmlAttributes"/>).
         /// </summary>
-        public virtual void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
+        public virtual void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList = null)
         {
             WriteXmlAttributes(writer, autosarProjectFile, writeNonSplits);
         }

@@ -8,6 +8,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
     /// </summary>
     public static class CollectableElementStatic
     {
+        public static IPropertyDescriptorStatic VariationPoint;
+
         public static IListDescriptorStatic AutosarProjectFileRefs;
 
         public static IPropertyDescriptorStatic ActiveSplitCarrierRef;

@@ -170,8 +170,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DoIP
 			        string doIpTargetAddressRefValue;
 			        uint? doIpTargetAddressRefIndex;
                     string doIpTargetAddressRefType;
-                    doIpTargetAddressRefKey = XmlReaderHelper.ReadObjectReferenceContent(item, out doIpTargetAddressRefValue, out doIpTargetAddressRefIndex, out doIpTargetAddressRefType);
-				    this.DoIpTargetAddressRefs.Add(doIpTargetAddressRefKey, doIpTargetAddressRefValue, doIpTargetAddressRefIndex, doIpTargetAddressRefType);
+                    doIpTargetAddressRefKey = XmlReaderHelper.ReadObjectReferenceContent(item, out string doIpTargetAddressRefPath, out doIpTargetAddressRefValue, out doIpTargetAddressRefIndex, out doIpTargetAddressRefType);
+				    this.DoIpTargetAddressRefs.Add(doIpTargetAddressRefKey, doIpTargetAddressRefPath, doIpTargetAddressRefValue, doIpTargetAddressRefIndex, doIpTargetAddressRefType);
 		       }
 		    }
 		}

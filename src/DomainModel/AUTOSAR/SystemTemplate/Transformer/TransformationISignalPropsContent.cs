@@ -249,7 +249,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
     
                 foreach (var elem in listNode.Elements(listNode.Name.Namespace + "DATA-PROTOTYPE-TRANSFORMATION-PROPS"))
                 {
-                    var foundObject = referrables.TryGetByKey(DataPrototypeTransformationProps.ParseSplitKey(this, elem), ref atChild);
+                    var foundObject = referrables.TryGetByKey(DataPrototypeTransformationProps.ParseSplitKey(this, elem), ref atChild) as IDataPrototypeTransformationProps;
             
                     if (foundObject == null)
                     {

@@ -511,7 +511,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
         {
           mainSplitCarrierRefDescriptor.Initialize(
             this, MainSplitCarrierRefStatic, false,
-            null,
+            false, null,
             CheckSetMainSplitCarrierRef
             );
         }

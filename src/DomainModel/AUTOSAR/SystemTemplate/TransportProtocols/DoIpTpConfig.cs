@@ -211,7 +211,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
                 if(clearNonSplits == true)
                 {
-                    XmlReaderHelper.DeleteUntouched(DoIpLogicAddresss, debugInfo: true);
+                    XmlReaderHelper.DeleteUntouched(DoIpLogicAddresss, resetTouched: true);
                 }
             }
 

@@ -917,7 +917,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.activeSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, ActiveSplitCarrierRefStatic, false
-                , isReadOnly:false, CheckSetActiveSplitCarrierRef); 
+                , isReadOnly:false, checkSet: CheckSetActiveSplitCarrierRef); 
             }
             return this.activeSplitCarrierRefDescriptor;
           }
@@ -953,7 +953,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.mainSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, MainSplitCarrierRefStatic, false
-                , isReadOnly:false, CheckSetMainSplitCarrierRef); 
+                , isReadOnly:false, checkSet: CheckSetMainSplitCarrierRef); 
             }
             return this.mainSplitCarrierRefDescriptor;
           }

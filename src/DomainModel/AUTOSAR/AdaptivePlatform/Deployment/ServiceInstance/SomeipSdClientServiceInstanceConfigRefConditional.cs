@@ -200,7 +200,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 				activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 				if (!activeSplitCarrierRefDescriptor.IsInitialized)
 				{
-					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, CheckSetActiveSplitCarrierRef);
+					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, checkSet: CheckSetActiveSplitCarrierRef);
 				}
 				return activeSplitCarrierRefDescriptor;
 			}
@@ -228,7 +228,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 				mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 				if (!mainSplitCarrierRefDescriptor.IsInitialized)
 				{
-					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, base.CheckSetMainSplitCarrierRef);
+					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, checkSet: base.CheckSetMainSplitCarrierRef);
 				}
 				return mainSplitCarrierRefDescriptor;
 			}

@@ -218,7 +218,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
             {
                 if (this.Introduction.Value == null)
                 {
-                    this.Introduction.SetNew(suppressEvent: false);
+                    this.Introduction.SetNew(false);
                 }
 
                 ((ARObject)this.Introduction.Value).ReadFromXml(childNode, ref atElement, protocol);
@@ -262,7 +262,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
             {
                 if (this.TargetIPdu.Value == null)
                 {
-                    this.TargetIPdu.SetNew(suppressEvent: false);
+                    this.TargetIPdu.SetNew(false);
                 }
 
                 ((ARObject)this.TargetIPdu.Value).ReadFromXml(childNode, ref atElement, protocol);
@@ -276,7 +276,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
             {
                 if (this.VariationPoint.Value == null)
                 {
-                    this.VariationPoint.SetNew(suppressEvent: false);
+                    this.VariationPoint.SetNew(false);
                 }
 
                 ((ARObject)this.VariationPoint.Value).ReadFromXml(childNode, ref atElement, protocol);

@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     PduToFrameMapping? pduToFrameMapping = dictionary3.TryGetByKey(PduToFrameMapping.ParseSplitKey(this, node2), ref destinationIndex) as PduToFrameMapping;
                     if (pduToFrameMapping == null)
                     {
-                        pduToFrameMapping = PduToFrameMappings.AddNew(validate: false) as PduToFrameMapping;
+                        pduToFrameMapping = PduToFrameMappings.AddNew(false) as PduToFrameMapping;
                         pduToFrameMapping!.Uuid.Set(null);
                         dictionary3.AddSplittable(pduToFrameMapping);
                     }

@@ -125,7 +125,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 {
                     if (SegmentPositions.Count() == xIndex)
                     {
-                        SegmentPositions.AddNew(autoSplit:false).ReadFromXml(elem, ref atElement, protocol);
+                        SegmentPositions.AddNew(false).ReadFromXml(elem, ref atElement, protocol);
                     }
                     else
                     {
