@@ -20,8 +20,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using IdentifiableRef = torneTec.SystemDesk.DomainModel.EntityFoundation.Id.IdentifiableRef;
 
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-    [DataContract(IsReference=true)]
-    [ContextID(101, 800, 101)]
     public partial class EcuInstance : FibexElement, IEcuInstance
     {
         #region complex attribute FirewallRuleRefs
@@ -56,7 +54,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 partitionsDescriptor = partitionsDescriptor ?? new CreateableListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.IEcuPartition, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.EcuPartition>();
                 if (!partitionsDescriptor.IsInitialized)
                 {
-                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), isCloneable: true);
+                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), true);
                 }
                 return partitionsDescriptor;
             }

@@ -107,9 +107,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     frameLengthDescriptor.Initialize(
                         this,
                         FrameLengthStatic,
-                        isNullable: true,
-                        isSplittable: false,
-                        validationDelegate:null);
+                        true,
+                        false,
+                        null);
                 }
 
                 return frameLengthDescriptor;
@@ -137,9 +137,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                         this,
                         PduToFrameMappingsStatic,
                         () => new PduToFrameMapping(ElementNameHelper.CreateNewDefaultName(this, "PduToFrameMapping"), this),
-                        isNullable: true,
-                        minOccurs: 0,
-                        maxOccurs: 255);
+                        true,
+                        0,
+                        255);
                 }
 
                 return pduToFrameMappingsDescriptor;
@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     PduToFrameMapping? pduToFrameMapping = dictionary3.TryGetByKey(PduToFrameMapping.ParseSplitKey(this, node2), ref destinationIndex) as PduToFrameMapping;
                     if (pduToFrameMapping == null)
                     {
-                        pduToFrameMapping = PduToFrameMappings.AddNew(validate: false) as PduToFrameMapping;
+                        pduToFrameMapping = PduToFrameMappings.AddNew(false) as PduToFrameMapping;
                         pduToFrameMapping!.Uuid.Set(null);
                         dictionary3.AddSplittable(pduToFrameMapping);
                     }
