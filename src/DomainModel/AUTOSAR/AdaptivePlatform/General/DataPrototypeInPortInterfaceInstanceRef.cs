@@ -4,8 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General
 
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InputOutputPorts;
 
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;

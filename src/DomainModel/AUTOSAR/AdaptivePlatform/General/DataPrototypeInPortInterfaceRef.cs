@@ -11,12 +11,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SoftwareComponentTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Shared;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.ComponentBridges;
 using CommunicationCommon = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.CommunicationCommon;
 using ComponentBridges = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComponentBridges;
 

@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SystemDesign
 	using System.Xml.Linq;
 	using System.Runtime.Serialization;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Attributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

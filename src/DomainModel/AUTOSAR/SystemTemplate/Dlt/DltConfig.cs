@@ -5,24 +5,13 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Communication;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.EcuComposition;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.IoHwAbstraction;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Network.Cdd;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Network.Ethernet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Network.Flexray;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Network.LocalBus;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Network;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.VehicleMapping;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Xml;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.SysLib;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
 {
 	[ContextID(101, 800, 509)]

@@ -9,8 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DoIP
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Attributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ValueTemplates;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	using System.Xml.Serialization;

@@ -1,7 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.InternalStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Implementations.Metamodel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BaseTypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using System.CodeDom.Compiler;

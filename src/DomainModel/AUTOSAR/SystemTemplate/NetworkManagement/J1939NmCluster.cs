@@ -14,28 +14,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.Foundation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Predefined;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ObserverPattern;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateFragments;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.InterAtpFragments;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Communication;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TraceTestMetrics;
-    using torneTec.SystemDesk.DomainModel.SoftwareSystems;
     [ContextIDAttribute(101, 800, 353)]
     [DataContract(IsReference = true)]
     public class J1939NmCluster : NmCluster, IJ1939NmCluster

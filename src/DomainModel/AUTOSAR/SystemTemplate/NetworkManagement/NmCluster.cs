@@ -14,16 +14,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
 	using System.Xml;
 	using System.Xml.Linq;
 	using torneTec.SystemDesk.Core;
-	using torneTec.SystemDesk.Core.Log;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SwBaseTypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Utils;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	
 	[ContextIDAttribute(101, 800, 288)]

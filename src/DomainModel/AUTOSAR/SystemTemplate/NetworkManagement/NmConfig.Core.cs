@@ -16,7 +16,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARSchema;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
@@ -28,7 +27,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-    using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
     [DataContract(IsReference = true)]
     [ContextID(101, 0x320, 0x11e)]

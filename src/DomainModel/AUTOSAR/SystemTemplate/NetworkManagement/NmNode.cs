@@ -19,9 +19,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using EcuConfigurationTemplatesHelpers;
-    using ObjectReferences;
-    using ReflectionExtension;
     
     /// <summary>
     /// The NmNode represents a communication node on the network.

@@ -15,15 +15,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.CommonMetaModel;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.DataDictionary;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.BlueprintSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Measurement;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Icons;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 
         [DataContract(IsReference = true)]

@@ -16,15 +16,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.CommonMetaModel;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.DataDictionary;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.BlueprintSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Measurement;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Icons;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 
     /// <summary>The options of a cryptographic primitive encapsulate the configurations of a primitive that can not change (that are constant)

@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
     using System.Globalization;
     using System.Collections.Generic;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARAttributes;
     using System.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 

@@ -7,16 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.TemplateStructure.MultilanguageReferrable;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ArTypedEntityInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ExecModel;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationExceptions;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Persistence;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     [DataContractAttribute(IsReference = true)]

@@ -9,13 +9,10 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication
 {
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ValidationFramework;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.DecoratorBase;
-    using torneTec.SystemDesk.DomainModel.Core;
 
     [DataContract(IsReference = true)]
     [ContextID(101, 800, 551)]

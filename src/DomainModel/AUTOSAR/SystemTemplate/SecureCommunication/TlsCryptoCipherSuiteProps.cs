@@ -1,13 +1,10 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication
 {
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtractTemplate;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AtpCommons;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;

@@ -1,7 +1,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.GenericStructureHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.Xml;
 

@@ -11,7 +11,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Checks;
 
 #endregion  
 

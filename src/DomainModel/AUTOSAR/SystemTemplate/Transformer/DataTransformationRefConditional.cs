@@ -4,17 +4,13 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RteTemplates;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Notification;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.MultilanguageSupport;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Checks;
 #endregion
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer

@@ -7,14 +7,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
     using System.Runtime.Serialization;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarBuilders;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Comparison;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Messages;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Reference;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.StructuralElementFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

@@ -1,10 +1,8 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.TechnologySpecifics.SomeIP;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

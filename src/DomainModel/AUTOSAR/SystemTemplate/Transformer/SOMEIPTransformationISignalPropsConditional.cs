@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;

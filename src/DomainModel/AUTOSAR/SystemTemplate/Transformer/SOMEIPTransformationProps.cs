@@ -19,7 +19,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Code2SchemaCommonAttributes;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

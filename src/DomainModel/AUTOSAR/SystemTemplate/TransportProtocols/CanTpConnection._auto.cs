@@ -15,8 +15,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Service;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Validation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     [DataContract(IsReference = true)]

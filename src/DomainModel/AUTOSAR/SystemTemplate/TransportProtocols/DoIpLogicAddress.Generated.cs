@@ -4,7 +4,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpDefinitionConflict;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DoIP;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -17,7 +16,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	using System.Xml.Linq;
 	using System.Xml;
 	using System.ComponentModel;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.ToolInterfaces;
 	using System.Runtime.Serialization;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	

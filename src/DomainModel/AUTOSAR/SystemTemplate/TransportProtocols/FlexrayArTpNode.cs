@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     // ReSharper disable RedundantNameQualifier
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Common;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     // ReSharper restore RedundantNameQualifier
 

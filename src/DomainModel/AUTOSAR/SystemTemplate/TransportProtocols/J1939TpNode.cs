@@ -19,23 +19,12 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.MetaModelEntityFoundation.AggregatedInterfaces;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarXmlConventions;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ForestModel.AggregatedInterfaces;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Manifest;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Exec;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.StateManagement;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DBus;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DataMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AbPhmDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterface;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceToMachineMapping;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols {
 #region class J1939TpNode

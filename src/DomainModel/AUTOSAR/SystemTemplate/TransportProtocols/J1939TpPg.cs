@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarRoot;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     using System;
@@ -15,7 +14,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using System.CodeDom.Compiler;
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ARMasterData;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     

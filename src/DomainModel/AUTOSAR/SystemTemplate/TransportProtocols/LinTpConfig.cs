@@ -7,12 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	using System.Xml.Linq;
 	using System.Collections.Specialized;
 	using System.Runtime.Serialization;
-	using torneTec.Runtime.InteropServices;
 	using torneTec.SystemDesk.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.TypeSystem;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;

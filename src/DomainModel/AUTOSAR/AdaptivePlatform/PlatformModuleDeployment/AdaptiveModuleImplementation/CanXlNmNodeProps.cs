@@ -7,14 +7,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InputOutputPorts;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Core;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4FlexRay;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4MultiplePlatformTypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin;
 
   using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -15,13 +15,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Constraint;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Primitive;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Primitive.Attribute;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Type;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Unit;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceDeployment
 {

@@ -1,14 +1,11 @@
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ApplicationTools;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.Main;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.CodeDom.Compiler;
@@ -18,7 +15,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using JetBrains.Annotations;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
 {

@@ -3,7 +3,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Interfaces;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -5,16 +5,13 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Reflection.MetaInfo;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Interfaces;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Splits;
 using ContextId = torneTec.SystemDesk.DomainModel.EntityFoundation.Reflection.Context.ContextId;
 using ContextDictionary = torneTec.SystemDesk.DomainModel.EntityFoundation.Reflection.Context.ContextDictionary;
 

@@ -1,4 +1,3 @@
-using AutosarDataModelVersion;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;

@@ -1,20 +1,15 @@
-using AbstractAR;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
-using torneTec.SystemDesk.DomainModel.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ArChangeSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationUtilityFunction;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainInterface.Dimensions;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 /// <summary>
 /// <para>B.5.1.2 Represents a physical bus that uses the CAN protocol

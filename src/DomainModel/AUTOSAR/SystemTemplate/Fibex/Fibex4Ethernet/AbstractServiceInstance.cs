@@ -9,9 +9,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ValidationEngine;
-using torneTec.SystemDesk.DomainModel.Core;
 using System.Windows.Controls;
 using System.Windows;
 using System.Runtime.Serialization;
@@ -23,26 +20,15 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Conditional_Content;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterDefTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.PublicIF;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.RicStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SwcInternalBehavior;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Tailoring;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ResourceRetriever;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Resources.Reference;
-using torneTec.SystemDesk.DomainModel.Core.Localizer;
-using torneTec.SystemDesk.DomainModel.Core.Utility;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

@@ -10,35 +10,18 @@ using System.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.Shared.ConfigurationData;
-using torneTec.SystemDesk.DomainModel.Shared.Core;
-using torneTec.SystemDesk.DomainModel.Shared.Core.AUTOGeneration;
-using torneTec.SystemDesk.DomainModel.Shared.Core.ExtendedTypes;
-using torneTec.SystemDesk.DomainModel.Shared.Hints;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.CategoryProperties;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.DesigntimeConfiguration;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.ModelAccessApi;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.RequiredTools;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.StaticChecks;
-using torneTec.SystemDesk.DomainModel.Shared.StandardExtensions.StaticChecks.Types;
-using torneTec.SystemDesk.DomainModel.Traits;
 using EntityFoundation=torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using FlatMap=torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using AdaptivePlatform=torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using ECUCDescriptionTemplate=torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using AutosarTimingExtensions=torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSAR4_x.AutosarTimingExtensions;
 using GenericStructure=torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-using SystemDesk.InterfaceLayer;
-using SystemDesk.Core;
-using SystemDesk.Core.Helpers;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSAR4_x.AutosarTimingExtensions;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
@@ -51,7 +34,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Etherne
 using GenericStructure		= torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using EntityFoundation		= torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using Xml		= torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ReferrableRefConditionalSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
   
   /// <summary>

@@ -3,7 +3,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SplitProperties;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.CodeDom.Compiler;

@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.AbstractStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -19,7 +18,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     using System.Xml.Linq;
     using System.Xml;
     using torneTec.SystemDesk.DomainModel.Communication.Messages;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ECUCParameterDef;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.Communication;

@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.Mixins;
    using System.CodeDom.Compiler;
    using System.Xml.Linq;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

@@ -7,23 +7,13 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Helpers;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.HistoryManagement.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.OperationLogging;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SerializationHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucParameterDef;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValueCollection;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUResourceTemplate.ECUConfiguration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.Main;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4MultiplatformCommunication;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet {
    /// <summary>Entity class element definition for element type <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IMacMulticastConfiguration" />.</summary>

@@ -7,15 +7,11 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Helpers;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.HistoryManagement.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.OperationLogging;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.SerializationHelper;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
@@ -24,10 +20,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSub
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValueCollection;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCParameterTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUResourceTemplate.ECUConfiguration;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.Main;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
@@ -35,7 +27,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4MultiplatformCommunication;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet {
    /// <summary>Entity class element definition for element type <see cref="torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.IMacMulticastGroup" />.</summary>

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using torneTec.SystemDesk.DomainModel.AUTOSAR_TPS.Exchange.ExchangeImop.highlevel;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using System.CodeDom.Compiler;

@@ -6,23 +6,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
   using System.Globalization;
   using System.Linq;
   using System.Runtime.Serialization;
-  using AUTOSAR.GenericStructure.AbstractStructure;
   using AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using AUTOSAR.GenericStructure.InfrastructureStructure;
   using EntityFoundation;
   using EntityFoundation.Core;
   using EntityFoundation.EntityDescriptors;
   using EntityFoundation.FoundationAttributes;
   using EntityFoundation.Xml;
-  using EntityFoundation.Xml.Autosar;
   using InterfaceLayer;
-  using MiscData.MsrAdditions;
-  using MiscData.MsrAdditions.ConfigurableSoftwareComponents;
-  using Swcbc;
-  using Swcbc.BasicSoftwareComponent;
-  using Swcbc.MeasurementAndCalibration;
-  using SystemDesk.Shared;
-  using XEStructure;
 
   [DataContract(IsReference = true)]
   [ContextIDAttribute(101, 800, 312)]

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ElementChecks;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -31,7 +30,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactL
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ECUCVariationModel.VariationPoint;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

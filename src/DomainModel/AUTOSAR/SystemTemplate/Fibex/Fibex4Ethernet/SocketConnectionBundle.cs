@@ -8,7 +8,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes;
@@ -20,13 +19,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.UnitModel;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Enumerations;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.ApplicationModel;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.Valuespaces;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.DocumentationSubtypes.IdsModel;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.DocumentationSubtypes.XmlDoc;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.DocumentationSubtypes.XmlPlaceholders;
   using System.Xml;
   using System.Globalization;
   using System.Xml.Linq;

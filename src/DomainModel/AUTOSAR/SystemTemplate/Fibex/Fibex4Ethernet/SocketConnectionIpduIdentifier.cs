@@ -5,13 +5,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
    using System;
    using System.Collections.Generic;
    using System.Linq;
-   using torneTec.Runtime.InteropServices;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.DomainModel.EntityFoundation;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
    using System.Xml;
    using System.Xml.Linq;

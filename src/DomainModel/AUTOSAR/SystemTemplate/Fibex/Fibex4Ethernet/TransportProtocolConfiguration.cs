@@ -11,14 +11,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core; 
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors; 
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml; 
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Interfaces; 
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes; 
-	using torneTec.SystemDesk.DomainModel.SoftwareSystems; 
 	using torneTec.SystemDesk.DomainModel.InterfaceLayer; 
 	using torneTec.SystemDesk.Core; 
 	using AUTOSAR.GenericStructure.GeneralTemplateClasses; 
 	using AUTOSAR.AsamHdo.AdminData; 
-	using AUTOSAR.Constraints; 
 	using AUTOSAR.GenericStructure.VariantHandling; 
 	using AUTOSAR.SystemTemplate.Fibex.FibexCore; 
 	using AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes; 
@@ -26,7 +23,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	using AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes; 
 	using AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes; 
 	using AUTOSAR.AsamHdo.SpecialData.SdgContentsSubtypes; 
-	using AUTOSAR.GenericStructure.Documentation.TextModel.XrefSubtypes; 
 	using AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes; 
 	using AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes; 
 	using AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes; 

@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ManifestationElements;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using System;
 using System.CodeDom.Compiler;

@@ -1,6 +1,5 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;

@@ -6,7 +6,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.Federation.AutosarProjectLoading;
 using System.Collections.Generic;
 using System.Linq;
 using System.CodeDom.Compiler;

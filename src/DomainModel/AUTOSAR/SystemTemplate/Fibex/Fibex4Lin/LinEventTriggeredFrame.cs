@@ -14,37 +14,23 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Units;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 	using System.Xml.Schema;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.DiagnosticPlatform;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AtpMixedStringHandler;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSARTemplateMetaModel;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Preprocessor;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.Acl;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.BaseTypes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FormalTestConditions;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Impoverishment;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Timing.TimingExtensions;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.Diagnostics.ExtractTemplate.DiagnosticExtract;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.System.ECUResource;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.EventEntity;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Diagnostics;
 	
 	[DataContract(IsReference = true)]
 	[ContextID(101, 800, 187)]

@@ -16,15 +16,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Xml;
 using System.Xml.Linq;
 using System.Security;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectRules;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComManagementMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoEnums;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.PncMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.PhysicalChannelEnums;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {

@@ -2,25 +2,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Runtime;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Infrastructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ContainerItems;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFoundationService;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Foundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IntegrityChecks;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CopyServicesSubtypes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Dictionaries;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Units;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ValueAssignmentMethods;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ArxmlFileHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.CoreCommunicationSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SystemMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.SystemMappingSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Topology;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Topology.Deprecated;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ValueSpecification.Primitives;	
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {

@@ -32,10 +32,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyAccess;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityModel;
-using Utilities;
 
     /// <summary>
     /// Represents an unconditional LIN frame.

@@ -24,10 +24,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvaluatedVariantSetSubtypes;
     using System.Runtime.Serialization;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyAccess;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityModel;
-using Utilities;
 
     [ContextIDAttribute(101, 800, 201)]
     [DataContract(IsReference = true)]

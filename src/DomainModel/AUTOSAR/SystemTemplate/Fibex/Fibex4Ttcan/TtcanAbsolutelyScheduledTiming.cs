@@ -10,11 +10,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ArtifactLocators;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.FlatMap;
 using System.Xml.Linq;
 using System.Xml;
 

@@ -12,9 +12,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Tree;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.FoundationInterfaces;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttcan
 {
 	[DataContract(IsReference = true)]

@@ -10,9 +10,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 	using System.Collections.Specialized;
 	using System.Runtime.Serialization;
 
-	using torneTec.Runtime.Utility.BaseClasses;
-	using torneTec.Runtime.Utility.Serializer;
-	using torneTec.Runtime;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;

@@ -6,9 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.EntityUsageChecks;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ModelTransactions;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityParts;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
     #region #AR

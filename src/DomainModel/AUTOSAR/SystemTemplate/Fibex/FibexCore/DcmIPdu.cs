@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.CoreSubtypes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

@@ -32,11 +32,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Csv.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Xml.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.View;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Images;
 
 #endregion // Using Directives
 

@@ -7,9 +7,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
    using System.Linq;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ReferencesAndValues;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.CheckAndValidation;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.CoreProperties;
    using System.Runtime.Serialization;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Identifiers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
@@ -9,30 +8,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.CategoryNamesInterface;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElementCategoryInterfaces;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElementCategorySubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Situations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EcucVariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EVHandler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvhSwBuildingBlockHandler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ReactFwProcessFlow.ReactToEvStart;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Converters;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing.Splittable;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing.Splittable.Interfaces;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.SplittableParameter;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Interfaces.IoC;
     using System.Diagnostics.CodeAnalysis;
     using System.Collections.Specialized;
 

@@ -11,14 +11,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using System.Runtime.Serialization;
     using torneTec.SystemDesk.Core;
     using torneTec.SystemDesk.Core.Enumerations;
-    using torneTec.SystemDesk.Core.Ports;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.DependencyGraph;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Queries;
     using Properties;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

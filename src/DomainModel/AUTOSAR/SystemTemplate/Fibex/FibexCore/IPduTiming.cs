@@ -2,22 +2,14 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.Foundation.Common;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Bases;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Diff;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ObservableCollections;
-using torneTec.SystemDesk.DomainModel.AdaptiveAuto;
-using torneTec.SystemDesk.DomainModel.ObjectFactoryFoundation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SecOC;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.SystemCategories;
 using System;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using System.Linq;
@@ -28,9 +20,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     using TTransmissionModeDeclaration = ITransmissionModeDeclaration;
     using TCTransmissionModeDeclaration = TransmissionModeDeclaration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Identifiable;
     using System.ComponentModel.DataAnnotations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.MultilanguageElements;
     using TVariationPoint = IVariationPoint;
     using TCVariationPoint = VariationPoint;
     

@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Linq;
-using torneTec.SystemDesk.Core.Documentation;
-using torneTec.SystemDesk.Core.Interface;
-using torneTec.SystemDesk.Core.Model;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.AdminDataSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.Converters;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.Converters;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
@@ -23,16 +16,8 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Converters;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Collections;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Collections.Glue;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.Converters;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityStructureNode;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Enumerations;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Events;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Helpers.MessagePublishing;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {

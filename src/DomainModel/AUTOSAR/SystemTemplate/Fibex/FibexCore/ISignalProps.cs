@@ -1,7 +1,5 @@
 using System.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Validation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Validation.BaseDescriptorSpecifics;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
@@ -14,23 +12,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 	using System.Runtime.Serialization;
 	using System.Xml;
 	using System.Xml.Linq;
-	using torneTec.Runtime.InterfaceDesign;
-	using torneTec.Runtime.InterfaceDesign.Annotations;
-	using torneTec.SystemDesk.DomainModel.Ascet;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.Commons;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.History;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Validation;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Validation.BaseDescriptorSpecifics;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	using global::System.CodeDom.Compiler;
 
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.RunTime;
 
 	[DataContract(IsReference=true)]
 	[ContextID(101, 800, 115)]

@@ -1,36 +1,14 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterfaceDeploymentSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.BswMDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ClassicPlatform.RteNonOsModuleConfigurationTemplate.RteInstanceSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ComMDataModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ConstraintsSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModelDefinition.Constraints;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModelDefinition.DataPrototypeSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModelDefinition.ImplementationDataTypeSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.DataModelDefinition.InternalBehaviorSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModelRegular.AuxiliaryElements;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucBswMappingSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucMetaModel.AbstractTypesSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucMetaModel.ParamConfMetaModel.ValueRelatedMeta;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucMetaModel.ParameterValuesAndModeConditions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucMetaModel.ParameterValuesAndModeConditions.ConditionContextSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValuesCommon.ParameterValues.ConfigurationClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucValueExtraction.EcucValueExtractionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.BswSchedulableItemImplementation;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.CalibrationParameterConstraint;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ImplementationConstraints;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ModeDeclarations;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.VariableData;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -45,7 +23,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using XlinqExtensions;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {

@@ -10,17 +10,8 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.HandlerFrameWork;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Presentation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.MessageBusIntegration;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ServiceModelIntegration;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ServiceModelIntegration.ChangeTracking;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Base;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Proxy;
 
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore

@@ -16,11 +16,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Services;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData.Taggeds;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.VerificationResult;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.GeneralStructure.AbstractStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

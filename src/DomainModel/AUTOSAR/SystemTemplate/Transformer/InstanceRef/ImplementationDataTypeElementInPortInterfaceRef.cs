@@ -8,24 +8,14 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure.StandardSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.DataExchangePoint;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Assert;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.MethodSupport;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Watchers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef
 {
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure.StandardElements;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.IdentificationInfrastructure;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.UpperLayerConceptSupport;
     using SubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef.ImplementationDataTypeElementInPortInterfaceRefSubtypes;
 
     #region ImplementationDataTypeElementInPortInterfaceRef

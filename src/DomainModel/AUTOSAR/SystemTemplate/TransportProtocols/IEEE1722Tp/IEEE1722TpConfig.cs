@@ -6,7 +6,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemDesk;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;

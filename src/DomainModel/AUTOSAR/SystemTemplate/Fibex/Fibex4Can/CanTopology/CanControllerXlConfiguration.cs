@@ -8,15 +8,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
     using System.Xml;
     using System.Xml.Linq;
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanTopology;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCollections;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelTreeIconService;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using AR = torneTec.SystemDesk.DomainModel.AUTOSAR;
 

@@ -9,9 +9,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CommunicationCluster;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Common.CommonStructure;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.CommonAttributeIdentifiers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanTopology

@@ -14,11 +14,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
    using torneTec.SystemDesk.DomainModel.EntityFoundation;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-   using torneTec.SystemDesk.DomainModel.EntityFoundation.ExtensionMethods;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-   using torneTec.SystemDesk.Foundation.CodeDom;
-   using torneTec.SystemDesk.Core.Interop;
    using static torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.EthIpPropsStatic;
 
    /// <summary>

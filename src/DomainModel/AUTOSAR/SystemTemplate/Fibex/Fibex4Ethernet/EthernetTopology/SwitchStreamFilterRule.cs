@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
   using System.Xml;
   using System.Xml.Linq;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DatatypeBase;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap.AliasNameAssignmentSubtypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
@@ -23,7 +22,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-  using torneTec.SystemDesk.DomainModel.EntityFoundation.QualifiedLoader.Api.Utility;
 
   /// <summary>
   /// The complex type SWITCH-STREAM-FILTER-RULE.

@@ -1,16 +1,10 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Machines;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Generatordescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.MetaData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Trace;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Units;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExperimentalConstructs;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;

@@ -5,43 +5,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	using System.Xml;
 	using System.Xml.Linq;
 	using System.CodeDom.Compiler;
-	using torneTec.SystemDesk.Core.Utils;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandler;
-	using torneTec.SystemDesk.DomainModel.SoftwareSystems.Environment;
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure.CodeInterfaceStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.CollectionBuilder;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DataExchange;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExtendiblePackages;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExtendibleValues;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AutosarTopLevelStructure;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CommonStructure;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.InternalBehavior.Events;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable.InternalBehavior.Events.TimingEvents;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.MultilanguageSupport;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.OperationInvokedEventLookupTable;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ProcessingInformation;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RootAutosar;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RteContext;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RteContext.RteEvent;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Timing;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.UserSectionHandler;
-	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VersionBuilder;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityProxyAbstraction;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.TypeConversion;
 	
 	
 	/// <summary>

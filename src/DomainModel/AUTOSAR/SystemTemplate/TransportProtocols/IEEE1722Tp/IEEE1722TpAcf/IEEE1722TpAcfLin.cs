@@ -13,7 +13,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityCollections;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

@@ -8,15 +8,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.CodeDom;
 using System.CodeDom.Compiler;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Core;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Xml;
-using torneTec.ZalmeRa.DomainModel.EntityFoundation.Helper;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.AttributeDef;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.CategoryDef;
-using torneTec.ZalmeRa.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.ZalmeRa.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology {
 	#region Element TcpIpIcmpv4Props - Base class implementation (Model->ICMP)
