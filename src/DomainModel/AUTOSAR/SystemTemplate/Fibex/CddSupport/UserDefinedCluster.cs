@@ -172,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
                 foreach (XElement item in containerUserDefinedClusterVariants.Elements(node.Name.Namespace + "USER-DEFINED-CLUSTER-CONDITIONAL"))
                 {
                     string curKey = UserDefinedClusterConditional.ParseSplitKey(this, item);
-                    var curSplitItem = searchSplit.TryGetByKey(curKey, ref searchStart);
+                    int curIndex = 0; var curSplitItem = (IUserDefinedClusterConditional)searchSplit.TryGetByKey(curKey, ref curIndex);
                     if (curSplitItem == null)
                     {
                         curSplitItem = UserDefinedClusterVariants.AddNew();
@@ -180,9 +180,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
                     }
                     curSplitItem.TouchedByXmlRead = true;
                     curSplitItem.ReadFromXml(item, ref atElement, protocol, true);
-                    if (!UserDefinedClusterVariants.IsDefaultSorting && searchStart != curSplitItem.Index && UserDefinedClusterVariants.TryMove(curSplitItem, searchStart))
+                    if (!UserDefinedClusterVariants.IsDefaultSorting && searchStart != curIndex && UserDefinedClusterVariants.TryMove(curSplitItem, searchStart))
                     {
-                        searchSplit.Move(curSplitItem.Index, searchStart);
+                        searchSplit.Move(curIndex, searchStart);
                     }
                     ++searchStart;
                 }
@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
 
         /// <inheritdoc />
         protected override void NotifyOwnerAfterCollectionChanged(IBaseDescriptor descriptor,
-            System.Collections.Specialized.NotifyCollectionChangedAction action, [CanBeNull] object item)
+            System.Collections.Specialized.NotifyCollectionChangedAction action, object item)
         {
             base.NotifyOwnerAfterCollectionChanged(descriptor, action, item);
             if (action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset &&

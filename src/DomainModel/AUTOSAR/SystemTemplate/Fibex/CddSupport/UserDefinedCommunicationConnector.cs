@@ -12,8 +12,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using ContextId = torneTec.SystemDesk.DomainModel.EntityFoundation.Reflection.Context.ContextId;
-using ContextDictionary = torneTec.SystemDesk.DomainModel.EntityFoundation.Reflection.Context.ContextDictionary;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
 {

@@ -18,7 +18,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using NotificationStrings = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.StringConstants.Notifications;
 
     #endregion // Using Directives
 

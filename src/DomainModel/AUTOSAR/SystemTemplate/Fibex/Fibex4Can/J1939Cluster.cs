@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                     int originIndex = 0; var splittable = referrablesDictionary.TryGetByKey(J1939ClusterConditional.ParseSplitKey(this, element), ref originIndex);
                     if (splittable == null)
                     {
-                        splittable = this.J1939ClusterVariants.AddNew(false);
+                        splittable = (ARObject)this.J1939ClusterVariants.AddNew(false);
                         referrablesDictionary.AddSplittable(splittable);
                     }
 

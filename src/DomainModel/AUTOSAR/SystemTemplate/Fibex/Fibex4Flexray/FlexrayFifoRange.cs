@@ -24,8 +24,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
   using System.Xml.Linq;
 
 
-  using RelationTypeEnum = torneTec.SystemDesk.DomainModel.Utils.RelationTypes;
-  using RelationKindEnum = torneTec.SystemDesk.DomainModel.Utils.RelationKinds;
 
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
   using _dsvar = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -33,15 +31,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
   using _cor = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
   using _ef = torneTec.SystemDesk.DomainModel.EntityFoundation;
   using _efd = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-  using _xmlu = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Xml;
-  using _ref = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ReferenceBaseEntities;
   using _asg = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 
   using _gtc = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
   using _cstr = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-  using _adtd = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARDataTypeDefs;
-  using _amndt = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.MultiLanguageConstrData;
-  using _ar3x = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ConvenienceBreakups;
   using _ddoc = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
   using _dcs = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
   using _avp = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -51,11 +44,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 
   using _rax = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
   using _TexM = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-  using _tmd = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.MultiLanguagePCData;
   using _xrf = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
   using _lcs = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
   using _acl = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-  using _hlc = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.HistoryAndLifeCycle;
   using _vms = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
   using _sct = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure;
   using _ftm = torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
@@ -71,8 +62,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
   using _af1 = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General.ArtifactLocatorSubtypes;
   using _swc = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster.SoftwareClusterSubtypes;
   using _suc = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage.SoftwareClusterDesignSubtypes;
-  using _aef = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Execution.ExecutionSubtypes;
-  using _afc = torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Core;
 
   /// <summary>
   /// FlexrayFifoRange describes a range with an optional minimum and maximum value.

@@ -12,8 +12,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using RelationalAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.RelationalAttributes;
-using XmlAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.XmlAttributes;
 using FoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
 

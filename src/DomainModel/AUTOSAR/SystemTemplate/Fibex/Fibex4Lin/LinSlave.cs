@@ -10,14 +10,9 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using FoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using EntityDescriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using EntityFailures = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityFailures;
-using EnumValueTable = torneTec.SystemDesk.DomainModel.EntityFoundation.EnumValueTable;
 using Xml = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using Utils = torneTec.SystemDesk.DomainModel.EntityFoundation.Utils;
-using SchemaConstants = torneTec.SystemDesk.DomainModel.EntityFoundation.SchemaConstants;
 
 
 
@@ -25,6 +20,7 @@ using SchemaConstants = torneTec.SystemDesk.DomainModel.EntityFoundation.SchemaC
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
+    using Core = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     [DataContract(IsReference = true)]
     [FoundationAttributes.ContextIDAttribute(101,800,175)]
     public class LinSlave: LinCommunicationController, ILinSlave

@@ -15,7 +15,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
   using System.Runtime.Serialization;
   using System.Xml;
   using System.Xml.Linq;
-  using SDF = torneTec.SystemDesk.DomainModel.SoftwareSystems.SdFactory;
 
   /// <summary>
   /// Class which contains the source code of the element with standardized code.

@@ -302,7 +302,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 					ARObject parsed = splittableDictionary.TryGetByKey(splitKey, ref actPosition);
 					if (parsed == null)
 					{
-						parsed = (ARObject) FrameMappings.AddNew(createDefaultChildren: false);
+						parsed = (ARObject) FrameMappings.AddNew(configure: false);
 						splittableDictionary.AddSplittable(parsed);
 					}
 					parsed.TouchedByXmlRead = true;
@@ -331,7 +331,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 					ARObject parsed = splittableDictionary.TryGetByKey(splitKey, ref actPosition);
 					if (parsed == null)
 					{
-						parsed = (ARObject) IPduMappings.AddNew(createDefaultChildren: false);
+						parsed = (ARObject) IPduMappings.AddNew(configure: false);
 						splittableDictionary.AddSplittable(parsed);
 					}
 					parsed.TouchedByXmlRead = true;
@@ -360,7 +360,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 					ARObject parsed = splittableDictionary.TryGetByKey(splitKey, ref actPosition);
 					if (parsed == null)
 					{
-						parsed = (ARObject) SignalMappings.AddNew(createDefaultChildren: false);
+						parsed = (ARObject) SignalMappings.AddNew(configure: false);
 						splittableDictionary.AddSplittable(parsed);
 					}
 					parsed.TouchedByXmlRead = true;

@@ -193,7 +193,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
                     var element = (ARObject) container.TryGetByKey(TtcanClusterConditional.ParseSplitKey(this, item), ref currentIndex);
                     if (element == null)
                     {
-                        element = (ARObject) TtcanClusterVariants.AddNew(readOnlyModification: false);
+                        element = (ARObject) TtcanClusterVariants.AddNew(configure: false);
                         container.AddSplittable((ISplitCarrier) element);
                     }
 

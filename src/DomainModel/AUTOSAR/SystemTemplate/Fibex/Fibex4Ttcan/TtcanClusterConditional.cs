@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 			{
 				if (VariationPoint.Value == null)
 				{
-					VariationPoint.SetNew(@switch: false);
+					VariationPoint.SetNew(configure: false);
 				}
 				((ARObject)(object)VariationPoint.Value).ReadFromXml(element, ref atElement, protocol, true);
 			}

@@ -92,7 +92,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 			{
 				if (VariationPoint.Value == null)
 				{
-					VariationPoint.SetNew(doReadFromXml: false);
+					VariationPoint.SetNew(configure: false);
 				}
 				((ARObject)VariationPoint.Value).ReadFromXml(xchild, ref atElement, protocol, true);
 			}

@@ -370,7 +370,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             {
                 string path, documentation;
                 uint? pos;
-                ICommController referee;
+                ICommunicationController referee;
                 XmlReaderHelper.ReadObjectReferenceContent(childElement, out path, out documentation, out pos, out string baseName);
                 CommControllerRef.Set(path, documentation, pos, baseName);
             }

@@ -24,16 +24,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
     using System.Xml.Linq;
-    using SoftwareInProject = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.SoftwareInProject;
-    using DestinationAndTypeEnum = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.DestinationAndTypeEnumSubtypes.DestinationAndTypeEnum;
-    using AllowedPluginsProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedPluginsPropertySubtypes.AllowedPluginsProperty;
-    using AllowedUidFlagsProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedUidFlagsPropertySubtypes.AllowedUidFlagsProperty;
-    using AllowedGidFlagsProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedGidFlagsPropertySubtypes.AllowedGidFlagsProperty;
-    using AllowedSchedPriorityMaxProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedSchedPriorityMaxPropertySubtypes.AllowedSchedPriorityMaxProperty;
-    using AllowedSchedPriorityMinProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedSchedPriorityMinPropertySubtypes.AllowedSchedPriorityMinProperty;
-    using AllowedSchedPolicyProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedSchedPolicyPropertySubtypes.AllowedSchedPolicyProperty;
-    using AllowedUserIdsProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedUserIdsPropertySubtypes.AllowedUserIdsProperty;
-    using AllowedGroupIdsProperty = torneTec.SystemDesk.DomainModel.SoftwareSystems.Software.AccessControls.SecurityParameterSubtypes.AllowedGroupIdsPropertySubtypes.AllowedGroupIdsProperty;
     using System.Xml.Linq;
     using System;
 

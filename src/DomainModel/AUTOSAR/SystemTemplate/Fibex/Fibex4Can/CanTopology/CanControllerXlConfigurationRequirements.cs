@@ -579,7 +579,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-NUMBER-OF-TIME-QUANTA-PER-BIT")) != null)
             {
-                MaxNumberOfTimeQuantaPerBit.Set(ReadCustomInt(xElement, this));
+                MaxNumberOfTimeQuantaPerBit.Set(xElement.ReadCustomInt(this));
             }
             else if (clearNonSplits)
             {
@@ -588,7 +588,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-PWM-L")) != null)
             {
-                MaxPwmL.Set(ReadCustomUInt(xElement, this));
+                MaxPwmL.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -597,7 +597,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-PWM-O")) != null)
             {
-                MaxPwmO.Set(ReadCustomUInt(xElement, this));
+                MaxPwmO.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -606,7 +606,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-PWM-S")) != null)
             {
-                MaxPwmS.Set(ReadCustomUInt(xElement, this));
+                MaxPwmS.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -615,7 +615,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-SAMPLE-POINT")) != null)
             {
-                MaxSamplePoint.Set(ReadCustomDouble(xElement, this));
+                MaxSamplePoint.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
@@ -624,7 +624,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-SYNC-JUMP-WIDTH")) != null)
             {
-                MaxSyncJumpWidth.Set(ReadCustomDouble(xElement, this));
+                MaxSyncJumpWidth.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
@@ -633,7 +633,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MAX-TRCV-DELAY-COMPENSATION-OFFSET")) != null)
             {
-                MaxTrcvDelayCompensationOffset.Set(ReadCustomDouble(xElement, this));
+                MaxTrcvDelayCompensationOffset.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
@@ -642,7 +642,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-NUMBER-OF-TIME-QUANTA-PER-BIT")) != null)
             {
-                MinNumberOfTimeQuantaPerBit.Set(ReadCustomInt(xElement, this));
+                MinNumberOfTimeQuantaPerBit.Set(xElement.ReadCustomInt(this));
             }
             else if (clearNonSplits)
             {
@@ -651,7 +651,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-PWM-L")) != null)
             {
-                MinPwmL.Set(ReadCustomUInt(xElement, this));
+                MinPwmL.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -660,7 +660,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-PWM-O")) != null)
             {
-                MinPwmO.Set(ReadCustomUInt(xElement, this));
+                MinPwmO.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -669,7 +669,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-PWM-S")) != null)
             {
-                MinPwmS.Set(ReadCustomUInt(xElement, this));
+                MinPwmS.Set(xElement.ReadCustomUInt(this));
             }
             else if (clearNonSplits)
             {
@@ -678,7 +678,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-SAMPLE-POINT")) != null)
             {
-                MinSamplePoint.Set(ReadCustomDouble(xElement, this));
+                MinSamplePoint.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
@@ -687,7 +687,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-SYNC-JUMP-WIDTH")) != null)
             {
-                MinSyncJumpWidth.Set(ReadCustomDouble(xElement, this));
+                MinSyncJumpWidth.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
@@ -696,7 +696,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             
             if ((xElement = node.Element(node.Name.Namespace + "MIN-TRCV-DELAY-COMPENSATION-OFFSET")) != null)
             {
-                MinTrcvDelayCompensationOffset.Set(ReadCustomDouble(xElement, this));
+                MinTrcvDelayCompensationOffset.Set(xElement.ReadCustomDouble(this));
             }
             else if (clearNonSplits)
             {
