@@ -218,25 +218,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         /// <returns>List of all first level splittables.</returns>
         public override IEnumerable<ISplittable> GetSplittables()
         {
-            foreach (var splittable in base.GetSplittables())
-            {
-                yield return splittable;
-            }
-
-            foreach (var splittable in NetworkRepresentationProps.Where(item => item != null && item.IsSplittable))
-            {
-                yield return splittable;
-            }
-
-            foreach (var splittable in TimeoutSubstitutionValue.Where(item => item != null && item.IsSplittable))
-            {
-                yield return splittable;
-            }
-
-            foreach (var splittable in TransformationISignalPropss.Where(item => item != null && item.IsSplittable))
-            {
-                yield return splittable;
-            }
+            return Splittables;
         }
 
         /// <summary>
