@@ -10,9 +10,7 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core; 
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ExecutionManifest;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.LogAndTraceExtract;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
@@ -438,8 +436,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 				    string newTargetRefPath;
 				    uint? atElementForCheck;
 					string newTargetRequiredInterface;
-				    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child1, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-				    ApplicationContextRefs.Add(newTarget, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+				    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child1, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+				    ApplicationContextRefs.Add(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			    }
 			}
 			
@@ -466,7 +464,7 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 				    uint? atElementForCheck;
 					string newRequiredInterface;
 				    //no candidate check -> REF is editable
-				    DltMessageRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(child1, out newProxyPath, out atElementForCheck, out newRequiredInterface), newProxyPath, atElementForCheck, newRequiredInterface);
+				    DltMessageRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(child1, out newProxyPath, out string newProxyDest, out atElementForCheck, out newRequiredInterface), newProxyPath, newProxyDest, atElementForCheck, newRequiredInterface);
 			    }
 			}
 			
@@ -507,8 +505,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			    uint? atElementForCheck;
 				string newTargetRequiredInterface;
 			    //no candidate check -> REF is editable
-			    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-			    RxPduTriggeringRef.Set(newTarget as IPduTriggering, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+			    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+			    RxPduTriggeringRef.Set(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			}
 			else if(clearNonSplits)
 			{
@@ -535,8 +533,8 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			    uint? atElementForCheck;
 				string newTargetRequiredInterface;
 			    //no candidate check -> REF is editable
-			    ARObject newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out atElementForCheck, out newTargetRequiredInterface);
-			    TxPduTriggeringRef.Set(newTarget as IPduTriggering, newTargetRefPath, atElementForCheck, newTargetRequiredInterface);
+			    string newTarget = XmlReaderHelper.ReadObjectReferenceContent(child0, out newTargetRefPath, out string newTargetDest, out atElementForCheck, out newTargetRequiredInterface);
+			    TxPduTriggeringRef.Set(newTarget, newTargetRefPath, newTargetDest, atElementForCheck, newTargetRequiredInterface);
 			}
 			else if(clearNonSplits)
 			{

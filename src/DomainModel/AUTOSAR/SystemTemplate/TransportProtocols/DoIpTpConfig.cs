@@ -29,7 +29,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Extensions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
@@ -95,7 +94,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 doIpLogicAddresssDescriptor = doIpLogicAddresssDescriptor ?? new CreateableListDescriptor<IDoIpLogicAddress, DoIpLogicAddress>();
                 if ((doIpLogicAddresssDescriptor.IsInitialized == false))
                 {
-                    doIpLogicAddresssDescriptor.Initialize(this, DoIpLogicAddresssStatic, () => new DoIpLogicAddress(ElementNameHelper.CreateNewDefaultName(this, "DoIpLogicAddress"), this), isSorted: true, lowerBound: 0, upperBound: 255, isSplittable: false);
+                    doIpLogicAddresssDescriptor.Initialize(this, DoIpLogicAddresssStatic, () => new DoIpLogicAddress(ElementNameHelper.CreateNewDefaultName(this, "DoIpLogicAddress"), this), true, 0, 255, false);
                 }
 
                 return doIpLogicAddresssDescriptor;
@@ -135,7 +134,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 tpConnectionsDescriptor = tpConnectionsDescriptor ?? new CreateableListDescriptor<IDoIpTpConnection, DoIpTpConnection>();
                 if ((tpConnectionsDescriptor.IsInitialized == false))
                 {
-                    tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new DoIpTpConnection(this), isSorted: true, lowerBound: 0, upperBound: 255, isSplittable: false);
+                    tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new DoIpTpConnection(this), true, 0, 255, false);
                 }
 
                 return tpConnectionsDescriptor;
@@ -211,7 +210,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
                 if(clearNonSplits == true)
                 {
-                    XmlReaderHelper.DeleteUntouched(DoIpLogicAddresss, debugInfo: true);
+                    XmlReaderHelper.DeleteUntouched(DoIpLogicAddresss, resetTouched: true);
                 }
             }
 

@@ -14,7 +14,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Common;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Flexray;
 
     /// <summary>
@@ -258,7 +257,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
               string id;
               uint? atAttribute;
               string caption;
-              ConnectorRefs.Add((IFlexrayCommunicationConnector)arElement.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
+              ConnectorRefs.Add(arElement.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
             }
           }
 
@@ -268,7 +267,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             string id;
             uint? atAttribute;
             string caption;
-            TpAddressRef.Set((ITpAddress)element.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
+            TpAddressRef.Set(element.ReadObjectReferenceContent(out path, out id, out atAttribute, out caption), path, id, atAttribute, caption);
           }
           else if (clearNonSplits && TpAddressRef.Value != null)
           {

@@ -3,7 +3,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Communication;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.DiagnosticConnection;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -917,7 +916,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.activeSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, ActiveSplitCarrierRefStatic, false
-                , isReadOnly:false, delegateCheckSet: CheckSetActiveSplitCarrierRef); 
+                , isReadOnly:false, checkSet: CheckSetActiveSplitCarrierRef); 
             }
             return this.activeSplitCarrierRefDescriptor;
           }
@@ -953,7 +952,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             {
               this.mainSplitCarrierRefDescriptor.Initialize(
                 (BaseElement)this, MainSplitCarrierRefStatic, false
-                , isReadOnly:false, delegateCheckSet: CheckSetMainSplitCarrierRef); 
+                , isReadOnly:false, checkSet: CheckSetMainSplitCarrierRef); 
             }
             return this.mainSplitCarrierRefDescriptor;
           }

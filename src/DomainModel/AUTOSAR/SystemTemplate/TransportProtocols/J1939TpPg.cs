@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.EntityFoundation.AutosarRoot;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols
 {
     using System;
@@ -15,13 +14,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using System.CodeDom.Compiler;
     
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ARMasterData;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     
     #region Model specific usings
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using J1939TpPgSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.J1939TpPgSubtypes;
     #endregion
 
     [DataContract(IsReference=true)]

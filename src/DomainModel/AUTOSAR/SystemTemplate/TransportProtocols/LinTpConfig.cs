@@ -7,12 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	using System.Xml.Linq;
 	using System.Collections.Specialized;
 	using System.Runtime.Serialization;
-	using torneTec.Runtime.InteropServices;
 	using torneTec.SystemDesk.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-	using torneTec.SystemDesk.DomainModel.EntityFoundation.TypeSystem;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
@@ -281,8 +279,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "TP-ADDRESS"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(TpAddress.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(TpAddress.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpAddresss.AddNew(false);
@@ -311,8 +309,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "LIN-TP-CONNECTION"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(LinTpConnection.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(LinTpConnection.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpConnections.AddNew(false);
@@ -340,8 +338,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 
 				foreach (XElement propElement in e.Elements(e.Name.Namespace + "LIN-TP-NODE"))
 				{
-					int eIndex;
-					ARObject obj = propertyValues.TryGetByKey(LinTpNode.ParseSplitKey(this, propElement), out eIndex);
+					int eIndex = 0;
+					ARObject obj = propertyValues.TryGetByKey(LinTpNode.ParseSplitKey(this, propElement), ref eIndex);
 					if (obj == null)
 					{
 						obj = (ARObject)this.TpNodes.AddNew(false);

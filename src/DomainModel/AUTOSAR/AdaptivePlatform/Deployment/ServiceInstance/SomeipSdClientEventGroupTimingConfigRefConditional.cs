@@ -1,5 +1,4 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -8,14 +7,11 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Windows;
 using System.Xml.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Annotations;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.FileManagement;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityAccess;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.ServiceInstance
 {
@@ -57,7 +53,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
               
                 if (!someipSdClientEventGroupTimingConfigRefDescriptor.IsInitialized)
                 {
-                    someipSdClientEventGroupTimingConfigRefDescriptor.Initialize(this, SomeipSdClientEventGroupTimingConfigRefStatic, true, true, false, false, onValueIndirectlySetAndChecked: null, beforeSet: null);
+                    someipSdClientEventGroupTimingConfigRefDescriptor.Initialize(this, SomeipSdClientEventGroupTimingConfigRefStatic, true, true, false, false, null, null);
                 }
                 return someipSdClientEventGroupTimingConfigRefDescriptor;
             }
@@ -238,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
-                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, onCheckAdd: null, onCheckRemove: null, onCheckClear: null);
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, null, null, null);
                 }
                 return autosarProjectFileRefsDescriptor;
             }
@@ -272,7 +268,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, onCheckGet: null, onCheckSet: CheckSetActiveSplitCarrierRef);
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetActiveSplitCarrierRef);
                 }
                 return activeSplitCarrierRefDescriptor;
             }
@@ -306,7 +302,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 
                 if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
-                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, onCheckGet: null, onCheckSet: CheckSetMainSplitCarrierRef);
+                    mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, checkClear: null, checkSet: CheckSetMainSplitCarrierRef);
                 }
                 return mainSplitCarrierRefDescriptor;
             }

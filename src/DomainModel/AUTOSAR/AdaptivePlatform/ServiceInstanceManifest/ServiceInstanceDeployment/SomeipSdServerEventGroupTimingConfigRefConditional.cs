@@ -15,13 +15,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Constraint;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Primitive;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Primitive.Attribute;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Type;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Unit;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Common.Xml;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstanceManifest.ServiceInstanceDeployment
 {
@@ -125,13 +118,13 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
                     string fileName, simpleRef;
                     uint? line;
                     string fileKey;
-                    if (XmlReaderHelper.ReadObjectReferenceContent(element, out fileName, out simpleRef, out line, out fileKey) == ObjectReferenceContentType.NamedElementReference)
+                    if (XmlReaderHelper.ReadObjectReferenceContent(element, out fileName, out simpleRef, out line, out fileKey).Length == 0)
                     {
-                         SomeipSdServerEventGroupTimingConfigRef.Set(simpleRef, fileName);
+                         SomeipSdServerEventGroupTimingConfigRef.Clear();
                     }
                     else
                     {
-                         SomeipSdServerEventGroupTimingConfigRef.Set(simpleRef, fileName, line, fileKey);
+                         SomeipSdServerEventGroupTimingConfigRef.Set(fileName, simpleRef, line, fileKey);
                     }
                }
                else if(clearNonSplits && SomeipSdServerEventGroupTimingConfigRef.Value != null)

@@ -8,14 +8,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
     using System.Xml.Linq;
     using System.CodeDom.Compiler;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DiagnosticExtract.Dcm.DiagnosticService.CommunicationControl;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.StringDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
@@ -184,7 +182,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                 var destinationIndex = 0;
                 foreach (var element in childNode.Elements(childNode.Name.Namespace + "J-1939-CLUSTER-CONDITIONAL"))
                 {
-                    var splittable = referrablesDictionary.TryGetByKey(J1939ClusterConditional.ParseSplitKey(this, element), out var originIndex);
+                    int originIndex = 0; var splittable = referrablesDictionary.TryGetByKey(J1939ClusterConditional.ParseSplitKey(this, element), ref originIndex);
                     if (splittable == null)
                     {
                         splittable = this.J1939ClusterVariants.AddNew(false);

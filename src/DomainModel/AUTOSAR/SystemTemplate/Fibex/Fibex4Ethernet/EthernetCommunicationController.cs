@@ -10,18 +10,11 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AdaptivePlatform.EndpointCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AdaptivePlatform.ServiceInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnnotationSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Arxml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArxmlSubtypes.RootSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.DiagnosticContribution;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SoftwareComponentTemplate.DataMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -173,11 +166,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 
         foreach (var currentNode in EntityExtension.Elements(containerNode, containerNode.Name.Namespace, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
         {
-          int splitIndexInXmlOld;
+          int splitIndexInXmlOld = 0;
           // Look up an existing variant by the split key parsed from the XML node, so that
           // re-reading a file updates the matching variant instead of adding a duplicate;
           // splitIndexInXmlOld receives its previous position.
-          var splitEthernetCommunicationControllerConditional = referrableDictionary.TryGetByKey(EthernetCommunicationControllerConditional.ParseSplitKey(this, currentNode), out splitIndexInXmlOld) as EthernetCommunicationControllerConditional;
+          var splitEthernetCommunicationControllerConditional = referrableDictionary.TryGetByKey(EthernetCommunicationControllerConditional.ParseSplitKey(this, currentNode), ref splitIndexInXmlOld) as EthernetCommunicationControllerConditional;
           if(splitEthernetCommunicationControllerConditional == null)
           {
             // No variant matches this key, so a new one is added and registered in the dictionary,

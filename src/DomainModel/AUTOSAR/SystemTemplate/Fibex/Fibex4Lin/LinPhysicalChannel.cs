@@ -16,15 +16,9 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Xml;
 using System.Xml.Linq;
 using System.Security;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectRules;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComManagementMapping;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoEnums;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.PncMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Timing.TimingDescription;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SignalPaths;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.PhysicalChannelEnums;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 {
@@ -85,7 +79,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
       { 
         busIdleTimeoutPeriodDescriptor = busIdleTimeoutPeriodDescriptor ?? new PrimitiveDescriptor<Nullable<double>>();
         if (!busIdleTimeoutPeriodDescriptor.IsInitialized)
-        { busIdleTimeoutPeriodDescriptor.Initialize(this, BusIdleTimeoutPeriodStatic, isReadCandidate: true, isWriteCandidate: false);
+        { busIdleTimeoutPeriodDescriptor.Initialize(this, BusIdleTimeoutPeriodStatic, true, false);
         }
         return busIdleTimeoutPeriodDescriptor;
       }
@@ -114,7 +108,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
       { 
         scheduleTablesDescriptor = scheduleTablesDescriptor ?? new CreateableListDescriptor<ILinScheduleTable, LinScheduleTable>();
         if (!scheduleTablesDescriptor.IsInitialized)
-        { scheduleTablesDescriptor.Initialize(this, ScheduleTablesStatic, () => new LinScheduleTable(ElementNameHelper.CreateNewDefaultName(this, @"ScheduleTable"), this), alwaysWriteDefault: true);
+        { scheduleTablesDescriptor.Initialize(this, ScheduleTablesStatic, () => new LinScheduleTable(ElementNameHelper.CreateNewDefaultName(this, @"ScheduleTable"), this), true);
         }
         return scheduleTablesDescriptor;
       }

@@ -9,7 +9,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModuleDeployment.Firewall;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.InterfaceLayer;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.CoreTopology;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping;
@@ -41,7 +40,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.FirewallRuleRefsStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IListDescriptorStatic FirewallRuleRefsStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.FirewallRuleRefs = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.FirewallRuleRefs ?? new ListDescriptorStatic("FirewallRuleRefs");
+        public static IListDescriptorStatic FirewallRuleRefsStatic => EcuInstanceStatic.FirewallRuleRefs = EcuInstanceStatic.FirewallRuleRefs ?? new ListDescriptorStatic("FirewallRuleRefs");
         #endregion // complex attribute FirewallRuleRefs
         #region complex attribute Partitions
 
@@ -54,7 +53,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 partitionsDescriptor = partitionsDescriptor ?? new CreateableListDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.IEcuPartition, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SWmapping.EcuPartition>();
                 if (!partitionsDescriptor.IsInitialized)
                 {
-                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), isCloneable: true);
+                    partitionsDescriptor.Initialize(this, PartitionsStatic, () => new EcuPartition(ElementNameHelper.CreateNewDefaultName(this, "Partition"), this), true);
                 }
                 return partitionsDescriptor;
             }
@@ -62,7 +61,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PartitionsStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IListDescriptorStatic PartitionsStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.Partitions = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.Partitions ?? new ListDescriptorStatic("Partitions");
+        public static IListDescriptorStatic PartitionsStatic => EcuInstanceStatic.Partitions = EcuInstanceStatic.Partitions ?? new ListDescriptorStatic("Partitions");
         #endregion // complex attribute Partitions
         #region primitive attribute PnResetTime
 
@@ -83,7 +82,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PnResetTimeStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PnResetTimeStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PnResetTime = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PnResetTime ?? new PrimitiveDescriptorStatic("PnResetTime");
+        public static IPrimitiveDescriptorStatic PnResetTimeStatic => EcuInstanceStatic.PnResetTime = EcuInstanceStatic.PnResetTime ?? new PrimitiveDescriptorStatic("PnResetTime");
         #endregion // primitive attribute PnResetTime
         #region primitive attribute PncNmRequest
 
@@ -104,7 +103,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncNmRequestStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncNmRequestStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncNmRequest = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncNmRequest ?? new PrimitiveDescriptorStatic("PncNmRequest");
+        public static IPrimitiveDescriptorStatic PncNmRequestStatic => EcuInstanceStatic.PncNmRequest = EcuInstanceStatic.PncNmRequest ?? new PrimitiveDescriptorStatic("PncNmRequest");
         #endregion // primitive attribute PncNmRequest
         #region primitive attribute PncPrepareSleepTimer
 
@@ -125,7 +124,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncPrepareSleepTimerStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncPrepareSleepTimerStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncPrepareSleepTimer = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncPrepareSleepTimer ?? new PrimitiveDescriptorStatic("PncPrepareSleepTimer");
+        public static IPrimitiveDescriptorStatic PncPrepareSleepTimerStatic => EcuInstanceStatic.PncPrepareSleepTimer = EcuInstanceStatic.PncPrepareSleepTimer ?? new PrimitiveDescriptorStatic("PncPrepareSleepTimer");
         #endregion // primitive attribute PncPrepareSleepTimer
         #region primitive attribute PncSynchronousWakeup
 
@@ -146,7 +145,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.PncSynchronousWakeupStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic PncSynchronousWakeupStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncSynchronousWakeup = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.PncSynchronousWakeup ?? new PrimitiveDescriptorStatic("PncSynchronousWakeup");
+        public static IPrimitiveDescriptorStatic PncSynchronousWakeupStatic => EcuInstanceStatic.PncSynchronousWakeup = EcuInstanceStatic.PncSynchronousWakeup ?? new PrimitiveDescriptorStatic("PncSynchronousWakeup");
         #endregion // primitive attribute PncSynchronousWakeup
         #region primitive attribute SleepModeSupported
 
@@ -167,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.SleepModeSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic SleepModeSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.SleepModeSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.SleepModeSupported ?? new PrimitiveDescriptorStatic("SleepModeSupported");
+        public static IPrimitiveDescriptorStatic SleepModeSupportedStatic => EcuInstanceStatic.SleepModeSupported = EcuInstanceStatic.SleepModeSupported ?? new PrimitiveDescriptorStatic("SleepModeSupported");
         #endregion // primitive attribute SleepModeSupported
         #region simple attribute TcpIpIcmpPropsRef
 
@@ -188,7 +187,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.TcpIpIcmpPropsRefStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPropertyDescriptorStatic TcpIpIcmpPropsRefStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpIcmpPropsRef = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpIcmpPropsRef ?? new PropertyDescriptorStatic("TcpIpIcmpPropsRef");
+        public static IPropertyDescriptorStatic TcpIpIcmpPropsRefStatic => EcuInstanceStatic.TcpIpIcmpPropsRef = EcuInstanceStatic.TcpIpIcmpPropsRef ?? new PropertyDescriptorStatic("TcpIpIcmpPropsRef");
         #endregion // simple attribute TcpIpIcmpPropsRef
         #region simple attribute TcpIpPropsRef
 
@@ -209,7 +208,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.TcpIpPropsRefStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPropertyDescriptorStatic TcpIpPropsRefStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpPropsRef = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.TcpIpPropsRef ?? new PropertyDescriptorStatic("TcpIpPropsRef");
+        public static IPropertyDescriptorStatic TcpIpPropsRefStatic => EcuInstanceStatic.TcpIpPropsRef = EcuInstanceStatic.TcpIpPropsRef ?? new PropertyDescriptorStatic("TcpIpPropsRef");
         #endregion // simple attribute TcpIpPropsRef
         #region primitive attribute V2XSupported
 
@@ -230,7 +229,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.V2XSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic V2XSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.V2XSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.V2XSupported ?? new PrimitiveDescriptorStatic("V2XSupported");
+        public static IPrimitiveDescriptorStatic V2XSupportedStatic => EcuInstanceStatic.V2XSupported = EcuInstanceStatic.V2XSupported ?? new PrimitiveDescriptorStatic("V2XSupported");
         #endregion // primitive attribute V2XSupported
         #region primitive attribute WakeUpOverBusSupported
 
@@ -251,7 +250,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 
         /// <see cref="IEcuInstance.WakeUpOverBusSupportedStatic"/>
         [System.CodeDom.Compiler.GeneratedCode("AR", "")]
-        public static IPrimitiveDescriptorStatic WakeUpOverBusSupportedStatic => torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.WakeUpOverBusSupported = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.EcuInstanceStatic.WakeUpOverBusSupported ?? new PrimitiveDescriptorStatic("WakeUpOverBusSupported");
+        public static IPrimitiveDescriptorStatic WakeUpOverBusSupportedStatic => EcuInstanceStatic.WakeUpOverBusSupported = EcuInstanceStatic.WakeUpOverBusSupported ?? new PrimitiveDescriptorStatic("WakeUpOverBusSupported");
         #endregion // primitive attribute WakeUpOverBusSupported
 
         /// <inheritdoc />

@@ -1,4 +1,3 @@
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Identifiers;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
@@ -9,30 +8,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.CategoryNamesInterface;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElementCategoryInterfaces;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARElementCategorySubtypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.Situations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EcucVariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EVHandler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.EvhSwBuildingBlockHandler;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.ReactFwProcessFlow.ReactToEvStart;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantHandling;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Converters;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing.Splittable;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ModelEditing.Splittable.Interfaces;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.SplittableParameter;
     using System.CodeDom.Compiler;
-    using torneTec.SystemDesk.Interfaces.IoC;
     using System.Diagnostics.CodeAnalysis;
     using System.Collections.Specialized;
 
@@ -107,9 +91,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     frameLengthDescriptor.Initialize(
                         this,
                         FrameLengthStatic,
-                        isNullable: true,
-                        isSplittable: false,
-                        validationDelegate:null);
+                        true,
+                        false,
+                        null);
                 }
 
                 return frameLengthDescriptor;
@@ -137,9 +121,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                         this,
                         PduToFrameMappingsStatic,
                         () => new PduToFrameMapping(ElementNameHelper.CreateNewDefaultName(this, "PduToFrameMapping"), this),
-                        isNullable: true,
-                        minOccurs: 0,
-                        maxOccurs: 255);
+                        true,
+                        0,
+                        255);
                 }
 
                 return pduToFrameMappingsDescriptor;
@@ -198,7 +182,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                     PduToFrameMapping? pduToFrameMapping = dictionary3.TryGetByKey(PduToFrameMapping.ParseSplitKey(this, node2), ref destinationIndex) as PduToFrameMapping;
                     if (pduToFrameMapping == null)
                     {
-                        pduToFrameMapping = PduToFrameMappings.AddNew(validate: false) as PduToFrameMapping;
+                        pduToFrameMapping = PduToFrameMappings.AddNew(false) as PduToFrameMapping;
                         pduToFrameMapping!.Uuid.Set(null);
                         dictionary3.AddSplittable(pduToFrameMapping);
                     }

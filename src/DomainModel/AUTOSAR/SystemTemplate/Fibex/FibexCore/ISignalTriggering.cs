@@ -27,7 +27,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Implementations.ModelElementFactories;
 
     /// <summary>
     /// Signal Triggering describe the instantiation of an I-Signal in a specific frame.
@@ -210,7 +209,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 this.iSignalPortRefsDescriptor = this.iSignalPortRefsDescriptor ?? new ARListDescriptor<IISignalPort>();
                 if (!this.iSignalPortRefsDescriptor.IsInitialized)
                 {
-                    this.iSignalPortRefsDescriptor.Initialize(this, ISignalPortRefsStatic, isSplitableValueChangeRelevant: true, lowerBound: 0, upperBound: byte.MaxValue, isMixedContent: false, isUnique: false);
+                    this.iSignalPortRefsDescriptor.Initialize(this, ISignalPortRefsStatic, true, 0, byte.MaxValue, isMixedContent: false, isUnique: false);
                 }
 
                 return this.iSignalPortRefsDescriptor;
@@ -278,7 +277,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 this.variationPointDescriptor = this.variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, GenericStructure.VariantHandling.VariationPoint>();
                 if (!this.variationPointDescriptor.IsInitialized)
                 {
-                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new GenericStructure.VariantHandling.VariationPoint(this), isValueChangeRelevant: true, isUnique: false);
+                    this.variationPointDescriptor.Initialize(this, VariationPointStatic, () => new GenericStructure.VariantHandling.VariationPoint(this), true, false);
                 }
 
                 return this.variationPointDescriptor;

@@ -33,7 +33,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Toolkit.Extensions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
@@ -343,10 +342,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				int managedObjectPosition = 0;
 				foreach (XElement item in current.Elements(current.Name.Namespace + "DYNAMIC-PART"))
 				{
-					int pos;
+					int pos = 0;
 					IDynamicPart resultObject;
 					
-					resultObject = (IDynamicPart)dict.TryGetByKey(DynamicPart.ParseSplitKey(this, item), out pos);
+					resultObject = (IDynamicPart)dict.TryGetByKey(DynamicPart.ParseSplitKey(this, item), ref pos);
 					if (resultObject == null)
 					{
 						resultObject = this.DynamicParts.AddNew();
@@ -418,10 +417,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 				int managedObjectPosition = 0;
 				foreach (XElement item in current.Elements(current.Name.Namespace + "STATIC-PART"))
 				{
-					int pos;
+					int pos = 0;
 					IStaticPart resultObject;
 					
-					resultObject = (IStaticPart)dict.TryGetByKey(StaticPart.ParseSplitKey(this, item), out pos);
+					resultObject = (IStaticPart)dict.TryGetByKey(StaticPart.ParseSplitKey(this, item), ref pos);
 					if (resultObject == null)
 					{
 						resultObject = this.StaticParts.AddNew();

@@ -7,18 +7,12 @@ using System.Xml.Linq;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Collections.Specialized;
-using torneTec.SystemDesk.DomainModel.Automation;
-using torneTec.SystemDesk.DomainModel.CoreServices;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Tracing;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.VariableManagement;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArObject;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
@@ -274,7 +268,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				
 				if (! activeSplitCarrierRefDescriptor.IsInitialized)
 				{
-					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, checkSetter: CheckSetActiveSplitCarrierRef);
+					activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
 				}
 				
                 return activeSplitCarrierRefDescriptor;
@@ -303,7 +297,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				
 				if (! mainSplitCarrierRefDescriptor.IsInitialized)
 				{
-					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, checkSetter: CheckSetMainSplitCarrierRef);
+					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
 				}
 				
                 return mainSplitCarrierRefDescriptor;

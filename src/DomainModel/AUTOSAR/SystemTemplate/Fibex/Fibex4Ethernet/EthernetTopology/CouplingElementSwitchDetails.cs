@@ -9,73 +9,20 @@ using System.Windows;
 using System.Windows.Controls;
 using System.CodeDom.Compiler;
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.EntityFoundation;
-using torneTec.SystemDesk.Core.EntityFoundation.Core;
-using torneTec.SystemDesk.Core.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.Core.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.Core.EntityFoundation.Handlers;
-using torneTec.SystemDesk.Core.GenerationBasics;
-using torneTec.SystemDesk.Core.GenerationBasics.Code;
-using torneTec.SystemDesk.Core.GenerationBasics.EmbeddedCode;
-using torneTec.SystemDesk.Core.GenerationBasics.Metrics;
-using torneTec.SystemDesk.Core.GenerationBasics.SchedulingCode;
-using torneTec.SystemDesk.Core.GenerationBasics.TargetSpecificCode;
-using torneTec.SystemDesk.Core.ImplementationLinkage;
-using torneTec.SystemDesk.Core.Scripting;
-using torneTec.SystemDesk.Core.ZuI;
-using torneTec.SystemDesk.Core.ZuI.CommonHandling;
-using torneTec.SystemDesk.Core.ZuI.ElementHandling;
-using torneTec.SystemDesk.Core.ZuI.FlexBrowserHandling;
-using torneTec.SystemDesk.Core.ZuI.Helper;
-using torneTec.SystemDesk.Core.ZuI.Helper.DragDrop;
-using torneTec.SystemDesk.Core.ZuI.SmartStart;
-using torneTec.SystemDesk.Core.ZuI.Synchronization;
-using torneTec.SystemDesk.Core.ZuI.System;
-using torneTec.SystemDesk.Core.ZuI.ValueChecking;
-using torneTec.SystemDesk.Core.ZuI.Wizard;
-using torneTec.SystemDesk.Core.ZuI.Wizard.ITesting;
-using torneTec.SystemDesk.Core.ZuI.Wizard.IntegratedTesterVecu;
-using torneTec.SystemDesk.Core.ZuI.Wizard.RealtimeTarget;
-using torneTec.SystemDesk.Core.ZuI.Wizard.TestDesk;
-using torneTec.SystemDesk.Core.ZuI.Wizard.TestDeskIntegration;
-using torneTec.SystemDesk.Core.ZuI.Wizard.WatchConfiguration;
-using torneTec.SystemDesk.Core.ZuI.Wizard.Workflow;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.CommunicationConnector;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign.Algorithms;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ProcessDesign.ResolvedBehavior;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.BswModuleDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ObdStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.PredefinedVariant;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SystemSignalTemplate;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.UdsStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.BlockElements;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.InlineElements;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AtpStructureClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.Filters;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.Literals;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariantTimings;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.XvcHandling;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.IEEE1722;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.J1939Structure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.ObdStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponent_Datatype.ImplementationDatatypes.SwDataDictionary;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.UdsStructure;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -85,9 +32,6 @@ using XmlReaderHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.Xml
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponent_Datatype.ImplementationDatatypes.SwDataDictionary;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SystemSignalTemplate;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyNotificationHandling;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology {
   [DataContract(IsReference=true), ContextIDAttribute(101, 800, 660)]
@@ -211,8 +155,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-FLOW-METERING-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)FlowMeterings.AddNew(false);
             listItem.Uuid.Set(null);
@@ -234,8 +178,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-FILTER-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamFilters.AddNew(false);
             listItem.Uuid.Set(null);
@@ -257,8 +201,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-GATE-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamGates.AddNew(false);
             listItem.Uuid.Set(null);
@@ -280,8 +224,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-STREAM-IDENTIFICATION")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)SwitchStreamIdentifications.AddNew(false);
             listItem.Uuid.Set(null);
@@ -303,8 +247,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int index = 0;
         foreach (var item in childNode.Elements(childNode.Name.Namespace + "SWITCH-ASYNCHRONOUS-TRAFFIC-SHAPER-GROUP-ENTRY")) {
           var sName = item.Element(item.Name.Namespace + "SHORT-NAME")?.Value;
-          int foundedIndex;
-          ARObject listItem = lookup.TryGetByKey(sName, out foundedIndex);
+          int foundedIndex = 0;
+          ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)TrafficShaperGroups.AddNew(false);
             listItem.Uuid.Set(null);

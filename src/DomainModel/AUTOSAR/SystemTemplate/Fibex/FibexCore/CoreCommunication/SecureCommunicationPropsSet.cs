@@ -21,78 +21,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Transform;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Serialization;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.AdaptivePlatformBase;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.GlobalTimeDomain;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.SoftwareCluster;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.UploadableSoftwarePackage;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Validation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AdminData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Ats;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.AtxSql;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Common;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.MultiLanguage;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.PhysicalDimensions;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Services;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.TransferProperties;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.XpExtensions;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.DataConstrs;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.GenericList;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Implementations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Resources;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SharedProps;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SharedRefs;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Stacks;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.SwComponentTemplate.Components;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommunicationModel.Models;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommunicationModel.Oem;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommunicationModel.ProtocolStack;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommunicationModel.Variations;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DataProfileExtension.NodeDatasetProfiles.Miscellaneous;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.DocumentInformation;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Item;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.Text;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextTable;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.DocumentationContext;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.DocumentObject;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.DocumentRevision;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.DocumentView;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.General;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.PublishingEnvelope;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.Standards;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.Textualization;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.DocumentationOnM1.Variants;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCConfigurationParameterValuesHeader;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Containers;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Definition;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Header;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Module;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Parameters;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.Reference;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.RelationalExpressions;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractIdentifiers;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExtendedBuildLifeCycleMethodology;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VersionsVariants;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Measurement;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.PostBuildVariantMultipleConfiguration;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SwComponentTemplate.ClientServerInterface;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemFibexExtensions.dETAS;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     
@@ -152,9 +98,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                                             this,
                                             AuthenticationPropssStatic,
                                             () => new SecureCommunicationAuthenticationProps(ElementNameHelper.CreateNewDefaultName(this, "AuthenticationProps"), this),
-                                            graphFlags: (byte)0,
-                                            contextFlags: (byte)255,
-                                            isMixedContent: false);
+                                            min: (byte)0,
+                                            max: (byte)255,
+                                            isOrdered: false);
                 }
 
                 return this.authenticationPropssDescriptor;
@@ -185,9 +131,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                                             this,
                                             FreshnessPropssStatic,
                                             () => new SecureCommunicationFreshnessProps(ElementNameHelper.CreateNewDefaultName(this, "FreshnessProps"), this),
-                                            graphFlags: (byte)0,
-                                            contextFlags: (byte)255,
-                                            isMixedContent: false);
+                                            min: (byte)0,
+                                            max: (byte)255,
+                                            isOrdered: false);
                 }
 
                 return this.freshnessPropssDescriptor;
