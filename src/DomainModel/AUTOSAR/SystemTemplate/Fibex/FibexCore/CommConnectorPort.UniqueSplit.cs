@@ -67,7 +67,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
         {
-            get { return CommConnectorPortStatic.ActiveSplitCarrierRef ?? (CommConnectorPortStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic(nameof(ActiveSplitCarrierRef))); }
+            get { return CommConnectorPortStatic.ActiveSplitCarrierRef ?? (CommConnectorPortStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef")); }
         }
 
         #region MainSplitCarrierRef
@@ -100,7 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
         {
-            get { return CommConnectorPortStatic.ReadableSplitKey ?? (CommConnectorPortStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic(nameof(ReadableSplitKey))); }
+            get { return CommConnectorPortStatic.ReadableSplitKey ?? (CommConnectorPortStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey")); }
         }
 
         #region UniqueAutosarProjectFileAssignment

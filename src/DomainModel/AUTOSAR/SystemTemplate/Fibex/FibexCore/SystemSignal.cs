@@ -12,7 +12,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
   [ContextID(101, 800, 116)]
   [DataContract(IsReference = true)]
-  public partial class SystemSignal : ARElement, ISystemSignal
+  public partial class SystemSignal : ARElement, ISystemSignal, IHasSwDataDefProps
   {
     /// <summary>
     /// GetSwDataDefProps can return null when the signal has no physical props, so the shared fixer
