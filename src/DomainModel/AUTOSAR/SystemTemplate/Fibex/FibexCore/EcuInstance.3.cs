@@ -16,7 +16,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-    using IdentifiableRef = torneTec.SystemDesk.DomainModel.EntityFoundation.Id.IdentifiableRef;
 
     [System.CodeDom.Compiler.GeneratedCode("AR", "")]
     public partial class EcuInstance : FibexElement, IEcuInstance

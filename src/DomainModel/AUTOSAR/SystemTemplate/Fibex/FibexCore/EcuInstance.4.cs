@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				foreach (XElement entryNode in currentChild.Elements(currentChild.Name.Namespace + "ASSOCIATED-COM-I-PDU-GROUP-REF"))
 				{
-					AssociatedComIPduGroupRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement, out var indexed), baseUri, idRef, splitKey, splitableElement, indexed);
+					AssociatedComIPduGroupRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement), baseUri, idRef, splitKey, splitableElement);
 				}
 			}
 			if ((currentChild = node.Element(node.Name.Namespace + "ASSOCIATED-CONSUMED-PROVIDED-SERVICE-INSTANCE-GROUPS")) != null)
@@ -131,7 +131,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				foreach (XElement entryNode in currentChild.Elements(currentChild.Name.Namespace + "ASSOCIATED-PDUR-I-PDU-GROUP-REF"))
 				{
-					AssociatedPdurIPduGroupRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement, out var indexed), baseUri, idRef, splitKey, splitableElement, indexed);
+					AssociatedPdurIPduGroupRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement), baseUri, idRef, splitKey, splitableElement);
 				}
 			}
 			if ((currentChild = node.Element(node.Name.Namespace + "CHANNEL-SYNCHRONOUS-WAKEUP")) != null)
@@ -640,7 +640,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				foreach (XElement entryNode in currentChild.Elements(currentChild.Name.Namespace + "FIREWALL-RULE-REF"))
 				{
-					FirewallRuleRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement, out var indexed), baseUri, idRef, splitKey, splitableElement, indexed);
+					FirewallRuleRefs.Add(entryNode.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement), baseUri, idRef, splitKey, splitableElement);
 				}
 			}
 			if ((currentChild = node.Element(node.Name.Namespace + "PARTITIONS")) != null)
@@ -726,7 +726,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			{
 				// A reference that is present is always overwritten. An absent one is cleared only
 				// when non-split data is being cleared.
-				TcpIpIcmpPropsRef.Set(currentChild.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement, out var indexed), baseUri, idRef, splitKey, splitableElement, indexed);
+				TcpIpIcmpPropsRef.Set(currentChild.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement), baseUri, idRef, splitKey, splitableElement);
 			}
 			else if (clearNonSplits)
 			{
@@ -737,7 +737,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			}
 			if ((currentChild = node.Element(node.Name.Namespace + "TCP-IP-PROPS-REF")) != null)
 			{
-				TcpIpPropsRef.Set(currentChild.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement, out var indexed), baseUri, idRef, splitKey, splitableElement, indexed);
+				TcpIpPropsRef.Set(currentChild.ReadObjectReferenceContent(out var baseUri, out var idRef, out var splitKey, out var splitableElement), baseUri, idRef, splitKey, splitableElement);
 			}
 			else if (clearNonSplits)
 			{

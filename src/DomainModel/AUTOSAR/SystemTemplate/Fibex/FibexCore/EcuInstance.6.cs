@@ -8,11 +8,6 @@ using System.Xml.Linq ;
 
 using torneTec ;
 
-using NodeHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.NodeHelper ;
-using XmlHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.XmlHelper ;
-using AppLocStrings = torneTec.SystemDesk.Core.Localization.LocalizedStrings ;
-using AppLocKeys = torneTec.SystemDesk.Core.Localization.LocalizationKeys ;
-using ErrorReportingContext = torneTec.SystemDesk.Core.Logging.ErrorReportingContext;
 
 using torneTec.SystemDesk.DomainModel ;
 using torneTec.SystemDesk.DomainModel.AUTOSAR ;

@@ -27,7 +27,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Etherne
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Flexray;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin;
 
-using DSC = torneTec.SystemDesk.DomainModel.EntityFoundation.DescriptorsStatic;
 using DSE = torneTec.SystemDesk.DomainModel.EntityFoundation;
 using DSF = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using DSD = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
