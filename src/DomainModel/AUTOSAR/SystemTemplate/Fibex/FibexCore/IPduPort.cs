@@ -18,7 +18,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using Properties;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using Collections = torneTec.SystemDesk.DomainModel.EntityFoundation.Collections;
     
     
     /// <summary>

@@ -9,6 +9,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

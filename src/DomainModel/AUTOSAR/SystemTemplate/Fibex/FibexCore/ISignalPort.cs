@@ -314,7 +314,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         childNode = node.Element(XmlReaderHelper.GetNamespace(node) + "DDS-QOS-PROFILE-REF");
         if (childNode != null)
           {
-            DdsQosProfileRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode));
+            DdsQosProfileRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string refPath, out string refDest, out uint? refIndex, out string refBase), refPath, refDest, refIndex, refBase);
         }
         else if (clearNonSplits && DdsQosProfileRef.Value != null)
         {

@@ -2,7 +2,6 @@
 
 using System.CodeDom.Compiler;
 
-using DSC = torneTec.SystemDesk.DomainModel.EntityFoundation.DescriptorsStatic;
 using DSE = torneTec.SystemDesk.DomainModel.EntityFoundation;
 using DSD = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using DSC1 = torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
