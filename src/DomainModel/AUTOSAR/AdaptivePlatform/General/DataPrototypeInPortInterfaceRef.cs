@@ -14,8 +14,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer.InstanceRef;
-using CommunicationCommon = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.CommunicationCommon;
-using ComponentBridges = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.ComponentBridges;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General
 {

@@ -556,12 +556,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       		public static IPropertyDescriptorStatic MainSplitCarrierRefStatic { get { IPropertyDescriptorStatic instance = NmEcuStatic.MainSplitCarrierRef; if (null == instance) { instance = new PropertyDescriptorStatic("MainSplitCarrierRef"); NmEcuStatic.MainSplitCarrierRef = instance; } return instance; } }
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        [FoundationAttributes.TransientFieldAttribute]
+        [TransientFieldAttribute]
 		private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       		public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic { get { IReadOnlyPropertyDescriptorStatic instance = NmEcuStatic.ReadableSplitKey; if (null == instance) { instance = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey"); NmEcuStatic.ReadableSplitKey = instance; } return instance; } }
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
-        [FoundationAttributes.TransientFieldAttribute]
+        [TransientFieldAttribute]
 		private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 		[System.CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
       		public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment { get { uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>(); if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized) uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile()); return uniqueAutosarProjectFileAssignmentDescriptor; } }

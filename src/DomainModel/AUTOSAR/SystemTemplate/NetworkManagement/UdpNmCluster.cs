@@ -607,7 +607,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
                 uint? vlanRefContent_ElementId;
                 string vlanRefContent_Path;
             XmlReaderHelper.ReadObjectReferenceContent(childNode, out vlanRefContent_BaseId, out vlanRefContent_IdType, out vlanRefContent_ElementId, out vlanRefContent_Path);
-                this.VlanRef.Set(vlanRefContent_Path, vlanRefContent_BaseId, vlanRefContent_IdType, vlanRefContent_ElementId);
+                this.VlanRef.Set(vlanRefContent_BaseId, vlanRefContent_IdType, vlanRefContent_ElementId, vlanRefContent_Path);
       }
             else if (clearNonSplits) {
                 if (this.VlanRef.Value != null) this.VlanRef.Clear();

@@ -31,7 +31,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer;
-using Resources = torneTec.SystemDesk.DomainModel.InterfaceLayer.SystemDesk_DomainModel_InterfaceLayer_Resources;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
 {
     /// <summary>

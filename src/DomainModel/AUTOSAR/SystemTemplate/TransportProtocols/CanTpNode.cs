@@ -445,7 +445,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
     
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     [DataMember(EmitDefaultValue = false, IsRequired = false, Order = Int32.MaxValue - 3)]
-    private IORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+    private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
 
     [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
     public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs

@@ -165,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.Deployment.Se
 			if ((someipSdClientEventGroupTimingConfigRefNode = node.Element(node.Name.Namespace + "SOMEIP-SD-CLIENT-EVENT-GROUP-TIMING-CONFIG-REF")) != null)
 			{
 			
-				string referenceBasePath; string path; ARElementIdentifier identifier; string localKey;
+				string referenceBasePath; string path; uint? identifier; string localKey;
 				SomeipSdClientEventGroupTimingConfigRef.Set(XmlReaderHelper.ReadObjectReferenceContent(someipSdClientEventGroupTimingConfigRefNode, out referenceBasePath, out path, out identifier, out localKey), referenceBasePath, path, identifier, localKey);
 			}
 			else if (clearNonSplits && SomeipSdClientEventGroupTimingConfigRef.Value != null)

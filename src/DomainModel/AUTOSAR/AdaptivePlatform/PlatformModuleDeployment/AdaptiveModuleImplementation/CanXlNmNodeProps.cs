@@ -212,7 +212,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
       if ((element = node.Element(node.Name.Namespace + "RX-IDENTIFIER-RANGE")) != null)
       {
         if (this.RxIdentifierRange.Value == null) this.RxIdentifierRange.SetNew(false);
-        this.RxIdentifierRange.Value.As<ISerialization>().ReadFromXml(element, ref atElement, protocol, true);
+        this.RxIdentifierRange.Value.ReadFromXml(element, ref atElement, protocol, true);
       }
       else if (clearNonSplits && this.RxIdentifierRange.Value != null)
       {

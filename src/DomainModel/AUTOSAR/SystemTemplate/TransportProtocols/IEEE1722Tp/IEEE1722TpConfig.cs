@@ -66,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 this.tpConnectionsDescriptor = this.tpConnectionsDescriptor ?? new CreateableListDescriptor<IIeee1722TpConnectionRefConditional, Ieee1722TpConnectionRefConditional>();
                 if (!this.tpConnectionsDescriptor.IsInitialized)
                 {
-                    this.tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new Ieee1722TpConnectionRefConditional(this), true, 0xff, 0x0, false, getMixedContentDescriptor: null, null, null, null);
+                    this.tpConnectionsDescriptor.Initialize(this, TpConnectionsStatic, () => new Ieee1722TpConnectionRefConditional(this), true, 0x0, 0xff, false, getMixedContentDescriptor: null, null, null, null);
                 }
                 return this.tpConnectionsDescriptor;
             }

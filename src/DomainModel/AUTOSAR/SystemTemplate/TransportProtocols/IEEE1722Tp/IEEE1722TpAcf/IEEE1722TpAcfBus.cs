@@ -176,7 +176,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 							if (splitCarrier == null)
 							{
 								splitCarrier = AcfParts.AddNewIEEE1722TpAcfCanPart();
-								splitCarrier.Uuid.Set(null);
+								((IIdentifiable)splitCarrier).Uuid.Set(null);
 								i_Dictionary.AddSplittable(splitCarrier);								
 							}
 							splitCarrier.TouchedByXmlRead = true;
@@ -198,7 +198,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 							if (splitCarrier == null)
 							{
 								splitCarrier = AcfParts.AddNewIEEE1722TpAcfLinPart();
-								splitCarrier.Uuid.Set(null);
+								((IIdentifiable)splitCarrier).Uuid.Set(null);
 								i_Dictionary.AddSplittable(splitCarrier);								
 							}
 							splitCarrier.TouchedByXmlRead = true;
@@ -353,7 +353,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 				mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
 				if (!mainSplitCarrierRefDescriptor.IsInitialized)
 				{
-					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false , false , CheckClearMainSplitCarrierRef, CheckSetMainSplitCarrierRef);
+					mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false , false , null, CheckSetMainSplitCarrierRef);
 				}
 				return mainSplitCarrierRefDescriptor;
 			}

@@ -1,0 +1,28 @@
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+
+namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.IEEE1722Tp
+{
+    /// <summary>
+    /// Holds the static descriptor information of <see cref="Ieee1722TpConnectionRefConditional"/>; the class's static properties fill it on first use.
+    /// </summary>
+    public static class Ieee1722TpConnectionRefConditionalStatic
+    {
+        /// <summary>Static information of the 'ActiveSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>Static information of the 'AutosarProjectFileRefs' descriptor, created on first use.</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>Static information of the 'Ieee1722TpConnectionRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic Ieee1722TpConnectionRef;
+
+        /// <summary>Static information of the 'MainSplitCarrierRef' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic MainSplitCarrierRef;
+
+        /// <summary>Static information of the 'ReadableSplitKey' descriptor, created on first use.</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
+
+        /// <summary>Static information of the 'VariationPoint' descriptor, created on first use.</summary>
+        public static IPropertyDescriptorStatic VariationPoint;
+    }
+}
