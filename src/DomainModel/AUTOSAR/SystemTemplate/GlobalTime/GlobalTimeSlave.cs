@@ -226,8 +226,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
             System.Xml.Linq.XElement element;
             if ((null != (element = node.Element((node.Name.Namespace + "COMMUNICATION-CONNECTOR-REF")))))
             {
-                torneTec.SystemDesk.DomainModel.EntityFoundation.Core.AUTOSARReferenceCollection autosarReference;
-                torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.ElementExportInformation exportInformation;
+                System.String autosarReference;
+                System.String exportInformation;
                 System.Nullable<uint> sourceLine;
                 System.String sourceFile;
                 this.CommunicationConnectorRef.Set(torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.ReadObjectReferenceContent(element, out autosarReference, out exportInformation, out sourceLine, out sourceFile), autosarReference, exportInformation, sourceLine, sourceFile);

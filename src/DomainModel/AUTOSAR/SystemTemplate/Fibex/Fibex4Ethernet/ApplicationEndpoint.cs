@@ -25,7 +25,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	/// An ApplicationEndpoint is always deployed to exactly one NetworkEndpoint. One NetworkEndpoint, however, can be connected to multiple ApplicationEndpoint
 	/// </summary>
     [DataContract( IsReference = true )]
-    [FoundationAttributes.ContextIDAttribute(101, 800, 365)]
+    [EntityFoundation.FoundationAttributes.ContextIDAttribute(101, 800, 365)]
 	public class ApplicationEndpoint : Identifiable, IApplicationEndpoint 
 	{
 #region Descriptors

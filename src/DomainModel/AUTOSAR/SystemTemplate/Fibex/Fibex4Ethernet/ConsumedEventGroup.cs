@@ -367,7 +367,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
       XElement eventCategory;
       string namespaceAbbreviation;
       string namespaceURI;
-      int? index;
+      uint? index;
       string globalListName;
       if( (eventCategory = node.Element(node.Name.Namespace + @"APPLICATION-ENDPOINT-REF")) != null ) {
         ApplicationEndpointRef.Set(XmlReaderHelper.ReadObjectReferenceContent(eventCategory, out namespaceAbbreviation, out namespaceURI, out index, out globalListName), namespaceAbbreviation, namespaceURI, index, globalListName);

@@ -215,7 +215,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         this.couplingTypeDescriptor = this.couplingTypeDescriptor ?? new PrimitiveDescriptor<CouplingElementEnum>();
         if (!this.couplingTypeDescriptor.IsInitialized)
           {
-          this.couplingTypeDescriptor.Initialize(this, CouplingElement.CouplingTypeStatic, filterForSplittables: true, validate: null);
+          this.couplingTypeDescriptor.Initialize(this, CouplingElement.CouplingTypeStatic, isLocalProperty: true, validate: null);
           }
 
         return this.couplingTypeDescriptor;

@@ -1,5 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet 
 {
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
@@ -259,7 +260,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                 string ____path;
                 string ____id;
-                long? ____line;
+                uint? ____line;
                 string ____position;
 
                 this.FirstPortRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out ____path, out ____id, out ____line, out ____position), ____path, ____id, ____line, ____position);
@@ -279,7 +280,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 var pos = 0;
                 foreach (var child in element.Elements(element.Name.Namespace + "COUPLING-PORT-REF-CONDITIONAL"))
                 {
-                    uint oldpos;
+                    int oldpos = 0;
                     var item = (ARObject) referrables.TryGetByKey(CouplingPortRefConditional.ParseSplitKey(this, child), ref oldpos);
 
                     if (item == null)
@@ -333,7 +334,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                 string ____path;
                 string ____id;
-                long? ____line;
+                uint? ____line;
                 string ____position;
 
                 this.SecondPortRef.Set(XmlReaderHelper.ReadObjectReferenceContent(element, out ____path, out ____id, out ____line, out ____position), ____path, ____id, ____line, ____position);

@@ -14,7 +14,6 @@ using EntityFoundation=torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDe
 using FlatMap=torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.FlatMap;
 using AdaptivePlatform=torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.General;
 using ECUCDescriptionTemplate=torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate;
-using AutosarTimingExtensions=torneTec.SystemDesk.DomainModel.AUTOSAR.AUTOSAR4_x.AutosarTimingExtensions;
 using GenericStructure=torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

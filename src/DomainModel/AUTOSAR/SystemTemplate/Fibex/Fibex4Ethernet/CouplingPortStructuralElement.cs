@@ -15,7 +15,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using Constants=torneTec.SystemDesk.DomainModel.EntityFoundation.DebugHelper.Constants;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {

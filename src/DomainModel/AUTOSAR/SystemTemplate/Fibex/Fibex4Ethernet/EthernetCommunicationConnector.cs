@@ -412,14 +412,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             if ((support = node.Element(node.Name.Namespace + "AP-APPLICATION-ENDPOINTS")) != null)
             {
                 var dict = ReferrablesDictionary.InitializeReferrable(ApApplicationEndpoints);
-                int order = 0, index;
+                int order = 0, index = 0;
                 foreach (var item in support.Elements(support.Name.Namespace + "AP-APPLICATION-ENDPOINT"))
                 {
                     string key = item.Element(item.Name.Namespace + "SHORT-NAME").Value;
-                    if ((ApApplicationEndpoints.TryGetByKey(key, ref index) is not ARObject subElement))
+                    if ((dict.TryGetByKey(key, ref index) is not ARObject subElement))
                     {
                         subElement = (ARObject)ApApplicationEndpoints.AddNew();
-                        subElement.Uuid.Set(null);
+                        ((IIdentifiable)subElement).Uuid.Set(null);
                         dict.AddReferrable(subElement);
                     }
                     subElement.TouchedByXmlRead = true;

@@ -18,6 +18,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.Ac
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 #endregion Usings
 
 
@@ -164,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int splitIndex = 0;
         // in: element "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"
 
-        foreach (var currentNode in EntityExtension.Elements(containerNode, containerNode.Name.Namespace, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
+        foreach (var currentNode in containerNode.Elements(containerNode.Name.Namespace + "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
         {
           int splitIndexInXmlOld = 0;
           // Look up an existing variant by the split key parsed from the XML node, so that

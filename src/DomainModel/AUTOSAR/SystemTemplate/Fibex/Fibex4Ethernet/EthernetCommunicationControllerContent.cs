@@ -426,7 +426,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 string path;
                 uint? index;
                 string id;
-                ((IPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out docBase, out path, out index, out id), docBase, path, index, id);
+                ((IARPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out docBase, out path, out index, out id), docBase, path, index, id);
             }
             else if (clearNonSplits && ((IPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Value != null)
             {

@@ -19,7 +19,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     /// Node of the <see cref="IFibex" /> topology graph
     /// </summary>
     [DataContract(IsReference = true)]
-    [FoundationAttributes.ContextID(101, 800, 328)]
+    [EntityFoundation.FoundationAttributes.ContextID(101, 800, 328)]
     public class NetworkEndpoint : Identifiable, INetworkEndpoint, ISplitCarrier, ISplittable
     {
         /* Constructors ...........................................................................
@@ -477,11 +477,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         [DataMember(EmitDefaultValue = false, IsRequired = false, Order = Int32.MaxValue - 3), CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ORPropertyDescriptor<IAutosarProjectFile> mainSplitCarrierRefDescriptor;
 
-        [FoundationAttributes.TransientField]
+        [EntityFoundation.FoundationAttributes.TransientField]
         [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
 
-        [FoundationAttributes.TransientField]
+        [EntityFoundation.FoundationAttributes.TransientField]
         [CodeDom.Compiler.GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
         private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
 

@@ -25,7 +25,6 @@ using global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex
 using global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.FibexElementRefConditionalSubtypes;
 using global::torneTec.SystemDesk.DomainModel.EntityFoundation;
 using global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using global::torneTec.SystemDesk.DomainModel.EntityFoundation.DataTypes;
 using global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using global::torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using global::torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;

@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;

@@ -8,6 +8,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	using System.Xml.Linq; 
 	using System.Runtime.Serialization; 
 	using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses; 
+	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core; 
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors; 
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml; 

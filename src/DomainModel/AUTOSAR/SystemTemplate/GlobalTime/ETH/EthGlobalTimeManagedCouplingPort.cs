@@ -11,7 +11,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime.ETH
 	using global::torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using global::torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	using global::torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-	using global::torneTec.SystemDesk.DomainModel.EntityFoundation.Troubleshooting;
 	using global::torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 	using global::torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 	using global::torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;

@@ -6,6 +6,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.Xml.Linq;
@@ -174,7 +175,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     if (elem2 == null)
                     {
                         elem2 = DdsDomains.AddNew() as ARObject;
-                        elem2.Uuid.Set(null);
+                        ((IIdentifiable)elem2).Uuid.Set(null);
                         dict.AddReferrable(elem2);
                     }
 
@@ -213,7 +214,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     if (elem2 == null)
                     {
                         elem2 = DdsQosProfiles.AddNew() as ARObject;
-                        elem2.Uuid.Set(null);
+                        ((IIdentifiable)elem2).Uuid.Set(null);
                         dict.AddReferrable(elem2);
                     }
 

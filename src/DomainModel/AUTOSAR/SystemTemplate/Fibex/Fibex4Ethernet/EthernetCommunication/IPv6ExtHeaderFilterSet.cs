@@ -26,6 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 	using System.Runtime.Serialization;
 	using System.Xml;
 	using System.Xml.Linq;
+	using torneTec.SystemDesk.DomainModel.EntityFoundation;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 	using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 	
@@ -131,7 +132,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 				foreach (var aRObjectNode in extHeaderFilterListsNode.Elements(extHeaderFilterListsNode.Name.Namespace + "I-PV-6-EXT-HEADER-FILTER-LIST"))
 				{
 					var name = aRObjectNode.Element(aRObjectNode.Name.Namespace + "SHORT-NAME").Value;
-					var aRObject = referrablesDictionary0.TryGetByKey(name, ref zeroBasedFoundIndex);
+					var aRObject = (IIPv6ExtHeaderFilterList)referrablesDictionary0.TryGetByKey(name, ref zeroBasedFoundIndex);
 					if (aRObject == null)
 					{
 						aRObject = ExtHeaderFilterLists.AddNew(false);

@@ -159,7 +159,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)FlowMeterings.AddNew(false);
-            listItem.Uuid.Set(null);
+            ((IIdentifiable)listItem).Uuid.Set(null);
             lookup.AddReferrable(listItem);
           }
           listItem.TouchedByXmlRead = true;
@@ -182,7 +182,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamFilters.AddNew(false);
-            listItem.Uuid.Set(null);
+            ((IIdentifiable)listItem).Uuid.Set(null);
             lookup.AddReferrable(listItem);
           }
           listItem.TouchedByXmlRead = true;
@@ -205,7 +205,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)StreamGates.AddNew(false);
-            listItem.Uuid.Set(null);
+            ((IIdentifiable)listItem).Uuid.Set(null);
             lookup.AddReferrable(listItem);
           }
           listItem.TouchedByXmlRead = true;
@@ -228,7 +228,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)SwitchStreamIdentifications.AddNew(false);
-            listItem.Uuid.Set(null);
+            ((IIdentifiable)listItem).Uuid.Set(null);
             lookup.AddReferrable(listItem);
           }
           listItem.TouchedByXmlRead = true;
@@ -251,7 +251,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject listItem = lookup.TryGetByKey(sName, ref foundedIndex);
           if (listItem == null) {
             listItem = (ARObject)TrafficShaperGroups.AddNew(false);
-            listItem.Uuid.Set(null);
+            ((IIdentifiable)listItem).Uuid.Set(null);
             lookup.AddReferrable(listItem);
           }
           listItem.TouchedByXmlRead = true;

@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 						if (newChild == null)
 						{
 							// Not found: Create a new element with correct name and add it to loookup list ...
-							newChild = (ARObject)this.EthernetWakeupSleepOnDatalineConfigs.AddNew(suppressNameExistenceCheck: false);
+							newChild = (ARObject)this.EthernetWakeupSleepOnDatalineConfigs.AddNew(false);
 							((IIdentifiable)newChild).Uuid.Set(null);
 							dictionary.AddReferrable((IReferrable)newChild);
 						}

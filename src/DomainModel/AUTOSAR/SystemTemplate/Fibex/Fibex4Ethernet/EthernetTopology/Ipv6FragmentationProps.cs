@@ -10,7 +10,6 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -18,7 +17,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
 
-using DiagHelpers = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLocators.DiagnosisHelpers;   // shortcut needed, otherwise Diagnosis.Diagnosis.DumpTree() is taken from ARForge.Diagnosis
 
 // <Disableccwarning VersionFrom="AR" VersionTo="AR">
 // inherited entities may overlap properties, but child takes precedence over base, so the warning can be ignored.

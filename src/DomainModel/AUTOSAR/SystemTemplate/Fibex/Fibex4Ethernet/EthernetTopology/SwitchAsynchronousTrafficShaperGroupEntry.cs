@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Globalization;
+using System.Diagnostics.CodeAnalysis;
 
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -37,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         /// The 'owner' parameter must not be null.
         /// </remarks>
         [GeneratedCode("AR", "")]
-        public SwitchAsynchronousTrafficShaperGroupEntry([System.Diagnostics.CodeAnalysis.NotNull] Core.BaseElement owner)
+        public SwitchAsynchronousTrafficShaperGroupEntry([System.Diagnostics.CodeAnalysis.NotNull] EntityFoundation.Core.BaseElement owner)
             : this(ElementNameHelper.CreateNewDefaultName(owner, DefaultName), owner)
         {
         }
@@ -61,7 +62,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         /// The 'owner' parameter must not be null.
         /// </remarks>
         [GeneratedCode("AR", "")]
-        public SwitchAsynchronousTrafficShaperGroupEntry([NotNull] string name, [System.Diagnostics.CodeAnalysis.NotNull] Core.BaseElement owner)
+        public SwitchAsynchronousTrafficShaperGroupEntry([NotNull] string name, [System.Diagnostics.CodeAnalysis.NotNull] EntityFoundation.Core.BaseElement owner)
             : base(name, owner)
         {
         }
@@ -128,7 +129,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         /// The parameters 'newOwner' must not be null and must be correctly typed for the new instance.
         /// </remarks>
         [GeneratedCode("AR", "")]
-        public override Core.BaseElement CreateElementForCopy([NotNull] IBaseElement newOwner, [System.Diagnostics.CodeAnalysis.NotNull] ICopyProtocol copyProtocol)
+        public override EntityFoundation.Core.BaseElement CreateElementForCopy([NotNull] IBaseElement newOwner, [System.Diagnostics.CodeAnalysis.NotNull] ICopyProtocol copyProtocol)
         {
             return new SwitchAsynchronousTrafficShaperGroupEntry(this, newOwner, copyProtocol);
         }
