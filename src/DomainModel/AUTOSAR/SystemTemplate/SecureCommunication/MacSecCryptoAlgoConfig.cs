@@ -38,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         /// Enumeration descriptor for the attribute CAPABILITY
         /// </summary>
         [GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<MacSecCapabilityEnum> Capability { get { this.capabilityDescriptor = this.capabilityDescriptor ?? new PrimitiveDescriptor<MacSecCapabilityEnum>(); if (!this.capabilityDescriptor.IsInitialized) { this.capabilityDescriptor.Initialize(this, this.CapabilityStatic, true, false); } return this.capabilityDescriptor; } }
+        public IPrimitiveDescriptor<MacSecCapabilityEnum> Capability { get { this.capabilityDescriptor = this.capabilityDescriptor ?? new PrimitiveDescriptor<MacSecCapabilityEnum>(); if (!this.capabilityDescriptor.IsInitialized) { this.capabilityDescriptor.Initialize(this, MacSecCryptoAlgoConfig.CapabilityStatic, true, false); } return this.capabilityDescriptor; } }
 
         /// <summary>Metadata descriptor for the descriptor CAPABILITY</summary>
         [GeneratedCode("AR", "")]
@@ -54,7 +54,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         /// List descriptor for the aggregated cipher suite configurations (at most 4).
         /// </summary>
         [GeneratedCode("AR", "")]
-        public ICreateableListDescriptor<IMacSecCipherSuiteConfig> CipherSuiteConfigs { get { this.cipherSuiteConfigsDescriptor = this.cipherSuiteConfigsDescriptor ?? new CreateableListDescriptor<IMacSecCipherSuiteConfig, MacSecCipherSuiteConfig>(); if (!this.cipherSuiteConfigsDescriptor.IsInitialized) { this.cipherSuiteConfigsDescriptor.Initialize(this, this.CipherSuiteConfigsStatic, () => new MacSecCipherSuiteConfig(this), true, 0, 4, false, null, null, null, null); } return this.cipherSuiteConfigsDescriptor; } }
+        public ICreateableListDescriptor<IMacSecCipherSuiteConfig> CipherSuiteConfigs { get { this.cipherSuiteConfigsDescriptor = this.cipherSuiteConfigsDescriptor ?? new CreateableListDescriptor<IMacSecCipherSuiteConfig, MacSecCipherSuiteConfig>(); if (!this.cipherSuiteConfigsDescriptor.IsInitialized) { this.cipherSuiteConfigsDescriptor.Initialize(this, MacSecCryptoAlgoConfig.CipherSuiteConfigsStatic, () => new MacSecCipherSuiteConfig(this), true, 0, 4, false, null, null, null, null); } return this.cipherSuiteConfigsDescriptor; } }
 
         /// <summary>Metadata descriptor for the descriptor CIPHERSUITECONFIGS</summary>
         [GeneratedCode("AR", "")]
@@ -70,7 +70,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         /// Enumeration descriptor for the attribute CONFIDENTIALITY_OFFSET
         /// </summary>
         [GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<MacSecConfidentialityOffsetEnum> ConfidentialityOffset { get { this.confidentialityOffsetDescriptor = this.confidentialityOffsetDescriptor ?? new PrimitiveDescriptor<MacSecConfidentialityOffsetEnum>(); if (!this.confidentialityOffsetDescriptor.IsInitialized) { this.confidentialityOffsetDescriptor.Initialize(this, this.ConfidentialityOffsetStatic, true, false); } return this.confidentialityOffsetDescriptor; } }
+        public IPrimitiveDescriptor<MacSecConfidentialityOffsetEnum> ConfidentialityOffset { get { this.confidentialityOffsetDescriptor = this.confidentialityOffsetDescriptor ?? new PrimitiveDescriptor<MacSecConfidentialityOffsetEnum>(); if (!this.confidentialityOffsetDescriptor.IsInitialized) { this.confidentialityOffsetDescriptor.Initialize(this, MacSecCryptoAlgoConfig.ConfidentialityOffsetStatic, true, false); } return this.confidentialityOffsetDescriptor; } }
 
         /// <summary>Metadata descriptor for the descriptor CONFIDENTIALITYOFFSET</summary>
         [GeneratedCode("AR", "")]
@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         /// Optional boolean descriptor for the attribute REPLAY_PROTECTION
         /// </summary>
         [GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<bool?> ReplayProtection { get { this.replayProtectionDescriptor = this.replayProtectionDescriptor ?? new PrimitiveDescriptor<bool?>(); if (!this.replayProtectionDescriptor.IsInitialized) { this.replayProtectionDescriptor.Initialize(this, this.ReplayProtectionStatic, true, false); } return this.replayProtectionDescriptor; } }
+        public IPrimitiveDescriptor<bool?> ReplayProtection { get { this.replayProtectionDescriptor = this.replayProtectionDescriptor ?? new PrimitiveDescriptor<bool?>(); if (!this.replayProtectionDescriptor.IsInitialized) { this.replayProtectionDescriptor.Initialize(this, MacSecCryptoAlgoConfig.ReplayProtectionStatic, true, false); } return this.replayProtectionDescriptor; } }
 
         /// <summary>Metadata descriptor for the descriptor REPLAYPROTECTION</summary>
         [GeneratedCode("AR", "")]
@@ -102,7 +102,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         /// Optional unsigned integer descriptor for the attribute REPLAY_PROTECTION_WINDOW
         /// </summary>
         [GeneratedCode("AR", "")]
-        public IPrimitiveDescriptor<uint?> ReplayProtectionWindow { get { this.replayProtectionWindowDescriptor = this.replayProtectionWindowDescriptor ?? new PrimitiveDescriptor<uint?>(); if (!this.replayProtectionWindowDescriptor.IsInitialized) { this.replayProtectionWindowDescriptor.Initialize(this, this.ReplayProtectionWindowStatic, true, false); } return this.replayProtectionWindowDescriptor; } }
+        public IPrimitiveDescriptor<uint?> ReplayProtectionWindow { get { this.replayProtectionWindowDescriptor = this.replayProtectionWindowDescriptor ?? new PrimitiveDescriptor<uint?>(); if (!this.replayProtectionWindowDescriptor.IsInitialized) { this.replayProtectionWindowDescriptor.Initialize(this, MacSecCryptoAlgoConfig.ReplayProtectionWindowStatic, true, false); } return this.replayProtectionWindowDescriptor; } }
 
         /// <summary>Metadata descriptor for the descriptor REPLAYPROTECTIONWINDOW</summary>
         [GeneratedCode("AR", "")]

@@ -193,7 +193,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 System.Nullable<global::System.UInt32> revIndex;
                 string revLabelOrTimestamp;
                 string shortPath;
-                this.EthernetClusterRef.Set(ReadObjectReferenceContent(subNode, out shortPath, out revLabelOrTimestamp, out revIndex, out hdoName), shortPath, revLabelOrTimestamp, revIndex, hdoName);
+                this.EthernetClusterRef.Set(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortPath, out revLabelOrTimestamp, out revIndex, out hdoName), shortPath, revLabelOrTimestamp, revIndex, hdoName);
             }
             else if (clearNonSplits && this.EthernetClusterRef.Value != null)
             {

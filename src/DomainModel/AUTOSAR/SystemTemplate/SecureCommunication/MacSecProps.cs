@@ -85,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.autoStartDescriptor = this.autoStartDescriptor ?? new PrimitiveDescriptor<bool?>();
                 if (this.autoStartDescriptor.IsInitialized == false)
                 {
-                    this.autoStartDescriptor.Initialize(this, this.AutoStartStatic, true, false);
+                    this.autoStartDescriptor.Initialize(this, MacSecProps.AutoStartStatic, true, false);
                 }
 
                 return this.autoStartDescriptor;
@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 {
                     this.macSecKayConfigDescriptor.Initialize(
                             this,
-                            this.MacSecKayConfigStatic,
+                            MacSecProps.MacSecKayConfigStatic,
                             () => ((MacSecLocalKayProps)new MacSecLocalKayProps(this)), 
                             true,
                             false);
@@ -150,7 +150,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.onFailPermissiveModeDescriptor = this.onFailPermissiveModeDescriptor ?? new PrimitiveDescriptor<MacSecFailPermissiveModeEnum>();
                 if (this.onFailPermissiveModeDescriptor.IsInitialized == false)
                 {
-                    this.onFailPermissiveModeDescriptor.Initialize(this, this.OnFailPermissiveModeStatic, true, false);
+                    this.onFailPermissiveModeDescriptor.Initialize(this, MacSecProps.OnFailPermissiveModeStatic, true, false);
                 }
 
                 return this.onFailPermissiveModeDescriptor;
@@ -180,7 +180,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.onFailPermissiveModeTimeoutDescriptor = this.onFailPermissiveModeTimeoutDescriptor ?? new PrimitiveDescriptor<double?>();
                 if (this.onFailPermissiveModeTimeoutDescriptor.IsInitialized == false)
                 {
-                    this.onFailPermissiveModeTimeoutDescriptor.Initialize(this, this.OnFailPermissiveModeTimeoutStatic, true, false);
+                    this.onFailPermissiveModeTimeoutDescriptor.Initialize(this, MacSecProps.OnFailPermissiveModeTimeoutStatic, true, false);
                 }
 
                 return this.onFailPermissiveModeTimeoutDescriptor;
@@ -210,7 +210,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.sakRekeyTimeSpanDescriptor = this.sakRekeyTimeSpanDescriptor ?? new PrimitiveDescriptor<double?>();
                 if (this.sakRekeyTimeSpanDescriptor.IsInitialized == false)
                 {
-                    this.sakRekeyTimeSpanDescriptor.Initialize(this, this.SakRekeyTimeSpanStatic, true, false);
+                    this.sakRekeyTimeSpanDescriptor.Initialize(this, MacSecProps.SakRekeyTimeSpanStatic, true, false);
                 }
 
                 return this.sakRekeyTimeSpanDescriptor;

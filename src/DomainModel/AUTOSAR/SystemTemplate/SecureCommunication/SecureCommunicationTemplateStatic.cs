@@ -1,5 +1,6 @@
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using System.CodeDom.Compiler;
 #pragma warning disable CS1591
 // ReSharper disable All

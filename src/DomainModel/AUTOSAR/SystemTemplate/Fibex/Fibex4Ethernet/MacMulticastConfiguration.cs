@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
       #region Property displayAddress default implementation
       public override string DisplayAddress 
       {
-         get { return MacMulticastGroupRef.Value?.MacMulticastAddress.Value ?? ElementType; }
+         get { return MacMulticastGroupRef.Value?.MacMulticastAddress.Value ?? GetType().Name; }
       }
       #endregion
       

@@ -425,8 +425,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
           ARObject component = (ARObject)dictionary.TryGetByKey(key, ref oldIndex);
           if (component == null)
           {
-            component = StaticSocketConnections.AddNew(false);
-            component.Uuid.Set(null);
+            component = (ARObject)StaticSocketConnections.AddNew(false);
+            ((IIdentifiable)component).Uuid.Set(null);
             dictionary.AddSplittable(component);
           }
           component.TouchedByXmlRead = true;
@@ -535,7 +535,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             if (!IsSplitable || autosarProjectFile == null || element.BelongsToAutosarProjectFile(autosarProjectFile))
             {
               writer.WriteStartElement("STATIC-SOCKET-CONNECTION");
-              element.WriteToXml(writer, autosarProjectFile, writeNonSplits);
+              element.WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
               writer.WriteEndElement();
             }
           }
