@@ -5,5 +5,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
     /// </summary>
     public interface IContainsIcons
     {
+        /// <summary>The image shown for the element.</summary>
+        System.Windows.Controls.Image ActualWpfImage { get; }
     }
 }

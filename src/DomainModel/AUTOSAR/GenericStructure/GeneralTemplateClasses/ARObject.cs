@@ -259,6 +259,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return SplitKey();
         }
 
+        /// <summary>The image shown for this element: <see cref="DefaultWpfImageToActualImage"/> of its default image (none here).</summary>
+        public System.Windows.Controls.Image ActualWpfImage
+        {
+            get { return DefaultWpfImageToActualImage(null); }
+        }
+
         /// <summary>The image shown for this element, from the default one; the base shows the default image.</summary>
         protected virtual System.Windows.Controls.Image DefaultWpfImageToActualImage(System.Windows.Controls.Image defaultImage)
         {
