@@ -15,10 +15,11 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateCl
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
     /// <summary>
-    /// A key with an optional value (e.g. a capability record of a service instance).
+    /// A key with an optional value (e.g. a capability record of a service instance). It is a split carrier
+    /// whose split key is its KEY: the records of a service instance may stand in several project files.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class TagWithOptionalValue : ARObject, ITagWithOptionalValue
+    public class TagWithOptionalValue : ARObject, ITagWithOptionalValue, ISplitCarrier
     {
         /// <summary>
         /// Constructs a new instance
@@ -115,11 +116,133 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return new TagWithOptionalValue(this, newOwner, copyProtocol);
         }
 
+        [GeneratedCode("AR", "")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false)]
+        private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+
+        [GeneratedCode("AR", "")]
+        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
+
+        /// <summary>The project files this record stands in.</summary>
+        [GeneratedCode("AR", "")]
+        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs
+        {
+            get
+            {
+                autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
+                if (!autosarProjectFileRefsDescriptor.IsInitialized)
+                {
+                    autosarProjectFileRefsDescriptor.Initialize(this, TagWithOptionalValueStatic.AutosarProjectFileRefs ?? (TagWithOptionalValueStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs")), true);
+                }
+                return autosarProjectFileRefsDescriptor;
+            }
+        }
+
+        /// <summary>True when the record stands in at most one project file.</summary>
+        [GeneratedCode("AR", "")]
+        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
+        {
+            get
+            {
+                uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
+                if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
+                {
+                    uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, HasUniqueAutosarProjectFile, false);
+                }
+                return uniqueAutosarProjectFileAssignmentDescriptor;
+            }
+        }
+
+        /// <summary>Splittable when the owner is.</summary>
+        public override bool IsSplitable
+        {
+            get { return Owner != null && Owner.IsSplitable; }
+        }
+
+        public ISplitCarrier OwnerSplitCarrier
+        {
+            get { return Owner as ISplitCarrier; }
+        }
+
+        /// <summary>The split key of the record a node stands for: its KEY.</summary>
+        public static new string ParseSplitKey(ARObject owner, XElement node)
+        {
+            XElement key = node != null ? node.Element(node.Name.Namespace + "KEY") : null;
+            return key != null ? key.Value : string.Empty;
+        }
+
+        /// <summary>The KEY.</summary>
+        public override string SplitKey()
+        {
+            return Key.Value ?? string.Empty;
+        }
+
+        public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
+        {
+            return AutosarProjectFileRefs.Any() || !IsSplitable ? AutosarProjectFileRefs : base.GetAutosarProjectFileRefs();
+        }
+
+        public bool HasUniqueAutosarProjectFile()
+        {
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
+        }
+
+        public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            Splittables.MoveToAutosarProjectFile(this, source, target);
+        }
+
+        public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToAutosarProjectFile(this, source, target);
+        }
+
+        public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            Splittables.MoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            Splittables.AddSplitToAutosarProjectFile(this, target);
+        }
+
+        public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            return Splittables.CanAddSplitToAutosarProjectFile(this, target);
+        }
+
+        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
+        {
+            return Splittables.GetAutosarProjectFileForNewSplittable(this);
+        }
+
+        public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Add(target);
+        }
+
+        public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Remove(target);
+        }
+
+        public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
+        {
+            return AutosarProjectFileRefs;
+        }
+
         /// <summary>
         /// Reads the contents of this class from an XML element; the base classes read theirs first.
         /// </summary>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement element;
             if ((element = node.Element(node.Name.Namespace + "KEY")) != null)
@@ -155,6 +278,26 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             {
                 writer.WriteElementString("VALUE", Value.Value);
             }
+        }
+
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            base.FillSplitKeyList(splitKeyList);
+            splitKeyList.Add(Key);
+        }
+
+        protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
+        {
+            if (IsSplitable)
+            {
+                Splittables.InitSplitAutosarProjectFile(this, suppressEvent);
+            }
+        }
+
+        protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
+        {
+            base.InitializeAfterDeepCopy(copyProtocol);
+            AutosarProjectFileRefs.Clear();
         }
 
         /// <summary>

@@ -12,5 +12,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         /// <summary>The static descriptor data of TagWithOptionalValue.Value</summary>
         public static IPrimitiveDescriptorStatic Value;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.AutosarProjectFileRefs</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
     }
 }
