@@ -186,7 +186,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
          if ((element = node.Element(node.Name.Namespace + "SOURCE-FRAME-REF")) != null)
          {
-            SourceFrameRef.Set(element.ReadObjectReferenceContent(out string idRef, out string dest, out uint? revision, out string version));
+            SourceFrameRef.Set(element.ReadObjectReferenceContent(out string idRef, out string dest, out uint? revision, out string version), idRef, dest, revision, version);
          }
          else if (clearNonSplits && SourceFrameRef.Value != null)
          {
@@ -196,7 +196,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
 
          if ((element = node.Element(node.Name.Namespace + "TARGET-FRAME-REF")) != null)
          {
-            TargetFrameRef.Set(element.ReadObjectReferenceContent(out string idRef, out string dest, out uint? revision, out string version));
+            TargetFrameRef.Set(element.ReadObjectReferenceContent(out string idRef, out string dest, out uint? revision, out string version), idRef, dest, revision, version);
          }
          else if (clearNonSplits && TargetFrameRef.Value != null)
          {
