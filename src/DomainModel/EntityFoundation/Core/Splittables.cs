@@ -314,7 +314,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return null;
         }
 
-        /// <summary>Assigns an element moved to another owner to the files remembered by <see cref="StoreForMove"/>.</summary>
+        /// <summary>
+        /// Assigns an element moved to another owner to the files remembered by <see cref="StoreForMove"/>; the split
+        /// carriers above it join those files, so that the files hold the path to it.
+        /// </summary>
         internal static void RestoreAfterMove(BaseElement element)
         {
             var splittable = element as ISplittable;
@@ -331,6 +334,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                     splittable.BareInternalSetAutosarProjectFileRef(file);
                 }
                 file.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Add, splittable);
+                ISplitCarrier ownerCarrier = NearestOwnerCarrier(splittable);
+                if (ownerCarrier != null && ownerCarrier.IsSplitable && !ownerCarrier.BareInternalGetAutosarProjectFileRefs().Contains(file))
+                {
+                    AddSplitToAutosarProjectFile(ownerCarrier, file);
+                }
             }
         }
 
