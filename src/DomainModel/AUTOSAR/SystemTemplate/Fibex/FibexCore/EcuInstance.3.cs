@@ -2,6 +2,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Runtime.Serialization;
     using torneTec;
     using torneTec.SystemDesk;
@@ -256,6 +257,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         public override IEnumerable<ISplittable> GetSplittables()
         {
             foreach (var e in base.GetSplittables())
+            {
+                yield return e;
+            }
+            foreach (var e in AssociatedConsumedProvidedServiceInstanceGroups.Concat<object>(CommControllers).Concat(Connectors).OfType<ISplittable>())
             {
                 yield return e;
             }

@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         [DebuggerHidden]
         private IEnumerable<ISplittable> GetSplittableElements()
         {
-            // This only forwards to the base; the element adds no splittables of its own.
+            // This only forwards to the base.
             return base.GetSplittables();
         }
         #region "Descriptor Definitions"
