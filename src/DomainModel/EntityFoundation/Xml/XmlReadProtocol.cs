@@ -151,6 +151,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             }
         }
 
+        /// <summary>Reports that <paramref name="element"/> was read from <paramref name="xmlNamespace"/>, which its schema does not allow.</summary>
+        public void ReportInvalidXmlNamespace(ARObject element, XNamespace xmlNamespace)
+        {
+            reports.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture,
+                "{0} is read from the XML namespace '{1}', which its schema does not allow.", element.GetAbsolutePath(), xmlNamespace.NamespaceName));
+        }
+
         private void RegisterFile(ISplittable splittable)
         {
             if (!splittable.BareInternalGetAutosarProjectFileRefs().Contains(AutosarProjectFile))

@@ -26,6 +26,18 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             return node != null ? node.Name.Namespace : XNamespace.None;
         }
 
+        /// <summary>
+        /// Reports to <paramref name="protocol"/> when <paramref name="node"/> stands in an XML namespace that
+        /// <paramref name="element"/> cannot be read from (see ARObject.CheckXmlNamespace).
+        /// </summary>
+        public static void CheckSchemaCompliance(ARObject element, ref uint atElement, XElement node, XmlReadProtocol protocol)
+        {
+            if (!element.CheckXmlNamespace(node.Name.Namespace))
+            {
+                protocol.ReportInvalidXmlNamespace(element, node.Name.Namespace);
+            }
+        }
+
         /// <summary>Reads an unsigned integer in an AUTOSAR form (decimal, 0x hex, 0b binary, 0 octal); empty gives null.</summary>
         public static uint? ReadCustomUInt(this XElement node, IBaseElement element)
         {

@@ -96,6 +96,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             // value never reaches base.ReadFromXml.
             clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
+            global::torneTec.SystemDesk.DomainModel.EntityFoundation.Xml.XmlReaderHelper.CheckSchemaCompliance(this, ref atElement, node, protocol);
     
             global::System.Xml.Linq.XElement propElem;
           // The child element is looked up in the parent's namespace, so a VARIATION-POINT in
