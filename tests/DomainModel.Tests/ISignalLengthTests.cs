@@ -1,77 +1,80 @@
-using System.Xml.Linq;
+using System;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.BaseTypes;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.ComputationMethod;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.Constraints;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ImplementationDataTypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
+using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
 using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
     /// <summary>
-    /// Job 6 / issue 4: an I-signal read from ARXML with its system signal, base type and data
-    /// constraint; the length rule computes its result from them.
+    /// Job 6 / issue 5: I-signals read from ARXML with each DATA-TYPE-POLICY the length rule handles, their base
+    /// type, system signal (data constraint, compu method) or implementation data type, and the rule's result.
     /// </summary>
     public class ISignalLengthTests
     {
-        private const string Header = "xmlns=\"http://autosar.org/schema/r4.0\"";
+        private const string Props = "<SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>{0}</SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS>";
 
-        private sealed class TestRoot : ARObject
+        private static string Conditional(string content)
         {
-            public TestRoot() : base((BaseElement)null)
-            {
-            }
-
-            public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
-            {
-                return new TestRoot();
-            }
+            return string.Format(Props, content);
         }
 
-        private static T Read<T>(T element, string xml) where T : ARObject
+        // Level: internal 0..100 (7 bits); Speed: physical -10..117.5 through -10 + 0.5x, internal 0..255 (8 bits);
+        // Free: unconstrained (its 1008 is in MessageTests). The signal's base type has 8 bits, the implementation data type 16.
+        [Theory]
+        [InlineData("OVERRIDE", 5, "Level", false, 1683)]
+        [InlineData("OVERRIDE", 7, "Level", false, 0)]
+        [InlineData("LEGACY", 9, "Level", false, 1006)]
+        [InlineData("LEGACY", 7, "Speed", false, 1004)]
+        [InlineData("NETWORK-REPRESENTATION-FROM-COM-SPEC", 5, "Level", false, 0)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", false, 1003)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", true, 1002)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 17, "Level", true, 1005)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 12, "Level", true, 0)]
+        public void TheLengthRuleFollowsTheDataTypePolicy(string policy, int length, string systemSignal, bool withDataType, int expected)
         {
-            uint atElement = 0;
-            element.ReadFromXml(XElement.Parse(xml), ref atElement, new XmlReadProtocol(null));
-            return element;
-        }
-
-        [Fact]
-        public void TheLengthRuleUsesTheDataConstraintOfTheSystemSignalAndTheBaseTypeOfTheSignal()
-        {
-            var root = new TestRoot();
-            Read(new SwBaseType("UInt8", root),
-                "<SW-BASE-TYPE " + Header + "><SHORT-NAME>UInt8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
+            var package = new TestPackage();
+            Arxml.Read(new SwBaseType("UInt8", package), "<SW-BASE-TYPE><SHORT-NAME>UInt8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
                 "<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>");
-            Read(new DataConstr("Percent", root),
-                "<DATA-CONSTR " + Header + "><SHORT-NAME>Percent</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><INTERNAL-CONSTRS>" +
-                "<LOWER-LIMIT>0</LOWER-LIMIT><UPPER-LIMIT>100</UPPER-LIMIT></INTERNAL-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>");
-            var systemSignal = Read(new SystemSignal("Level", root),
-                "<SYSTEM-SIGNAL " + Header + "><SHORT-NAME>Level</SHORT-NAME><PHYSICAL-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>" +
-                "<DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/Percent</DATA-CONSTR-REF></SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></PHYSICAL-PROPS></SYSTEM-SIGNAL>");
-            var signal = Read(new ISignal("LevelSignal", root),
-                "<I-SIGNAL " + Header + "><SHORT-NAME>LevelSignal</SHORT-NAME><DATA-TYPE-POLICY>OVERRIDE</DATA-TYPE-POLICY><LENGTH>5</LENGTH>" +
-                "<NETWORK-REPRESENTATION-PROPS><SW-DATA-DEF-PROPS-VARIANTS><SW-DATA-DEF-PROPS-CONDITIONAL>" +
-                "<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/UInt8</BASE-TYPE-REF></SW-DATA-DEF-PROPS-CONDITIONAL></SW-DATA-DEF-PROPS-VARIANTS></NETWORK-REPRESENTATION-PROPS>" +
-                "<SYSTEM-SIGNAL-REF DEST=\"SYSTEM-SIGNAL\">/Level</SYSTEM-SIGNAL-REF></I-SIGNAL>");
+            Arxml.Read(new SwBaseType("UInt16", package), "<SW-BASE-TYPE><SHORT-NAME>UInt16</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
+                "<BASE-TYPE-SIZE>16</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>");
+            Arxml.Read(new DataConstr("Percent", package), "<DATA-CONSTR><SHORT-NAME>Percent</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE>" +
+                "<INTERNAL-CONSTRS><LOWER-LIMIT>0</LOWER-LIMIT><UPPER-LIMIT>100</UPPER-LIMIT></INTERNAL-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>");
+            Arxml.Read(new DataConstr("SpeedRange", package), "<DATA-CONSTR><SHORT-NAME>SpeedRange</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE><PHYS-CONSTRS>" +
+                "<LOWER-LIMIT INTERVAL-TYPE=\"CLOSED\">-10</LOWER-LIMIT><UPPER-LIMIT INTERVAL-TYPE=\"CLOSED\">117.5</UPPER-LIMIT>" +
+                "</PHYS-CONSTRS></DATA-CONSTR-RULE></DATA-CONSTR-RULES></DATA-CONSTR>");
+            Arxml.Read(new CompuMethod("Scale", package), "<COMPU-METHOD><SHORT-NAME>Scale</SHORT-NAME><CATEGORY>LINEAR</CATEGORY><COMPU-INTERNAL-TO-PHYS>" +
+                "<COMPU-SCALES><COMPU-SCALE><COMPU-RATIONAL-COEFFS><COMPU-NUMERATOR><V>-10</V><V>0.5</V></COMPU-NUMERATOR><COMPU-DENOMINATOR><V>1</V>" +
+                "</COMPU-DENOMINATOR></COMPU-RATIONAL-COEFFS></COMPU-SCALE></COMPU-SCALES></COMPU-INTERNAL-TO-PHYS></COMPU-METHOD>");
+            var dataType = Arxml.Read(new ImplementationDataType("Speed_T", package), "<IMPLEMENTATION-DATA-TYPE><SHORT-NAME>Speed_T</SHORT-NAME>" +
+                "<CATEGORY>VALUE</CATEGORY><SW-DATA-DEF-PROPS>" + Conditional("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Pkg/UInt16</BASE-TYPE-REF>" +
+                "<COMPU-METHOD-REF DEST=\"COMPU-METHOD\">/Pkg/Scale</COMPU-METHOD-REF><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/Pkg/SpeedRange</DATA-CONSTR-REF>") +
+                "</SW-DATA-DEF-PROPS></IMPLEMENTATION-DATA-TYPE>");
+            Arxml.Read(new SystemSignal("Level", package), "<SYSTEM-SIGNAL><SHORT-NAME>Level</SHORT-NAME><PHYSICAL-PROPS>" +
+                Conditional("<DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/Pkg/Percent</DATA-CONSTR-REF>") + "</PHYSICAL-PROPS></SYSTEM-SIGNAL>");
+            Arxml.Read(new SystemSignal("Speed", package), "<SYSTEM-SIGNAL><SHORT-NAME>Speed</SHORT-NAME><PHYSICAL-PROPS>" +
+                Conditional("<COMPU-METHOD-REF DEST=\"COMPU-METHOD\">/Pkg/Scale</COMPU-METHOD-REF><DATA-CONSTR-REF DEST=\"DATA-CONSTR\">/Pkg/SpeedRange</DATA-CONSTR-REF>") +
+                "</PHYSICAL-PROPS></SYSTEM-SIGNAL>");
+            Arxml.Read(new SystemSignal("Free", package), "<SYSTEM-SIGNAL><SHORT-NAME>Free</SHORT-NAME></SYSTEM-SIGNAL>");
+            var signal = Arxml.Read(new ISignal("Signal", package), "<I-SIGNAL><SHORT-NAME>Signal</SHORT-NAME><DATA-TYPE-POLICY>" + policy +
+                "</DATA-TYPE-POLICY><LENGTH>" + length + "</LENGTH><NETWORK-REPRESENTATION-PROPS>" +
+                Conditional("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Pkg/UInt8</BASE-TYPE-REF>") + "</NETWORK-REPRESENTATION-PROPS>" +
+                "<SYSTEM-SIGNAL-REF DEST=\"SYSTEM-SIGNAL\">/Pkg/" + systemSignal + "</SYSTEM-SIGNAL-REF></I-SIGNAL>");
 
-            Assert.Same(systemSignal, signal.SystemSignalRef.Value);
-            Assert.Equal("UInt8", signal.GetBaseType().ShortName.Value);
+            ElementCheckResult result = signal.ValidateSignalLength(null, withDataType ? dataType : null);
 
-            // 0..100 needs 7 bits: 5 is too short (1683: the length does not fit the data constraint).
-            ElementCheckResult result = signal.ValidateSignalLength();
+            if (expected == 0)
+            {
+                Assert.True(result);
+                return;
+            }
             Assert.False(result);
-            Assert.Equal(1683, result.Message.Number);
-
-            // 7 bits fit the constraint and stay within the 8 bits of the fixed-length base type.
-            signal.Length.Set(7);
-            Assert.True(signal.ValidateSignalLength());
-
-            // 9 bits exceed the base type (1006).
-            signal.Length.Set(9);
-            result = signal.ValidateSignalLength();
-            Assert.False(result);
-            Assert.Equal(1006, result.Message.Number);
+            Assert.Equal(expected, result.Message.Number);
+            Assert.IsType(expected == 1003 ? typeof(ArgumentNullException) : typeof(ISignalException), result.Exception);
         }
     }
 }
