@@ -24,22 +24,26 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         // Level: internal 0..100 (7 bits); Speed: physical -10..117.5 through -10 + 0.5x, internal 0..255 (8 bits);
-        // Free: unconstrained (its 1008 is in MessageTests). The signal's base type has 8 bits, the implementation data type 16.
+        // Free: unconstrained (its 1008 is in MessageTests). The signal's base type has 8 bits (signed: 0..100 needs 8),
+        // the implementation data type 16.
         [Theory]
-        [InlineData("OVERRIDE", 5, "Level", false, 1683)]
-        [InlineData("OVERRIDE", 7, "Level", false, 0)]
-        [InlineData("LEGACY", 9, "Level", false, 1006)]
-        [InlineData("LEGACY", 7, "Speed", false, 1004)]
-        [InlineData("NETWORK-REPRESENTATION-FROM-COM-SPEC", 5, "Level", false, 0)]
-        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", false, 1003)]
-        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", true, 1002)]
-        [InlineData("TRANSFORMING-I-SIGNAL", 17, "Level", true, 1005)]
-        [InlineData("TRANSFORMING-I-SIGNAL", 12, "Level", true, 0)]
-        public void TheLengthRuleFollowsTheDataTypePolicy(string policy, int length, string systemSignal, bool withDataType, int expected)
+        [InlineData("OVERRIDE", 5, "Level", "UInt8", false, 1683)]
+        [InlineData("OVERRIDE", 7, "Level", "UInt8", false, 0)]
+        [InlineData("OVERRIDE", 7, "Level", "SInt8", false, 1683)]
+        [InlineData("LEGACY", 9, "Level", "UInt8", false, 1006)]
+        [InlineData("LEGACY", 7, "Speed", "UInt8", false, 1004)]
+        [InlineData("NETWORK-REPRESENTATION-FROM-COM-SPEC", 5, "Level", "UInt8", false, 0)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", "UInt8", false, 1003)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 7, "Level", "UInt8", true, 1002)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 17, "Level", "UInt8", true, 1005)]
+        [InlineData("TRANSFORMING-I-SIGNAL", 12, "Level", "UInt8", true, 0)]
+        public void TheLengthRuleFollowsTheDataTypePolicy(string policy, int length, string systemSignal, string baseType, bool withDataType, int expected)
         {
             var package = new TestPackage();
             Arxml.Read(new SwBaseType("UInt8", package), "<SW-BASE-TYPE><SHORT-NAME>UInt8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
                 "<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>");
+            Arxml.Read(new SwBaseType("SInt8", package), "<SW-BASE-TYPE><SHORT-NAME>SInt8</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
+                "<BASE-TYPE-SIZE>8</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>2C</BASE-TYPE-ENCODING></SW-BASE-TYPE>");
             Arxml.Read(new SwBaseType("UInt16", package), "<SW-BASE-TYPE><SHORT-NAME>UInt16</SHORT-NAME><CATEGORY>FIXED_LENGTH</CATEGORY>" +
                 "<BASE-TYPE-SIZE>16</BASE-TYPE-SIZE><BASE-TYPE-ENCODING>NONE</BASE-TYPE-ENCODING></SW-BASE-TYPE>");
             Arxml.Read(new DataConstr("Percent", package), "<DATA-CONSTR><SHORT-NAME>Percent</SHORT-NAME><DATA-CONSTR-RULES><DATA-CONSTR-RULE>" +
@@ -62,7 +66,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Arxml.Read(new SystemSignal("Free", package), "<SYSTEM-SIGNAL><SHORT-NAME>Free</SHORT-NAME></SYSTEM-SIGNAL>");
             var signal = Arxml.Read(new ISignal("Signal", package), "<I-SIGNAL><SHORT-NAME>Signal</SHORT-NAME><DATA-TYPE-POLICY>" + policy +
                 "</DATA-TYPE-POLICY><LENGTH>" + length + "</LENGTH><NETWORK-REPRESENTATION-PROPS>" +
-                Conditional("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Pkg/UInt8</BASE-TYPE-REF>") + "</NETWORK-REPRESENTATION-PROPS>" +
+                Conditional("<BASE-TYPE-REF DEST=\"SW-BASE-TYPE\">/Pkg/" + baseType + "</BASE-TYPE-REF>") + "</NETWORK-REPRESENTATION-PROPS>" +
                 "<SYSTEM-SIGNAL-REF DEST=\"SYSTEM-SIGNAL\">/Pkg/" + systemSignal + "</SYSTEM-SIGNAL-REF></I-SIGNAL>");
 
             ElementCheckResult result = signal.ValidateSignalLength(null, withDataType ? dataType : null);
