@@ -81,14 +81,33 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             return null;
         }
 
+        /// <summary>
+        /// True for a readable, non-indexed property of a descriptor type. A property whose signature names a type of an
+        /// assembly this platform lacks (the WPF icon properties) cannot be inspected and is no descriptor.
+        /// </summary>
+        private static bool IsDescriptorProperty(PropertyInfo property)
+        {
+            try
+            {
+                return property.CanRead && typeof(IBaseDescriptor).IsAssignableFrom(property.PropertyType) && property.GetIndexParameters().Length == 0;
+            }
+            catch (System.IO.FileNotFoundException)
+            {
+                return false;
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
+        }
+
         private static IEnumerable<PropertyInfo> CandidateProperties(Type type, FieldInfo field, string name)
         {
             const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
             List<PropertyInfo> all = new List<PropertyInfo>();
             for (Type current = type; current != null && current != typeof(object); current = current.BaseType)
             {
-                all.AddRange(current.GetProperties(Flags | BindingFlags.DeclaredOnly)
-                    .Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && typeof(IBaseDescriptor).IsAssignableFrom(p.PropertyType)));
+                all.AddRange(current.GetProperties(Flags | BindingFlags.DeclaredOnly).Where(IsDescriptorProperty));
             }
             Type declaring = field.DeclaringType;
             return all.Where(p => p.DeclaringType == declaring && p.Name == name)
