@@ -1,7 +1,13 @@
+using System;
 using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Flexray;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
@@ -73,6 +79,108 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Same(signalTriggering, ((ISignalTriggeringRefConditional)pduTriggering.ISignalTriggerings.Single()).ISignalTriggeringRef.Value);
             Assert.Same(signal, signalTriggering.ISignalRef.Value);
             Assert.Equal("/Pkg/CanCluster/CanPhysicalChannel", channel.GetAbsolutePath());
+        }
+
+        [Fact]
+        public void NewElementsGetDefaultNamesUniqueAmongTheChildrenOfTheirOwner()
+        {
+            var pkg = new TestPackage();
+            var first = new EcuInstance(pkg);
+            var second = new EcuInstance(pkg);
+            Assert.Equal("EcuInstance_1", second.ShortName.Value);
+            first.CommControllers.AddNewCanCommunicationController();
+            var next = (CanCommunicationController)first.CommControllers.AddNewCanCommunicationController();
+            var other = (CanCommunicationController)second.CommControllers.AddNewCanCommunicationController();
+            Assert.Equal("CanCommunicationController_1", next.ShortName.Value);
+            Assert.Equal("CanCommunicationController", other.ShortName.Value);
+            first.Delete();
+            Assert.Equal("EcuInstance", new EcuInstance(pkg).ShortName.Value);
+        }
+
+        /// <summary>Issue 7: the FlexRay controller joined into the model; every kind a role offers is created in it.</summary>
+        [Fact]
+        public void EveryCreateableTypeOfARoleCreatesItsKindInThatRole()
+        {
+            var ecu = new EcuInstance(new TestPackage());
+            var flexray = (FlexrayCommunicationController)ecu.CommControllers.AddNewFlexrayCommunicationController();
+            var content = (FlexrayCommunicationControllerConditional)flexray.FlexrayCommunicationControllerVariants.AddNew();
+            content.KeySlotId.Set(5u);
+            Assert.Equal(5u, ((FlexrayCommunicationControllerConditional)flexray.FlexrayCommunicationControllerVariants.Single()).KeySlotId.Value);
+
+            foreach (ICreationDelegate creation in ecu.CommControllers.CreateableTypes)
+            {
+                Assert.True(creation.CheckCreation());
+                object created = creation.CreateNew();
+                Assert.IsAssignableFrom(creation.Type, created);
+                Assert.Same(ecu, ((BaseElement)created).Owner);
+                Assert.Contains((ICommunicationController)created, ecu.CommControllers);
+            }
+            Assert.Equal(8, ecu.CommControllers.Count);
+        }
+
+        /// <summary>Issue 3: an AddNew whose check fails throws the check's exception and adds nothing.</summary>
+        [Fact]
+        public void AddNewBeyondTheMostChildrenOfAListFailsAndAddsNothing()
+        {
+            var range = new AssignFrameIdRange(new TestPackage());
+            for (int i = 0; i < 4; i++)
+            {
+                range.FramePids.AddNew();
+            }
+
+            ElementCheckResult check = range.FramePids.CheckAddNew();
+            IFramePid value;
+            ElementCheckResult result = range.FramePids.TryAddNew(out value);
+            Assert.False(check);
+            Assert.False(result);
+            Assert.Null(value);
+            Assert.Equal(check.Exception.Message, Assert.Throws<InvalidOperationException>(() => range.FramePids.AddNew()).Message);
+            Assert.Equal(4, range.FramePids.Count);
+        }
+
+        [Fact]
+        public void SetNewReplacesTheChildOfAPropertyAndDeletesTheOldOne()
+        {
+            var signal = new ISignal(new TestPackage());
+            INumericalValueSpecification number = signal.InitValue.SetNewNumericalValueSpecification();
+            ITextValueSpecification text = signal.InitValue.SetNewTextValueSpecification();
+
+            Assert.Same(text, signal.InitValue.Value);
+            Assert.True(((BaseElement)number).IsDeleted);
+            Assert.Same(signal, ((BaseElement)text).Owner);
+            Assert.DoesNotContain((BaseElement)number, signal.Children);
+        }
+
+        [Theory]
+        [InlineData(true, Ipv4AddressSourceEnum.DHCPV_4, Ipv6AddressSourceEnum.DHCPV_6)]
+        [InlineData(false, Ipv4AddressSourceEnum.UNKNOWN, Ipv6AddressSourceEnum.NULL)]
+        public void ConfigureGivesANewAddressItsDefaultSource(bool configure, Ipv4AddressSourceEnum ipv4Source, Ipv6AddressSourceEnum ipv6Source)
+        {
+            var endpoint = new NetworkEndpoint(new TestPackage());
+            var ipv4 = (Ipv4Configuration)endpoint.NetworkEndpointAddresses.AddNewIpv4Configuration(configure);
+            var ipv6 = (Ipv6Configuration)endpoint.NetworkEndpointAddresses.AddNewIpv6Configuration(configure);
+            Assert.Equal(ipv4Source, ipv4.Ipv4AddressSource.Value);
+            Assert.Equal(ipv6Source, ipv6.Ipv6AddressSource.Value);
+        }
+
+        /// <summary>Issue 3: a reference set by path resolves to its target once it exists, and only to a target of its type.</summary>
+        [Fact]
+        public void AReferenceSetByPathResolvesToATargetOfItsType()
+        {
+            var pkg = new TestPackage();
+            var triggering = new CanFrameTriggering(pkg);
+            triggering.FrameRef.Set("/Pkg/Frame", "CAN-FRAME", null, null);
+            Assert.Null(triggering.FrameRef.Value);
+            Assert.Equal(ORTargetAccessErrorKind.NotResolved, triggering.FrameRef.AccessKind);
+
+            var pdu = new ISignalIPdu("Frame", pkg);
+            Assert.Null(triggering.FrameRef.Value);
+            Assert.Equal(ORTargetAccessErrorKind.ReferringTypeChanged, triggering.FrameRef.AccessKind);
+
+            pdu.ShortName.Set("Pdu");
+            var frame = new CanFrame("Frame", pkg);
+            Assert.Same(frame, triggering.FrameRef.Value);
+            Assert.Equal(ORTargetAccessErrorKind.None, triggering.FrameRef.AccessKind);
         }
     }
 }
