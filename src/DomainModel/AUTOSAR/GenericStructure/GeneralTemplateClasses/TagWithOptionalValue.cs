@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -9,16 +10,18 @@ using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses
 {
     /// <summary>
-    /// A key with an optional value (e.g. a capability record of a service instance).
+    /// A key with an optional value (e.g. a capability record of a service instance). Below a splittable owner it is
+    /// a split of its own, keyed by its <see cref="Key"/>.
     /// </summary>
     [DataContract(IsReference = true)]
-    public class TagWithOptionalValue : ARObject, ITagWithOptionalValue
+    public class TagWithOptionalValue : ARObject, ITagWithOptionalValue, ISplitCarrier, ISplittable
     {
         /// <summary>
         /// Constructs a new instance
@@ -120,6 +123,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         /// </summary>
         public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProtocol protocol, bool clearNonSplits = true)
         {
+            clearNonSplits = protocol.HandleMainSplitCarrier(node, this);
             base.ReadFromXml(node, ref atElement, protocol, clearNonSplits);
             XElement element;
             if ((element = node.Element(node.Name.Namespace + "KEY")) != null)
@@ -146,6 +150,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
         [GeneratedCode("ARXML", "")]
         public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
         {
+            writeNonSplits = autosarProjectFile == null || MainSplitCarrierRef.Value == autosarProjectFile || !IsSplitable;
+            splitKeyList = new HashSet<IBaseDescriptor>();
+            FillSplitKeyList(splitKeyList);
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
             if (!string.IsNullOrEmpty(Key.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Key))))
             {
@@ -211,6 +218,297 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
                 return true;
             }
             return false;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
+        private ORListDescriptor<IAutosarProjectFile> autosarProjectFileRefsDescriptor;
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        [DataMember(EmitDefaultValue = false, IsRequired = false, Order = int.MaxValue - 3)]
+        private ORPropertyDescriptor<IAutosarProjectFile> activeSplitCarrierRefDescriptor;
+
+        [TransientField]
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ReadOnlyPropertyDescriptor<string> readableSplitKeyDescriptor;
+
+        [TransientField]
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        private ReadOnlyPropertyDescriptor<bool> uniqueAutosarProjectFileAssignmentDescriptor;
+
+        /// <summary>
+        /// The project files that hold a split of this element.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IORListDescriptor<IAutosarProjectFile> AutosarProjectFileRefs
+        {
+            get
+            {
+                autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
+                if (!autosarProjectFileRefsDescriptor.IsInitialized)
+                {
+                    autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true, null, null, null);
+                }
+                return autosarProjectFileRefsDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// The static instance of the list descriptor
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IListDescriptorStatic AutosarProjectFileRefsStatic
+        {
+            get
+            {
+                return TagWithOptionalValueStatic.AutosarProjectFileRefs ?? (TagWithOptionalValueStatic.AutosarProjectFileRefs = new ListDescriptorStatic("AutosarProjectFileRefs"));
+            }
+        }
+
+        /// <summary>
+        /// The project file that changes of this element are written to.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IORPropertyDescriptor<IAutosarProjectFile> ActiveSplitCarrierRef
+        {
+            get
+            {
+                activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
+                {
+                    activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
+                }
+                return activeSplitCarrierRefDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// The static instance of the property descriptor
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRefStatic
+        {
+            get
+            {
+                return TagWithOptionalValueStatic.ActiveSplitCarrierRef ?? (TagWithOptionalValueStatic.ActiveSplitCarrierRef = new PropertyDescriptorStatic("ActiveSplitCarrierRef"));
+            }
+        }
+
+        /// <summary>
+        /// The split key as shown to a user.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IReadOnlyPropertyDescriptor<string> ReadableSplitKey
+        {
+            get
+            {
+                readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
+                if (!readableSplitKeyDescriptor.IsInitialized)
+                {
+                    readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, () => InternalReadableSplitKey(), false, () => InternalReadableSplitKeyNotificationDescriptors());
+                }
+                return readableSplitKeyDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// The static instance of the property descriptor
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKeyStatic
+        {
+            get
+            {
+                return TagWithOptionalValueStatic.ReadableSplitKey ?? (TagWithOptionalValueStatic.ReadableSplitKey = new ReadOnlyPropertyDescriptorStatic("ReadableSplitKey"));
+            }
+        }
+
+        /// <summary>
+        /// Whether this element stands in at most one project file.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IReadOnlyPropertyDescriptor<bool> UniqueAutosarProjectFileAssignment
+        {
+            get
+            {
+                uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
+                if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
+                {
+                    uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), false, null);
+                }
+                return uniqueAutosarProjectFileAssignmentDescriptor;
+            }
+        }
+
+        /// <summary>
+        /// The project files of this element: its own, else (while it has none) those of its owner.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public override IEnumerable<IAutosarProjectFile> GetAutosarProjectFileRefs()
+        {
+            return AutosarProjectFileRefs.Any() || !IsSplitable ? AutosarProjectFileRefs : base.GetAutosarProjectFileRefs();
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public bool HasUniqueAutosarProjectFile()
+        {
+            return Splittables.HasUniqueAutosarProjectFile(AutosarProjectFileRefs);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void MoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            Splittables.MoveToAutosarProjectFile(this, source, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public ElementCheckResult CanMoveToAutosarProjectFile(IAutosarProjectFile source, IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToAutosarProjectFile(this, source, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void MoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            Splittables.MoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public ElementCheckResult CanMoveToThisAutosarProjectFileOnly(IAutosarProjectFile target)
+        {
+            return Splittables.CanMoveToThisAutosarProjectFileOnly(this, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void AddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            Splittables.AddSplitToAutosarProjectFile(this, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public ElementCheckResult CanAddSplitToAutosarProjectFile(IAutosarProjectFile target)
+        {
+            return Splittables.CanAddSplitToAutosarProjectFile(this, target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IAutosarProjectFile GetAutosarProjectFileForNewSplittable()
+        {
+            return Splittables.GetAutosarProjectFileForNewSplittable(this);
+        }
+
+        /// <summary>
+        /// The owner of this element as split carrier.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public ISplitCarrier OwnerSplitCarrier
+        {
+            get
+            {
+                return Owner as ISplitCarrier;
+            }
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void BareInternalSetAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Add(target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public void BareInternalRemoveAutosarProjectFileRef(IAutosarProjectFile target)
+        {
+            AutosarProjectFileRefs.Remove(target);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public IEnumerable<IAutosarProjectFile> BareInternalGetAutosarProjectFileRefs()
+        {
+            return AutosarProjectFileRefs;
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        protected override void InitSplittableAutosarProjectFile(bool suppressEvent)
+        {
+            if (IsSplitable)
+            {
+                Splittables.InitSplitAutosarProjectFile(this, suppressEvent);
+            }
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        protected override void DeleteElement()
+        {
+            foreach (IAutosarProjectFile file in GetAutosarProjectFileRefs())
+            {
+                file.InternalFireSplitAssignmentChanged(NotifyCollectionChangedAction.Remove, this);
+            }
+            base.DeleteElement();
+        }
+
+        /// <summary>
+        /// The files of the original stay with the original.
+        /// </summary>
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        protected override void InitializeAfterDeepCopy(ICopyProtocol copyProtocol)
+        {
+            base.InitializeAfterDeepCopy(copyProtocol);
+            AutosarProjectFileRefs.Clear();
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public override ElementCheckResult TrySetOwner(BaseElement value)
+        {
+            if (Owner != null && IsSplitable)
+            {
+                Splittables.StoreForMove(this);
+            }
+            return base.TrySetOwner(value);
+        }
+
+        [GeneratedCode("AutosarEntityGenerator", "1.0.0.0")]
+        public override void InternalFireStructureChangedToAutosarProjectFiles()
+        {
+            if (IsSplitable)
+            {
+                Splittables.FireStructureChangedToAutosarProjectFiles(this);
+            }
+        }
+
+        /// <summary>
+        /// Splittable below a splittable owner (a service instance); a plain child elsewhere (SD client/server configs).
+        /// </summary>
+        public override bool IsSplitable
+        {
+            get
+            {
+                return Owner != null && Owner.IsSplitable;
+            }
+        }
+
+        /// <summary>
+        /// The split key is the key.
+        /// </summary>
+        protected override void FillSplitKeyList(HashSet<IBaseDescriptor> splitKeyList)
+        {
+            splitKeyList.Add(Key);
+        }
+
+        /// <summary>
+        /// The split key of the element a node stands for: its KEY.
+        /// </summary>
+        public static new string ParseSplitKey(ARObject owner, XElement node)
+        {
+            XElement childNode = node.Element(node.Name.Namespace + "KEY");
+            return childNode != null ? childNode.Value : null;
+        }
+
+        /// <summary>
+        /// The split key: the key.
+        /// </summary>
+        public override string SplitKey()
+        {
+            return Key.Value;
         }
     }
 }

@@ -12,5 +12,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         /// <summary>The static descriptor data of TagWithOptionalValue.Value</summary>
         public static IPrimitiveDescriptorStatic Value;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.AutosarProjectFileRefs</summary>
+        public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.ActiveSplitCarrierRef</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.ReadableSplitKey</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
     }
 }
