@@ -226,7 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 			if(!this.IsSplitable){ yield break; }
             foreach(var item in base.GetSplittables()){ yield return item; }
 
-            foreach (var item in CapabilityRecords.OfType<ISplittable>()) { yield return item; }
+            foreach (var item in CapabilityRecords) { yield return item; }
             foreach (var item in MethodActivationRoutingGroups) { yield return item; }		    
         }
         #endregion
