@@ -248,6 +248,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             {
                 return;
             }
+            // References held by path (as read) resolve now, while their target still stands, so that
+            // they tell Deleted rather than NotResolved once it is gone.
+            foreach (BaseDescriptor descriptor in EntityUtil.SelfAndDescendants(EntityUtil.GetRoot(this)).SelectMany(e => e.descriptors).ToList())
+            {
+                descriptor.ReferencedTargets.Count();
+            }
             BaseDescriptor holder = Holder;
             if (holder != null)
             {
