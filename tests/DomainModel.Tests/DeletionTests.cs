@@ -30,7 +30,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             ecu.Delete();
 
-            Assert.Equal(1270, reference.GetCleanUpReason().Number);
+            Assert.Equal("The reference FibexElementRef is not set.", reference.GetCleanUpReason().GetMessageText());
             Assert.Null(configuration.EcuInstanceRef.Value);
         }
 
