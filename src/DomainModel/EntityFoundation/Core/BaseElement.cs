@@ -248,11 +248,16 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             {
                 return;
             }
-            // References held by path (as read) resolve now, while their target still stands, so that
-            // they tell Deleted rather than NotResolved once it is gone.
-            foreach (BaseDescriptor descriptor in EntityUtil.SelfAndDescendants(EntityUtil.GetRoot(this)).SelectMany(e => e.descriptors).ToList())
+            // References held by path (as read) to this element or below resolve now, while their target
+            // still stands, so that they tell Deleted rather than NotResolved once it is gone.
+            string path = GetAbsolutePath();
+            foreach (ObjectReferenceState reference in EntityUtil.SelfAndDescendants(EntityUtil.GetRoot(this)).SelectMany(e => e.descriptors.ToArray()).SelectMany(d => d.ReferenceStates).ToList())
             {
-                descriptor.ReferencedTargets.Count();
+                string stored = reference.ExportInformation.StoredPath;
+                if (stored == path || (stored != null && stored.StartsWith(path + "/", StringComparison.Ordinal)))
+                {
+                    _ = reference.Target;
+                }
             }
             BaseDescriptor holder = Holder;
             if (holder != null)

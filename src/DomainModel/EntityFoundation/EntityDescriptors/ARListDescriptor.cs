@@ -60,6 +60,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             get { return references.Select(r => r.Target).Where(t => t != null).ToArray(); }
         }
 
+        internal override IEnumerable<ObjectReferenceState> ReferenceStates
+        {
+            get { return references.ToArray(); }
+        }
+
         internal List<ObjectReferenceState> References
         {
             get { return references; }

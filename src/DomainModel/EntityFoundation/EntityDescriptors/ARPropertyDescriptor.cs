@@ -59,6 +59,11 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             }
         }
 
+        internal override IEnumerable<ObjectReferenceState> ReferenceStates
+        {
+            get { return reference != null ? new[] { reference } : new ObjectReferenceState[0]; }
+        }
+
         /// <summary>
         /// Binds the reference. <paramref name="checkClear"/> is asked before the reference is cleared,
         /// <paramref name="checkSet"/> before a target is set.

@@ -45,6 +45,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             get { return Enumerable.Empty<object>(); }
         }
 
+        /// <summary>The references this descriptor holds (reference descriptors).</summary>
+        internal virtual IEnumerable<ObjectReferenceState> ReferenceStates
+        {
+            get { return Enumerable.Empty<ObjectReferenceState>(); }
+        }
+
         /// <summary>True for descriptors that hold child elements.</summary>
         internal virtual bool IsContainer
         {
