@@ -45,9 +45,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             get { return references.Count; }
         }
 
+        /// <summary>
+        /// True when the owner is spread over several files: the items then keep the order they were added in (a
+        /// file holds only some of them and cannot place them); else false: a read moves them to the file's order.
+        /// </summary>
         public bool IsDefaultSorting
         {
-            get { return false; }
+            get { return Owner != null && Owner.IsSplitable; }
         }
 
         public IEnumerable<ObjectReferenceState> AUTOSARReferences
