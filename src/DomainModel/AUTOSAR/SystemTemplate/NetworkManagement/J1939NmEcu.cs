@@ -1,48 +1,23 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
 {
+    using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.Core.Annotations;
     using AUTOSAR.AdaptivePlatform.General;
     using AUTOSAR.AsamHdo.AdminData;
     using AUTOSAR.AsamHdo.SpecialData;
     using AUTOSAR.CommonStructure.FlatMap;
-    using AUTOSAR.CommonStructure.Limit;
-    using AUTOSAR.CommonStructure.ModeDclrGroup;
-    using AUTOSAR.CommonStructure.ModeHandling;
-    using AUTOSAR.CommonStructure.PredefinedVariant;
-    using AUTOSAR.CommonStructure.UnitsAndScales;
-    using AUTOSAR.Construction.ConditionalStructure;
-    using AUTOSAR.Construction.Implementation;
     using AUTOSAR.ECUCDescriptionTemplate;
-    using AUTOSAR.ECUCParameterDefTemplate;
-    using AUTOSAR.EcucPredefinedVariant;
-    using AUTOSAR.EthernetCommunicationConnectorExtension;
-    using AUTOSAR.GenericStructure.AbstractStructure;
     using AUTOSAR.GenericStructure.DocumentationOnM1;
     using AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using AUTOSAR.GenericStructure.LifeCycles;
     using AUTOSAR.GenericStructure.RolesAndRights;
-    using AUTOSAR.GenericStructure.TemplateStructure;
     using AUTOSAR.GenericStructure.ViewMapSet;
     using AUTOSAR.GenericStructure.VariantHandling;
-    using AUTOSAR.MetaData;
-    using AUTOSAR.Scheduling;
-    using AUTOSAR.SingleElementContainer;
-    using AUTOSAR.SoftwareComponentTemplate;
-    using AUTOSAR.SoftwareComponentTemplate.ComponentInterface;
-    using AUTOSAR.StrictPackaging;
-    using AUTOSAR.SystemTemplate.EcuExtract;
-    using AUTOSAR.SystemTemplate.EthernetTopology;
-    using AUTOSAR.SystemTemplate.Mapping;
-    using AUTOSAR.SystemTemplate.System;
-    using AUTOSAR.SystemTemplate.SystemMapping;
-    using AUTOSAR.SystemTemplate.SwMapping;
-    using AUTOSAR.TimingExtensions;
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
     
     

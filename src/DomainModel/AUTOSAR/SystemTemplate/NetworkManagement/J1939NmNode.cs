@@ -1,6 +1,7 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManagement
 {
     using System;
+    using System.CodeDom.Compiler;
     using System.Collections;
     using System.Collections.Generic;
     using System.Diagnostics;
@@ -14,43 +15,17 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.Core.Annotations;
     using AUTOSAR.AdaptivePlatform.General;
     using AUTOSAR.AsamHdo.AdminData;
     using AUTOSAR.AsamHdo.SpecialData;
     using AUTOSAR.CommonStructure.FlatMap;
-    using AUTOSAR.CommonStructure.Limit;
-    using AUTOSAR.CommonStructure.ModeDclrGroup;
-    using AUTOSAR.CommonStructure.ModeHandling;
-    using AUTOSAR.CommonStructure.PredefinedVariant;
-    using AUTOSAR.CommonStructure.UnitsAndScales;
-    using AUTOSAR.Construction.ConditionalStructure;
-    using AUTOSAR.Construction.Implementation;
     using AUTOSAR.ECUCDescriptionTemplate;
-    using AUTOSAR.ECUCParameterDefTemplate;
-    using AUTOSAR.EcucPredefinedVariant;
-    using AUTOSAR.EthernetCommunicationConnectorExtension;
-    using AUTOSAR.GenericStructure.AbstractStructure;
     using AUTOSAR.GenericStructure.DocumentationOnM1;
     using AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using AUTOSAR.GenericStructure.LifeCycles;
     using AUTOSAR.GenericStructure.RolesAndRights;
-    using AUTOSAR.GenericStructure.TemplateStructure;
     using AUTOSAR.GenericStructure.ViewMapSet;
     using AUTOSAR.GenericStructure.VariantHandling;
-    using AUTOSAR.MetaData;
-    using AUTOSAR.Scheduling;
-    using AUTOSAR.SingleElementContainer;
-    using AUTOSAR.SoftwareComponentTemplate;
-    using AUTOSAR.SoftwareComponentTemplate.ComponentInterface;
-    using AUTOSAR.StrictPackaging;
-    using AUTOSAR.SystemTemplate.EcuExtract;
-    using AUTOSAR.SystemTemplate.EthernetTopology;
-    using AUTOSAR.SystemTemplate.Mapping;
-    using AUTOSAR.SystemTemplate.System;
-    using AUTOSAR.SystemTemplate.SystemMapping;
-    using AUTOSAR.SystemTemplate.SwMapping;
-    using AUTOSAR.TimingExtensions;
     using torneTec.SystemDesk.DomainModel.AUTOSAR;
     
     
@@ -259,7 +234,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
             
             }
             if ( null != (element =  node.Element( node.Name.Namespace + "NODE-NAME"))){
-            this.NodeName.Value = this.Create<J1939NodeName>();
+            if (this.NodeName.Value == null) this.NodeName.SetNew(false);
             this.NodeName.Value.ReadFromXml( element, ref atElement, protocol , true);
             } else if (clearNonSplits){
             if (null != this.NodeName.Value)

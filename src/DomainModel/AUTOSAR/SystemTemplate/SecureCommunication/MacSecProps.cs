@@ -7,16 +7,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Linq;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AbstractStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.TemplateStructure.MultilanguageReferrable;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ArTypedEntityInterface;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.ExecModel;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationExceptions;
-    using torneTec.SystemDesk.DomainModel.EntityFoundation.Persistence;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 
     [DataContractAttribute(IsReference = true)]
@@ -91,7 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.autoStartDescriptor = this.autoStartDescriptor ?? new PrimitiveDescriptor<bool?>();
                 if (this.autoStartDescriptor.IsInitialized == false)
                 {
-                    this.autoStartDescriptor.Initialize(this, this.AutoStartStatic, true, false);
+                    this.autoStartDescriptor.Initialize(this, MacSecProps.AutoStartStatic, true, false);
                 }
 
                 return this.autoStartDescriptor;
@@ -123,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 {
                     this.macSecKayConfigDescriptor.Initialize(
                             this,
-                            this.MacSecKayConfigStatic,
+                            MacSecProps.MacSecKayConfigStatic,
                             () => ((MacSecLocalKayProps)new MacSecLocalKayProps(this)), 
                             true,
                             false);
@@ -156,7 +150,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.onFailPermissiveModeDescriptor = this.onFailPermissiveModeDescriptor ?? new PrimitiveDescriptor<MacSecFailPermissiveModeEnum>();
                 if (this.onFailPermissiveModeDescriptor.IsInitialized == false)
                 {
-                    this.onFailPermissiveModeDescriptor.Initialize(this, this.OnFailPermissiveModeStatic, true, false);
+                    this.onFailPermissiveModeDescriptor.Initialize(this, MacSecProps.OnFailPermissiveModeStatic, true, false);
                 }
 
                 return this.onFailPermissiveModeDescriptor;
@@ -186,7 +180,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.onFailPermissiveModeTimeoutDescriptor = this.onFailPermissiveModeTimeoutDescriptor ?? new PrimitiveDescriptor<double?>();
                 if (this.onFailPermissiveModeTimeoutDescriptor.IsInitialized == false)
                 {
-                    this.onFailPermissiveModeTimeoutDescriptor.Initialize(this, this.OnFailPermissiveModeTimeoutStatic, true, false);
+                    this.onFailPermissiveModeTimeoutDescriptor.Initialize(this, MacSecProps.OnFailPermissiveModeTimeoutStatic, true, false);
                 }
 
                 return this.onFailPermissiveModeTimeoutDescriptor;
@@ -216,7 +210,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 this.sakRekeyTimeSpanDescriptor = this.sakRekeyTimeSpanDescriptor ?? new PrimitiveDescriptor<double?>();
                 if (this.sakRekeyTimeSpanDescriptor.IsInitialized == false)
                 {
-                    this.sakRekeyTimeSpanDescriptor.Initialize(this, this.SakRekeyTimeSpanStatic, true, false);
+                    this.sakRekeyTimeSpanDescriptor.Initialize(this, MacSecProps.SakRekeyTimeSpanStatic, true, false);
                 }
 
                 return this.sakRekeyTimeSpanDescriptor;

@@ -7,12 +7,9 @@ using System.Xml.Linq;
 using System.Collections.Specialized;
 using System.Collections;
 using System.Runtime.Serialization;
-using Utilities=torneTec.SystemDesk.DomainModel.EntityFoundation.Utilities;
-using ArtifactBases = torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ArtifactBases;
 using FoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using Descriptors = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using Docu = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel;
-using ARTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.AutosarTypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -25,10 +22,8 @@ using SpecialData = torneTec.SystemDesk.DomainModel.AUTOSAR.AsamHdo.SpecialData;
 using ViewMapSet = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using Fibex = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using FibexRefConditionalSubtypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using MultilanguageStrings = torneTec.SystemDesk.DomainModel.AUTOSAR.MultilanguageStrings;
 using MultiLanguageDocuementationConditionalSubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.Documentation.TextModel.XrefSubtypes;
 using CanTpConfigurationRefConditionalSubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols;
-using GlobalConstraints = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.GlobalConstraintsSubtypes;
 using EcucReferenceValueConditionalSubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.ECUCDescriptionTemplate.EcucReferenceValueSubtypes;
 using DocumentationContextSubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.DocumentationOnM1.DocumentationContextSubtypes;
 using CollectionSubTypes = torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
@@ -43,7 +38,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 	/// <summary>
 	/// An element of this type describes the single communication parameters of a Flexray TP channel.
 	/// </summary>
-	public partial interface IFlexrayTpConfig : TransportProtocols.ITpConfig, Fibex.IFibexElement
+	public partial interface IFlexrayTpConfig : TransportProtocols.ITpConfig, Fibex.FibexCore.IFibexElement
 	{
 	}
 #endregion Interfaces

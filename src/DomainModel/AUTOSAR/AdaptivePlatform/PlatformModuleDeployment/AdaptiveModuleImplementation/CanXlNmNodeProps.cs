@@ -7,14 +7,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
 
   using torneTec.SystemDesk.DomainModel.AUTOSAR;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralStructure;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.InputOutputPorts;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Core;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4FlexRay;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4MultiplePlatformTypes;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin;
 
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
@@ -217,7 +212,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.PlatformModul
       if ((element = node.Element(node.Name.Namespace + "RX-IDENTIFIER-RANGE")) != null)
       {
         if (this.RxIdentifierRange.Value == null) this.RxIdentifierRange.SetNew(false);
-        this.RxIdentifierRange.Value.As<ISerialization>().ReadFromXml(element, ref atElement, protocol, true);
+        this.RxIdentifierRange.Value.ReadFromXml(element, ref atElement, protocol, true);
       }
       else if (clearNonSplits && this.RxIdentifierRange.Value != null)
       {

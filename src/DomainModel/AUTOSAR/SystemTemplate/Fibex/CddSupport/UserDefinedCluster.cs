@@ -1,14 +1,11 @@
 using torneTec.SystemDesk.Core;
-using torneTec.SystemDesk.Core.Utils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.ApplicationTools;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.Main;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System.CodeDom.Compiler;
@@ -18,7 +15,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling;
 using System.Runtime.Serialization;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
-using JetBrains.Annotations;
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSupport
 {
@@ -176,7 +172,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
                 foreach (XElement item in containerUserDefinedClusterVariants.Elements(node.Name.Namespace + "USER-DEFINED-CLUSTER-CONDITIONAL"))
                 {
                     string curKey = UserDefinedClusterConditional.ParseSplitKey(this, item);
-                    var curSplitItem = searchSplit.TryGetByKey(curKey, ref searchStart);
+                    int curIndex = 0; var curSplitItem = (IUserDefinedClusterConditional)searchSplit.TryGetByKey(curKey, ref curIndex);
                     if (curSplitItem == null)
                     {
                         curSplitItem = UserDefinedClusterVariants.AddNew();
@@ -184,9 +180,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
                     }
                     curSplitItem.TouchedByXmlRead = true;
                     curSplitItem.ReadFromXml(item, ref atElement, protocol, true);
-                    if (!UserDefinedClusterVariants.IsDefaultSorting && searchStart != curSplitItem.Index && UserDefinedClusterVariants.TryMove(curSplitItem, searchStart))
+                    if (!UserDefinedClusterVariants.IsDefaultSorting && searchStart != curIndex && UserDefinedClusterVariants.TryMove(curSplitItem, searchStart))
                     {
-                        searchSplit.Move(curSplitItem.Index, searchStart);
+                        searchSplit.Move(curIndex, searchStart);
                     }
                     ++searchStart;
                 }
@@ -230,7 +226,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.CddSuppor
 
         /// <inheritdoc />
         protected override void NotifyOwnerAfterCollectionChanged(IBaseDescriptor descriptor,
-            System.Collections.Specialized.NotifyCollectionChangedAction action, [CanBeNull] object item)
+            System.Collections.Specialized.NotifyCollectionChangedAction action, object item)
         {
             base.NotifyOwnerAfterCollectionChanged(descriptor, action, item);
             if (action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset &&

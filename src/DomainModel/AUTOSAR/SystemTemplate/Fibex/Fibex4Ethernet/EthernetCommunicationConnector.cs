@@ -1,7 +1,6 @@
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet
 {
     using torneTec.SystemDesk.Core;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.AbstractStructure;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
@@ -19,7 +18,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
     using System.Xml.Linq;
     using System.Xml;
     using torneTec.SystemDesk.DomainModel.Communication.Messages;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.ECUCParameterDef;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
     using torneTec.SystemDesk.DomainModel.Communication;
@@ -414,14 +412,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             if ((support = node.Element(node.Name.Namespace + "AP-APPLICATION-ENDPOINTS")) != null)
             {
                 var dict = ReferrablesDictionary.InitializeReferrable(ApApplicationEndpoints);
-                int order = 0, index;
+                int order = 0, index = 0;
                 foreach (var item in support.Elements(support.Name.Namespace + "AP-APPLICATION-ENDPOINT"))
                 {
                     string key = item.Element(item.Name.Namespace + "SHORT-NAME").Value;
-                    if ((ApApplicationEndpoints.TryGetByKey(key, ref index) is not ARObject subElement))
+                    if ((dict.TryGetByKey(key, ref index) is not ARObject subElement))
                     {
                         subElement = (ARObject)ApApplicationEndpoints.AddNew();
-                        subElement.Uuid.Set(null);
+                        ((IIdentifiable)subElement).Uuid.Set(null);
                         dict.AddReferrable(subElement);
                     }
                     subElement.TouchedByXmlRead = true;

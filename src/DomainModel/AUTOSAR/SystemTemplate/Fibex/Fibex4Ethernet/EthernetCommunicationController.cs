@@ -10,21 +10,15 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
 
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AdaptivePlatform.EndpointCommunication;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AdaptivePlatform.ServiceInterface;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.AnnotationSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Arxml;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ArxmlSubtypes.RootSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.CollectionSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.DiagnosticContribution;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ReferrableRefConditionalSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.LifeCycles.LifeCycleInfoSubtypes;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.RolesAndRights.AclObjectSetSubtypes;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.SoftwareComponentTemplate.DataMapping;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ViewMapSet.ViewMapSubtypes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 #endregion Usings
 
 
@@ -171,7 +165,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         int splitIndex = 0;
         // in: element "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"
 
-        foreach (var currentNode in EntityExtension.Elements(containerNode, containerNode.Name.Namespace, "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
+        foreach (var currentNode in containerNode.Elements(containerNode.Name.Namespace + "ETHERNET-COMMUNICATION-CONTROLLER-CONDITIONAL"))
         {
           int splitIndexInXmlOld = 0;
           // Look up an existing variant by the split key parsed from the XML node, so that

@@ -5,7 +5,6 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Utility;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.CodeDom.Compiler;
@@ -427,7 +426,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                 string path;
                 uint? index;
                 string id;
-                ((IPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out docBase, out path, out index, out id), docBase, path, index, id);
+                ((IARPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Set(XmlReaderHelper.ReadObjectReferenceContent(childElement, out docBase, out path, out index, out id), docBase, path, index, id);
             }
             else if (clearNonSplits && ((IPropertyDescriptor <EthernetCommunicationControllerContentSubtypes.ICanXlConfigRef>)this.CanXlConfigRef).Value != null)
             {

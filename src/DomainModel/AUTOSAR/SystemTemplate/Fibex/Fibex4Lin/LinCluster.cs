@@ -4,7 +4,6 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.EnumDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using System;
 using System.Linq;
@@ -13,8 +12,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using RelationalAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.RelationalAttributes;
-using XmlAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes.XmlAttributes;
 using FoundationAttributes = torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 
 

@@ -8,11 +8,6 @@ using System.Xml.Linq ;
 
 using torneTec ;
 
-using NodeHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.NodeHelper ;
-using XmlHelper = torneTec.SystemDesk.DomainModel.EntityFoundation.XmlHelper ;
-using AppLocStrings = torneTec.SystemDesk.Core.Localization.LocalizedStrings ;
-using AppLocKeys = torneTec.SystemDesk.Core.Localization.LocalizationKeys ;
-using ErrorReportingContext = torneTec.SystemDesk.Core.Logging.ErrorReportingContext;
 
 using torneTec.SystemDesk.DomainModel ;
 using torneTec.SystemDesk.DomainModel.AUTOSAR ;
@@ -32,17 +27,12 @@ using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Csv.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.IO.Xml.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.View;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-using torneTec.SystemDesk.DomainModel.InterfaceLayer.Images;
 
 #endregion // Using Directives
 
 namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 {
-	[DataContract(IsReference = true)] [ContextID(ProjectContext.Autosar3_2, 800, ProjectContext.Autosar3_2)]
 	public partial
 	class EcuInstance : FibexElement, IEcuInstance
 	{

@@ -3,7 +3,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
   using torneTec.SystemDesk.Core;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Filter;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-  using torneTec.SystemDesk.DomainModel.AUTOSAR.SWComponentTemplate.Communication;
   using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.Dds;
   using torneTec.SystemDesk.DomainModel.EntityFoundation;
   using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -315,7 +314,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         childNode = node.Element(XmlReaderHelper.GetNamespace(node) + "DDS-QOS-PROFILE-REF");
         if (childNode != null)
           {
-            DdsQosProfileRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode));
+            DdsQosProfileRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out string refPath, out string refDest, out uint? refIndex, out string refBase), refPath, refDest, refIndex, refBase);
         }
         else if (clearNonSplits && DdsQosProfileRef.Value != null)
         {

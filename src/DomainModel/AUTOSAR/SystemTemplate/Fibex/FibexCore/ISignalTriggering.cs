@@ -23,11 +23,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     using global::System.Runtime.Serialization;
     using global::System.Xml;
     using global::System.Xml.Linq;
+    using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-    using torneTec.SystemDesk.DomainModel.AUTOSAR.Implementations.ModelElementFactories;
 
     /// <summary>
     /// Signal Triggering describe the instantiation of an I-Signal in a specific frame.

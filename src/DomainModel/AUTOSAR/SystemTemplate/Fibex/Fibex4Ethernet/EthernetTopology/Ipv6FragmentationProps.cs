@@ -7,42 +7,16 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Linq;
-using torneTec.Symbols;
-using torneTec.Platform.ASPCore;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.AttributeValueVariations;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.ExpressionsAndVariants;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARPackage;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.Identifiable;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.StandardizedElements;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.TimingExtensions;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.DescriptorStaticImplementations;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.EthernetTopology.Internal;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.FoundationAttributes;
 using torneTec.SystemDesk.DomainModel.EntityFoundation;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Core.Repo;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLocators;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Exceptions;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Modifications;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Monitoring;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyValidityTraceability;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.PropertyValidityTraceability.Descriptors;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Selection;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Support.ExecutionProtocols;
-using torneTec.SystemDesk.DomainModel.EntityFoundation.Support.Traversal;
-using static torneTec.SystemDesk.DomainModel.EntityFoundation.Support.Traversal.Dictionaries.TraversalDictionaryWithParent;
 using torneTec.SystemDesk.DomainModel.InterfaceLayer;
-using torneTec.SystemDesk.DomainModel.NamespaceInfos;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems.ErrorHandling;
-using torneTec.SystemDesk.DomainModel.SoftwareSystems;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.General;
 
-using DiagHelpers = torneTec.SystemDesk.DomainModel.EntityFoundation.EntityLocators.DiagnosisHelpers;   // shortcut needed, otherwise Diagnosis.Diagnosis.DumpTree() is taken from ARForge.Diagnosis
 
 // <Disableccwarning VersionFrom="AR" VersionTo="AR">
 // inherited entities may overlap properties, but child takes precedence over base, so the warning can be ignored.
