@@ -26,7 +26,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             var instance = (ProvidedServiceInstance)set.ServiceInstances.Single();
             Assert.Equal(2, instance.CapabilityRecords.Count);
-            Assert.Equal(new[] { "k1:1", "k0:" }, Records(Arxml.Write(set, a)));
+            Assert.Equal(new[] { "k0:", "k1:1" }, Records(Arxml.Write(set, a)));
             Assert.Equal(new[] { "k1:" }, Records(Arxml.Write(set, b)));
         }
 
