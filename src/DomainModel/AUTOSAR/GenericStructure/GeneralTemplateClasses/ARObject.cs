@@ -259,6 +259,24 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
             return SplitKey();
         }
 
+        /// <summary>
+        /// The member of <typeparamref name="T"/> that the ARXML text <paramref name="value"/> names: the member's
+        /// XmlEnum name, else its name as an ARXML tag (Debug: DEBUG); the default (unset) member for any other text.
+        /// <paramref name="ownerType"/> and <paramref name="propertyName"/> tell which property is read.
+        /// </summary>
+        protected static T GetEnumValue<T>(string value, Type ownerType, string propertyName) where T : struct, Enum
+        {
+            foreach (System.Reflection.FieldInfo field in typeof(T).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                var xmlEnum = (System.Xml.Serialization.XmlEnumAttribute)Attribute.GetCustomAttribute(field, typeof(System.Xml.Serialization.XmlEnumAttribute));
+                if ((xmlEnum != null ? xmlEnum.Name : XmlReaderHelper.GetXmlTagName(field.Name)) == value)
+                {
+                    return (T)field.GetValue(null);
+                }
+            }
+            return default(T);
+        }
+
         /// <summary>The image shown for this element: <see cref="DefaultWpfImageToActualImage"/> of its default image (none here).</summary>
         public System.Windows.Controls.Image ActualWpfImage
         {

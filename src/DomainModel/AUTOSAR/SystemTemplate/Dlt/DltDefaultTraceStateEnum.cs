@@ -9,8 +9,10 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Dlt
         /// <summary>Not set.</summary>
         __Undefined__ = 0,
         /// <summary>ARXML <c>DEFAULT-TRACE-STATE-DISABLED</c>.</summary>
+        [System.Xml.Serialization.XmlEnum("DEFAULT-TRACE-STATE-DISABLED")]
         DltDefaulttracestateDisabled,
         /// <summary>ARXML <c>DEFAULT-TRACE-STATE-ENABLED</c>.</summary>
+        [System.Xml.Serialization.XmlEnum("DEFAULT-TRACE-STATE-ENABLED")]
         DltDefaulttracestateEnabled
     }
 }

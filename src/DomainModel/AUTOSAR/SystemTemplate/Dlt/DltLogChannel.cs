@@ -444,7 +444,7 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			child0 = node.Element(node.Name.Namespace + "DEFAULT-TRACE-STATE");
 			if (child0 != null)
 			{
-				DefaultTraceState.Set(child0.Value switch { "DEFAULT-TRACE-STATE-DISABLED" => DltDefaultTraceStateEnum.DltDefaulttracestateDisabled, "DEFAULT-TRACE-STATE-ENABLED" => DltDefaultTraceStateEnum.DltDefaulttracestateEnabled, _ => DltDefaultTraceStateEnum.__Undefined__ });
+				DefaultTraceState.Set(GetEnumValue<DltDefaultTraceStateEnum>(child0.Value, typeof(DltLogChannel), "DefaultTraceState"));
 			}
 			else if(clearNonSplits)
 			{
@@ -481,7 +481,7 @@ txPduTriggeringRefDescriptor = txPduTriggeringRefDescriptor ?? new ARPropertyDes
 			child0 = node.Element(node.Name.Namespace + "LOG-TRACE-DEFAULT-LOG-THRESHOLD");
 			if (child0 != null)
 			{
-				LogTraceDefaultLogThreshold.Set(child0.Value switch { "DEBUG" => LogTraceDefaultLogLevelEnum.Debug, "ERROR" => LogTraceDefaultLogLevelEnum.Error, "FATAL" => LogTraceDefaultLogLevelEnum.Fatal, "INFO" => LogTraceDefaultLogLevelEnum.Info, "OFF" => LogTraceDefaultLogLevelEnum.Off, "VERBOSE" => LogTraceDefaultLogLevelEnum.Verbose, "WARN" => LogTraceDefaultLogLevelEnum.Warn, _ => LogTraceDefaultLogLevelEnum.__Undefined__ });
+				LogTraceDefaultLogThreshold.Set(GetEnumValue<LogTraceDefaultLogLevelEnum>(child0.Value, typeof(DltLogChannel), "LogTraceDefaultLogThreshold"));
 			}
 			else if(clearNonSplits)
 			{
