@@ -15,5 +15,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTempla
 
         /// <summary>The static descriptor data of TagWithOptionalValue.AutosarProjectFileRefs</summary>
         public static IListDescriptorStatic AutosarProjectFileRefs;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.ActiveSplitCarrierRef</summary>
+        public static IPropertyDescriptorStatic ActiveSplitCarrierRef;
+
+        /// <summary>The static descriptor data of TagWithOptionalValue.ReadableSplitKey</summary>
+        public static IReadOnlyPropertyDescriptorStatic ReadableSplitKey;
     }
 }
