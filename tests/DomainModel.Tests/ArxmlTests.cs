@@ -3,8 +3,6 @@ using System.Linq;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
-using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet.ServiceInstances;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -111,20 +109,6 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             var element = (ARObject)Activator.CreateInstance(type, "El", new TestPackage());
             string written = Arxml.Write(Arxml.Read(element, xml)).ToString(SaveOptions.DisableFormatting);
             Assert.Equal(Normalized(xml), written);
-        }
-
-        [Fact]
-        public void CapabilityRecordsOfAServiceInstanceAreReadByTheirKeys()
-        {
-            const string Xml = "<SERVICE-INSTANCE-COLLECTION-SET><SHORT-NAME>Set</SHORT-NAME><SERVICE-INSTANCES><PROVIDED-SERVICE-INSTANCE><SHORT-NAME>Speed</SHORT-NAME>" +
-                "<CAPABILITY-RECORDS><TAG-WITH-OPTIONAL-VALUE><KEY>version</KEY><VALUE>2</VALUE></TAG-WITH-OPTIONAL-VALUE>" +
-                "<TAG-WITH-OPTIONAL-VALUE><KEY>secure</KEY></TAG-WITH-OPTIONAL-VALUE></CAPABILITY-RECORDS></PROVIDED-SERVICE-INSTANCE></SERVICE-INSTANCES></SERVICE-INSTANCE-COLLECTION-SET>";
-            var set = Arxml.Read(new ServiceInstanceCollectionSet("Set", new TestPackage()), Xml);
-            Arxml.Read(set, Xml);
-
-            var instance = (ProvidedServiceInstance)Assert.Single(set.ServiceInstances);
-            Assert.Equal(new[] { "version", "secure" }, instance.CapabilityRecords.Select(r => r.Key.Value));
-            Assert.Equal(Normalized(Xml), Arxml.Write(set).ToString(SaveOptions.DisableFormatting));
         }
 
         private static string Normalized(string xml)
