@@ -6,6 +6,7 @@ using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
+using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
 using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
@@ -95,6 +96,42 @@ namespace torneTec.SystemDesk.DomainModel.Tests
                 Assert.Equal(written, Arxml.Write(copy).ToString());
             }
             Assert.Contains("<IDENTIFIER>256</IDENTIFIER>", Arxml.Write(cluster).ToString());
+        }
+
+        private sealed class Root : BaseElement
+        {
+            public Root() : base((BaseElement)null)
+            {
+            }
+
+            public override string PathSegment
+            {
+                get { return "Pkg"; }
+            }
+
+            public override BaseElement CreateElementForCopy(IBaseElement newOwner, ICopyProtocol copyProtocol)
+            {
+                return new Root();
+            }
+        }
+
+        [Theory]
+        [InlineData(false, false, 1)]
+        [InlineData(true, true, 1)]
+        [InlineData(true, false, 2)]
+        public void ChildrenNotReadAgainAreDeletedUnlessOtherSplitsMayHoldThem(bool splittable, bool importMode, int connectors)
+        {
+            var ecu = new EcuInstance("Engine", splittable ? new TestPackage() : (BaseElement)new Root());
+            Arxml.Read(ecu, Ecu.Replace("</CONNECTORS>", "<CAN-COMMUNICATION-CONNECTOR><SHORT-NAME>Conn2</SHORT-NAME></CAN-COMMUNICATION-CONNECTOR></CONNECTORS>"));
+            var port = (FramePort)((CommunicationConnector)ecu.Connectors.First()).EcuCommPortInstances.First();
+
+            XElement node = XElement.Parse(Normalized(Ecu.Replace("<SLEEP-MODE-SUPPORTED>false</SLEEP-MODE-SUPPORTED>", string.Empty).Replace("<COMMUNICATION-DIRECTION>OUT</COMMUNICATION-DIRECTION>", string.Empty)));
+            uint atElement = 0;
+            ecu.ReadFromXml(node, ref atElement, new XmlReadProtocol(null, importMode));
+
+            Assert.Equal(new[] { "Conn", "Conn2" }.Take(connectors), ecu.Connectors.Select(c => ((IReferrable)c).ShortName.Value));
+            Assert.Null(ecu.SleepModeSupported.Value);
+            Assert.Equal(CommunicationDirectionTypeEnum.Unspecified, port.CommunicationDirection.Value);
         }
 
         [Theory]
