@@ -46,8 +46,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
         }
 
         /// <summary>
-        /// The file a new splittable created below <paramref name="splittable"/> goes to: its active file, else its
-        /// main file, else its first file, else the one of its owner.
+        /// The file a new splittable created below <paramref name="splittable"/> goes to: its active file (for a carrier
+        /// without one: the active file of the carriers above, when it stands in that file), else its main file, else its
+        /// first file, else the one of its owner.
         /// </summary>
         public static IAutosarProjectFile GetAutosarProjectFileForNewSplittable(this ISplittable splittable)
         {
@@ -59,7 +60,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
             if (carrier != null)
             {
                 IORPropertyDescriptor<IAutosarProjectFile> active = GetActiveSplitCarrierRef(carrier);
-                IAutosarProjectFile file = (active != null ? active.Value : null) ?? carrier.MainSplitCarrierRef.Value;
+                IAutosarProjectFile file = (active != null ? active.Value : ActiveFileAbove(carrier)) ?? carrier.MainSplitCarrierRef.Value;
                 if (file != null)
                 {
                     return file;
@@ -340,6 +341,19 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Core
                     AddSplitToAutosarProjectFile(ownerCarrier, file);
                 }
             }
+        }
+
+        private static IAutosarProjectFile ActiveFileAbove(ISplitCarrier carrier)
+        {
+            for (ISplitCarrier owner = NearestOwnerCarrier(carrier); owner != null; owner = NearestOwnerCarrier(owner))
+            {
+                IORPropertyDescriptor<IAutosarProjectFile> active = GetActiveSplitCarrierRef(owner);
+                if (active != null && active.Value != null)
+                {
+                    return carrier.BareInternalGetAutosarProjectFileRefs().Contains(active.Value) ? active.Value : null;
+                }
+            }
+            return null;
         }
 
         private static ISplitCarrier NearestOwnerCarrier(ISplittable splittable)
