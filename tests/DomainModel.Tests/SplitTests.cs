@@ -31,6 +31,11 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             return Arxml.Read(ecu, second, b);
         }
 
+        private static string[] Triggerings(CanCluster cluster, TestFile file)
+        {
+            return Arxml.Write(cluster, file).Descendants(Arxml.Ar + "CAN-FRAME-TRIGGERING").Select(t => t.Element(Arxml.Ar + "SHORT-NAME").Value).ToArray();
+        }
+
         private static bool Holds(EcuInstance ecu, TestFile file, string tag)
         {
             return Arxml.Write(ecu, file).Descendants(Arxml.Ar + tag).Any();
@@ -110,6 +115,21 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new[] { a }, can.GetAutosarProjectFileRefs());
             Assert.Contains(a, other.GetAutosarProjectFileRefs());
             Assert.True(Holds(other, a, "CAN-COMMUNICATION-CONNECTOR") && !Holds(other, b, "CAN-COMMUNICATION-CONNECTOR"));
+        }
+
+        [Fact]
+        public void TriggeringsTheSecondFileAddsToAChannelStandOnlyInThatFile()
+        {
+            const string Cluster = "<CAN-CLUSTER><SHORT-NAME>Can</SHORT-NAME><CAN-CLUSTER-VARIANTS><CAN-CLUSTER-CONDITIONAL><PHYSICAL-CHANNELS><CAN-PHYSICAL-CHANNEL>" +
+                "<SHORT-NAME>Ch</SHORT-NAME><FRAME-TRIGGERINGS><CAN-FRAME-TRIGGERING><SHORT-NAME>Tr1</SHORT-NAME><IDENTIFIER>1</IDENTIFIER></CAN-FRAME-TRIGGERING>" +
+                "</FRAME-TRIGGERINGS></CAN-PHYSICAL-CHANNEL></PHYSICAL-CHANNELS>{0}</CAN-CLUSTER-CONDITIONAL></CAN-CLUSTER-VARIANTS></CAN-CLUSTER>";
+            var cluster = Arxml.Read(new CanCluster("Can", pkg), string.Format(Cluster, "<PROTOCOL-NAME>CAN</PROTOCOL-NAME>"), a);
+            Arxml.Read(cluster, string.Format(Cluster, string.Empty).Replace(">Tr1<", ">Tr2<"), b);
+
+            var channel = cluster.GetPhysicalChannels<CanPhysicalChannel>().Single();
+            Assert.Equal(new[] { a, b }, channel.GetAutosarProjectFileRefs());
+            Assert.Equal(new[] { "Tr1" }, Triggerings(cluster, a));
+            Assert.Equal(new[] { "Tr2" }, Triggerings(cluster, b));
         }
 
         [Theory]
