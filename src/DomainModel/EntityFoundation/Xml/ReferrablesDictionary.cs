@@ -10,12 +10,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     /// Matches the nodes of a list read from ARXML with the elements a list already holds: by split key
     /// (<see cref="InitializeSplittable"/>) or by short name (<see cref="InitializeReferrable"/>). It mirrors the
     /// order of the list, so that <see cref="TryGetByKey"/> gives each element's index and <see cref="Move"/>
-    /// follows the moves made in the list.
+    /// follows the moves made in the list. Each element matches one node of a read at most, so that nodes with
+    /// the same key (e.g. no split key at all) stay elements of their own.
     /// </summary>
     public class ReferrablesDictionary
     {
         private readonly List<KeyValuePair<string, ARObject>> entries = new List<KeyValuePair<string, ARObject>>();
         private readonly bool bySplitKey;
+        private readonly HashSet<object> matched = new HashSet<object>(ReferenceEqualityComparer.Instance);
         private string lastMissedKey;
 
         private ReferrablesDictionary(bool bySplitKey)
@@ -46,7 +48,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// The element with <paramref name="key"/>, or null. <paramref name="index"/> is set to the element's index
+        /// The first element with <paramref name="key"/> not matched before, or null. <paramref name="index"/> is set to the element's index
         /// in the list; when there is none, to the index a new element added at the end will have.
         /// </summary>
         public ARObject TryGetByKey(string key, ref int index)
@@ -54,7 +56,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             string normalized = key ?? string.Empty;
             for (int i = 0; i < entries.Count; i++)
             {
-                if (entries[i].Key == normalized)
+                if (entries[i].Key == normalized && matched.Add(entries[i].Value))
                 {
                     index = i;
                     lastMissedKey = null;
@@ -125,6 +127,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             }
             string key = lastMissedKey ?? KeyOf(arObject, splitKey);
             lastMissedKey = null;
+            matched.Add(arObject);
             entries.Add(new KeyValuePair<string, ARObject>(key, arObject));
         }
 
