@@ -10,11 +10,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     /// Matches the nodes of a list read from ARXML with the elements a list already holds: by split key
     /// (<see cref="InitializeSplittable"/>) or by short name (<see cref="InitializeReferrable"/>). It mirrors the
     /// order of the list, so that <see cref="TryGetByKey"/> gives each element's index and <see cref="Move"/>
-    /// follows the moves made in the list.
+    /// follows the moves made in the list. Each element matches one node only: nodes with equal keys (e.g.
+    /// children without a short name or variation point) match the elements of that key in turn.
     /// </summary>
     public class ReferrablesDictionary
     {
         private readonly List<KeyValuePair<string, ARObject>> entries = new List<KeyValuePair<string, ARObject>>();
+        private readonly HashSet<ARObject> matched = new HashSet<ARObject>();
         private readonly bool bySplitKey;
         private string lastMissedKey;
 
@@ -46,15 +48,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// The element with <paramref name="key"/>, or null. <paramref name="index"/> is set to the element's index
-        /// in the list; when there is none, to the index a new element added at the end will have.
+        /// The first element with <paramref name="key"/> that no node matched yet, or null. <paramref name="index"/> is
+        /// set to the element's index in the list; when there is none, to the index a new element added at the end will have.
         /// </summary>
         public ARObject TryGetByKey(string key, ref int index)
         {
             string normalized = key ?? string.Empty;
             for (int i = 0; i < entries.Count; i++)
             {
-                if (entries[i].Key == normalized)
+                if (entries[i].Key == normalized && matched.Add(entries[i].Value))
                 {
                     index = i;
                     lastMissedKey = null;
@@ -126,6 +128,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             string key = lastMissedKey ?? KeyOf(arObject, splitKey);
             lastMissedKey = null;
             entries.Add(new KeyValuePair<string, ARObject>(key, arObject));
+            matched.Add(arObject);
         }
 
         private void Remove(IBaseElement element)
