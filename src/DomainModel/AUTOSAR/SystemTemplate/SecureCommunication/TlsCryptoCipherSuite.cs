@@ -622,7 +622,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
             if ((childNode = node.Element(node.Name.Namespace + "AUTHENTICATION-REF")) != null)
             {
                 string shortName; string packageName; uint? uid; string arPackageUuid;
-                AuthenticationRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName, out packageName,out uid, out arPackageUuid), arPackageUuid, packageName, uid, shortName); 
+                AuthenticationRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName, out packageName,out uid, out arPackageUuid), shortName, packageName, uid, arPackageUuid); 
             }
             else if (clearNonSplits)
             {
@@ -635,7 +635,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
             if ((childNode = node.Element(node.Name.Namespace + "CERTIFICATE-REF")) != null)
             {
                 string shortName1; string packageName1; uint? uid1; string arPackageUuid1;
-                CertificateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName1, out packageName1,out uid1, out arPackageUuid1), arPackageUuid1, packageName1, uid1, shortName1); 
+                CertificateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName1, out packageName1,out uid1, out arPackageUuid1), shortName1, packageName1, uid1, arPackageUuid1); 
             }
             else if (clearNonSplits)
             {
@@ -672,14 +672,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 foreach (XElement subNode in childNode.Elements(childNode.Name.Namespace + "ELLIPTIC-CURVE-REF"))
                 {
                     string shortName2; string packageName2; uint? uid2; string arPackageUuid2;
-                    EllipticCurveRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName2, out packageName2,out uid2, out arPackageUuid2), arPackageUuid2, packageName2, uid2, shortName2); 
+                    EllipticCurveRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName2, out packageName2,out uid2, out arPackageUuid2), shortName2, packageName2, uid2, arPackageUuid2); 
                 }
             }
 
             if ((childNode = node.Element(node.Name.Namespace + "ENCRYPTION-REF")) != null)
             {
                 string shortName3; string packageName3; uint? uid3; string arPackageUuid3;
-                EncryptionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName3, out packageName3,out uid3, out arPackageUuid3), arPackageUuid3, packageName3, uid3, shortName3); 
+                EncryptionRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName3, out packageName3,out uid3, out arPackageUuid3), shortName3, packageName3, uid3, arPackageUuid3); 
             }
             else if (clearNonSplits)
             {
@@ -698,7 +698,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 foreach (XElement subNode in childNode.Elements(childNode.Name.Namespace + "KEY-EXCHANGE-AUTHENTICATION-REF"))
                 {
                     string shortName4; string packageName4; uint? uid4; string arPackageUuid4;
-                    KeyExchangeAuthenticationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName4, out packageName4,out uid4, out arPackageUuid4), arPackageUuid4, packageName4, uid4, shortName4); 
+                    KeyExchangeAuthenticationRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName4, out packageName4,out uid4, out arPackageUuid4), shortName4, packageName4, uid4, arPackageUuid4); 
                 }
             }
 
@@ -711,7 +711,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 foreach (XElement subNode in childNode.Elements(childNode.Name.Namespace + "KEY-EXCHANGE-REF"))
                 {
                     string shortName5; string packageName5; uint? uid5; string arPackageUuid5;
-                    KeyExchangeRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName5, out packageName5,out uid5, out arPackageUuid5), arPackageUuid5, packageName5, uid5, shortName5); 
+                    KeyExchangeRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName5, out packageName5,out uid5, out arPackageUuid5), shortName5, packageName5, uid5, arPackageUuid5); 
                 }
             }
 
@@ -753,7 +753,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
             if ((childNode = node.Element(node.Name.Namespace + "REMOTE-CERTIFICATE-REF")) != null)
             {
                 string shortName1; string packageName1; uint? uid1; string arPackageUuid1;
-                RemoteCertificateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName1, out packageName1,out uid1, out arPackageUuid1), arPackageUuid1, packageName1, uid1, shortName1); 
+                RemoteCertificateRef.Set(XmlReaderHelper.ReadObjectReferenceContent(childNode, out shortName1, out packageName1,out uid1, out arPackageUuid1), shortName1, packageName1, uid1, arPackageUuid1); 
             }
             else if (clearNonSplits)
             {
@@ -772,7 +772,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 foreach (XElement subNode in childNode.Elements(childNode.Name.Namespace + "SIGNATURE-SCHEME-REF"))
                 {
                     string shortName6; string packageName6; uint? uid6; string arPackageUuid6;
-                    SignatureSchemeRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName6, out packageName6,out uid6, out arPackageUuid6), arPackageUuid6, packageName6, uid6, shortName6); 
+                    SignatureSchemeRefs.Add(XmlReaderHelper.ReadObjectReferenceContent(subNode, out shortName6, out packageName6,out uid6, out arPackageUuid6), shortName6, packageName6, uid6, arPackageUuid6); 
                 }
             }
 
