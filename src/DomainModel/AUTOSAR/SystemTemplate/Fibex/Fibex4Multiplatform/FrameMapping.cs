@@ -312,7 +312,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Mul
             mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
             if (!mainSplitCarrierRefDescriptor.IsInitialized)
             {
-               mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, true);
+               mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
             }
             return mainSplitCarrierRefDescriptor;
          }
