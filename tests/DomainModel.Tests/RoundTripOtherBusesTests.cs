@@ -37,12 +37,13 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             string name = package.Element(Arxml.Ar + "SHORT-NAME").Value;
             List<XElement> nodes = package.Element(Arxml.Ar + "ELEMENTS").Elements().ToList();
 
-            List<ARObject> read = Read(name, nodes);
+            var file = new TestFile("a.arxml");
+            List<ARObject> read = Read(name, nodes, file);
             AssertValues(read);
-            List<XElement> written = read.Select(e => Arxml.Write(e)).ToList();
+            List<XElement> written = read.Select(e => Arxml.Write(e, file)).ToList();
             Assert.Equal(Canonical(nodes), Canonical(written));
 
-            List<ARObject> again = Read(name, written);
+            var again = Read(name, written, new TestFile("b.arxml"));
             AssertValues(again);
             Assert.Equal(Canonical(written), Canonical(again.Select(e => Arxml.Write(e))));
         }
@@ -71,10 +72,10 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             return elements.OfType<T>().Single(e => e.ShortName.Value == name);
         }
 
-        private static List<ARObject> Read(string packageName, IEnumerable<XElement> nodes)
+        private static List<ARObject> Read(string packageName, IEnumerable<XElement> nodes, TestFile file)
         {
             var package = new TestPackage(packageName);
-            var protocol = new XmlReadProtocol(null);
+            var protocol = new XmlReadProtocol(file);
             var elements = new List<ARObject>();
             foreach (XElement node in nodes)
             {
