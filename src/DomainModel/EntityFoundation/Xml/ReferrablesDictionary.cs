@@ -10,14 +10,14 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
     /// Matches the nodes of a list read from ARXML with the elements a list already holds: by split key
     /// (<see cref="InitializeSplittable"/>) or by short name (<see cref="InitializeReferrable"/>). It mirrors the
     /// order of the list, so that <see cref="TryGetByKey"/> gives each element's index and <see cref="Move"/>
-    /// follows the moves made in the list. Each element matches one node only: nodes with equal keys (e.g.
-    /// children without a short name or variation point) match the elements of that key in turn.
+    /// follows the moves made in the list. Each element matches one node of a read at most, so that nodes with
+    /// the same key (e.g. no split key at all) stay elements of their own.
     /// </summary>
     public class ReferrablesDictionary
     {
         private readonly List<KeyValuePair<string, ARObject>> entries = new List<KeyValuePair<string, ARObject>>();
-        private readonly HashSet<ARObject> matched = new HashSet<ARObject>();
         private readonly bool bySplitKey;
+        private readonly HashSet<object> matched = new HashSet<object>(ReferenceEqualityComparer.Instance);
         private string lastMissedKey;
 
         private ReferrablesDictionary(bool bySplitKey)
@@ -48,8 +48,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
         }
 
         /// <summary>
-        /// The first element with <paramref name="key"/> that no node matched yet, or null. <paramref name="index"/> is
-        /// set to the element's index in the list; when there is none, to the index a new element added at the end will have.
+        /// The first element with <paramref name="key"/> not matched before, or null. <paramref name="index"/> is set to the element's index
+        /// in the list; when there is none, to the index a new element added at the end will have.
         /// </summary>
         public ARObject TryGetByKey(string key, ref int index)
         {
@@ -127,8 +127,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.Xml
             }
             string key = lastMissedKey ?? KeyOf(arObject, splitKey);
             lastMissedKey = null;
-            entries.Add(new KeyValuePair<string, ARObject>(key, arObject));
             matched.Add(arObject);
+            entries.Add(new KeyValuePair<string, ARObject>(key, arObject));
         }
 
         private void Remove(IBaseElement element)
