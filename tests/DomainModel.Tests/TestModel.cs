@@ -1,10 +1,15 @@
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
+    using System;
+    using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.IO;
+    using System.Linq;
     using System.Text;
     using System.Xml;
     using System.Xml.Linq;
     using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
+    using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunication;
     using torneTec.SystemDesk.DomainModel.EntityFoundation;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
     using torneTec.SystemDesk.DomainModel.EntityFoundation.Xml;
@@ -73,6 +78,45 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             uint atElement = 0;
             element.ReadFromXml(node, ref atElement, new XmlReadProtocol(file));
             return element;
+        }
+
+        /// <summary>The elements a package holds, by tag (crypto service mappings too: no element of the model owns them).</summary>
+        public static readonly Dictionary<string, Type> TopLevelTypes = typeof(PackageableElement).Assembly.GetTypes()
+            .Where(t => !t.IsAbstract && (typeof(PackageableElement).IsAssignableFrom(t) || typeof(CryptoServiceMapping).IsAssignableFrom(t))
+                && t.GetConstructor(new[] { typeof(string), typeof(BaseElement) }) != null)
+            .ToDictionary(t => XmlReaderHelper.GetXmlTagName(t), t => t);
+
+        /// <summary>The ELEMENTS of the first AR-PACKAGE of the test data file <paramref name="name"/>, and the package's name.</summary>
+        public static XElement[] LoadElements(string name, out string packageName)
+        {
+            XElement package = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Data", name)).Root
+                .Element(Ar + "AR-PACKAGES").Element(Ar + "AR-PACKAGE");
+            packageName = package.Element(Ar + "SHORT-NAME").Value;
+            return package.Element(Ar + "ELEMENTS").Elements().ToArray();
+        }
+
+        /// <summary>Creates each top-level element by its tag under a new package and has it read its node, as a caller does.</summary>
+        public static List<ARObject> ReadElements(IEnumerable<XElement> nodes, string packageName, IAutosarProjectFile file = null)
+        {
+            var package = new TestPackage(packageName);
+            var protocol = new XmlReadProtocol(file);
+            var elements = new List<ARObject>();
+            foreach (XElement node in nodes)
+            {
+                var element = (ARObject)Activator.CreateInstance(TopLevelTypes[node.Name.LocalName], node.Element(Ar + "SHORT-NAME").Value, package);
+                uint atElement = 0;
+                element.ReadFromXml(node, ref atElement, protocol);
+                elements.Add(element);
+            }
+            return elements;
+        }
+
+        /// <summary>One line per element of <paramref name="nodes"/>: its depth, tag, attributes in name order and text.</summary>
+        public static string[] Canonical(IEnumerable<XElement> nodes)
+        {
+            return nodes.SelectMany(node => node.DescendantsAndSelf().Select(e => new string(' ', e.Ancestors().Count() - node.Ancestors().Count()) + e.Name.LocalName +
+                string.Concat(e.Attributes().Where(a => !a.IsNamespaceDeclaration).OrderBy(a => a.Name.LocalName).Select(a => " " + a.Name.LocalName + "=" + a.Value)) +
+                (e.HasElements ? string.Empty : " '" + e.Value.Trim() + "'"))).ToArray();
         }
 
         /// <summary>Writes <paramref name="element"/> under its tag (only what belongs to <paramref name="file"/>, if given).</summary>
