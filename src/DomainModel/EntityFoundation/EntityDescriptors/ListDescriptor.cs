@@ -19,10 +19,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     /// Subclasses that create several kinds of children override <see cref="CreateableTypes"/>; without a create
     /// function <see cref="AddNew"/> creates the first of those kinds.
     /// </remarks>
-    public class ListDescriptor<I, C> : BaseDescriptor, ICreateableListDescriptor<I>
+    public class ListDescriptor<I, C> : ItemListDescriptor<I>, ICreateableListDescriptor<I>
         where C : ARObject, I
     {
-        private readonly List<I> items = new List<I>();
         private Func<C> createFunc;
         private Func<IMixedContentDescriptor> mixedContent;
         private Func<ElementCheckResult> checkAddNew;
@@ -47,20 +46,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             get { return mixedContent != null ? mixedContent() : null; }
         }
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
-        /// <summary>
-        /// True when the owner is spread over several files: the items then keep the order they were added in (a
-        /// file holds only some of them and cannot place them); else false: a read moves them to the file's order.
-        /// </summary>
-        public bool IsDefaultSorting
-        {
-            get { return Owner != null && Owner.IsSplitable; }
-        }
-
         public virtual IEnumerable<ICreationDelegate> CreateableTypes
         {
             get
@@ -74,17 +59,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         internal override IEnumerable<BaseElement> HeldElements
         {
-            get { return items.OfType<BaseElement>().ToArray(); }
+            get { return Items.OfType<BaseElement>().ToArray(); }
         }
 
         internal override bool IsContainer
         {
             get { return true; }
-        }
-
-        public I this[int index]
-        {
-            get { return items[index]; }
         }
 
         /// <summary>Binds a list without a create function of its own (see <see cref="CreateableTypes"/>).</summary>
@@ -157,7 +137,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         /// <summary>Checks whether a child may be added: the maximum number of children, the list's check, <paramref name="check"/>.</summary>
         public ElementCheckResult CheckAddNewGeneric(Func<ElementCheckResult> check = null)
         {
-            if (items.Count >= MaxOccurs)
+            if (Items.Count >= MaxOccurs)
             {
                 return Failure("The list " + PropertyName + " already holds the most elements it may hold (" + MaxOccurs + ").");
             }
@@ -196,7 +176,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
                     return result;
                 }
             }
-            AddChild(element, items.Count);
+            AddChild(element, Items.Count);
             element.InternalInitSplittable(false);
             if (configure)
             {
@@ -212,8 +192,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 BaseElement.EvaluateResultForException(checkClear());
             }
-            List<I> old = items.ToList();
-            items.Clear();
+            List<I> old = Items.ToList();
+            Items.Clear();
             foreach (I item in old)
             {
                 var element = item as BaseElement;
@@ -229,12 +209,12 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public bool Remove(I item)
         {
-            int index = items.IndexOf(item);
+            int index = Items.IndexOf(item);
             if (index < 0)
             {
                 return false;
             }
-            items.RemoveAt(index);
+            Items.RemoveAt(index);
             var element = item as BaseElement;
             Unhold(element);
             if (element != null)
@@ -245,50 +225,9 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             return true;
         }
 
-        public bool TryMove(I item, int index)
-        {
-            int oldIndex = items.IndexOf(item);
-            if (oldIndex < 0 || index < 0)
-            {
-                return false;
-            }
-            if (index >= items.Count)
-            {
-                index = items.Count - 1;
-            }
-            if (oldIndex != index)
-            {
-                items.RemoveAt(oldIndex);
-                items.Insert(index, item);
-                CountCommand(ACommandKindState.CommandMove);
-                Notify(NotifyCollectionChangedAction.Move, item);
-            }
-            return true;
-        }
-
-        public bool Contains(I item)
-        {
-            return items.Contains(item);
-        }
-
-        public int IndexOf(I item)
-        {
-            return items.IndexOf(item);
-        }
-
-        public IEnumerator<I> GetEnumerator()
-        {
-            return items.ToList().GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
         public override string ToString()
         {
-            return PropertyName + "[" + items.Count + "]";
+            return PropertyName + "[" + Items.Count + "]";
         }
 
         internal override void CopyTo(BaseDescriptor target, CopyProtocol protocol)
@@ -298,7 +237,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 return;
             }
-            foreach (I item in items)
+            foreach (I item in Items)
             {
                 var element = item as BaseElement;
                 if (element == null)
@@ -308,7 +247,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
                 BaseElement copy = element.CreateElementForCopy(other.Owner, protocol);
                 if (copy is I)
                 {
-                    other.items.Add((I)(object)copy);
+                    other.Items.Add((I)(object)copy);
                     other.Hold(copy);
                 }
             }
@@ -316,7 +255,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         internal override bool CanAdopt(BaseElement element)
         {
-            if (!(element is C) || items.Count >= MaxOccurs)
+            if (!(element is C) || Items.Count >= MaxOccurs)
             {
                 return false;
             }
@@ -325,15 +264,15 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         internal override void AdoptMoved(BaseElement element)
         {
-            AddChild((C)element, items.Count);
+            AddChild((C)element, Items.Count);
         }
 
         internal override void AdoptCopy(BaseElement copy, BaseElement source)
         {
-            if (copy is C && !items.Contains((I)(object)copy))
+            if (copy is C && !Items.Contains((I)(object)copy))
             {
-                int index = items.IndexOf((I)(object)source);
-                AddChild((C)copy, index < 0 ? items.Count : index + 1);
+                int index = Items.IndexOf((I)(object)source);
+                AddChild((C)copy, index < 0 ? Items.Count : index + 1);
             }
         }
 
@@ -342,7 +281,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             if (element is I)
             {
                 I item = (I)(object)element;
-                if (items.Remove(item))
+                if (Items.Remove(item))
                 {
                     Unhold(element);
                     Notify(NotifyCollectionChangedAction.Remove, item);
@@ -352,19 +291,10 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         private void AddChild(C element, int index)
         {
-            items.Insert(index, element);
+            Items.Insert(index, element);
             Hold(element);
             CountCommand(ACommandKindState.CommandCreate);
             Notify(NotifyCollectionChangedAction.Add, element);
-        }
-
-        private void Notify(NotifyCollectionChangedAction action, object item)
-        {
-            if (Owner != null)
-            {
-                Owner.InternalNotifyOwnerAfterCollectionChanged(this, action, item);
-            }
-            OnPropertyChanged("Count");
         }
     }
 }

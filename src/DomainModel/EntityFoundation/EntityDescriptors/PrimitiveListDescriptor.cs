@@ -10,9 +10,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
     /// <summary>
     /// A list of primitive values; each value added is checked by the validator and the maximum number of values.
     /// </summary>
-    public class PrimitiveListDescriptor<T> : BaseDescriptor, IPrimitiveListDescriptor<T>
+    public class PrimitiveListDescriptor<T> : ItemListDescriptor<T>, IPrimitiveListDescriptor<T>
     {
-        private readonly List<T> items = new List<T>();
         private Func<IMixedContentDescriptor> mixedContent;
         private Func<T, ElementCheckResult> validate;
         private Func<ElementCheckResult> checkAdd;
@@ -29,25 +28,6 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public IMixedContentDescriptor MixedContent
         {
             get { return mixedContent != null ? mixedContent() : null; }
-        }
-
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
-        /// <summary>
-        /// True when the owner is spread over several files: the items then keep the order they were added in (a
-        /// file holds only some of them and cannot place them); else false: a read moves them to the file's order.
-        /// </summary>
-        public bool IsDefaultSorting
-        {
-            get { return Owner != null && Owner.IsSplitable; }
-        }
-
-        public T this[int index]
-        {
-            get { return items[index]; }
         }
 
         /// <summary>
@@ -69,7 +49,7 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
 
         public ElementCheckResult CheckAdd(T value)
         {
-            if (items.Count >= MaxOccurs)
+            if (Items.Count >= MaxOccurs)
             {
                 return Failure("The list " + PropertyName + " already holds the most values it may hold (" + MaxOccurs + ").");
             }
@@ -84,13 +64,13 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
         public void Add(T value)
         {
             BaseElement.EvaluateResultForException(CheckAdd(value));
-            items.Add(value);
+            Items.Add(value);
             Notify(NotifyCollectionChangedAction.Add, value);
         }
 
         public bool Remove(T value)
         {
-            if (!items.Remove(value))
+            if (!Items.Remove(value))
             {
                 return false;
             }
@@ -104,64 +84,8 @@ namespace torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors
             {
                 BaseElement.EvaluateResultForException(checkClear());
             }
-            items.Clear();
+            Items.Clear();
             Notify(NotifyCollectionChangedAction.Reset, null);
-        }
-
-        public bool TryMove(T item, int index)
-        {
-            int oldIndex = items.IndexOf(item);
-            if (oldIndex < 0 || index < 0)
-            {
-                return false;
-            }
-            if (index >= items.Count)
-            {
-                index = items.Count - 1;
-            }
-            items.RemoveAt(oldIndex);
-            items.Insert(index, item);
-            Notify(NotifyCollectionChangedAction.Move, item);
-            return true;
-        }
-
-        public bool Contains(T item)
-        {
-            return items.Contains(item);
-        }
-
-        public int IndexOf(T item)
-        {
-            return items.IndexOf(item);
-        }
-
-        public IEnumerator<T> GetEnumerator()
-        {
-            return items.ToList().GetEnumerator();
-        }
-
-        IEnumerator IEnumerable.GetEnumerator()
-        {
-            return GetEnumerator();
-        }
-
-        internal override void CopyTo(BaseDescriptor target, CopyProtocol protocol)
-        {
-            var other = target as PrimitiveListDescriptor<T>;
-            if (other != null)
-            {
-                other.items.Clear();
-                other.items.AddRange(items);
-            }
-        }
-
-        private void Notify(NotifyCollectionChangedAction action, object item)
-        {
-            if (Owner != null)
-            {
-                Owner.InternalNotifyOwnerAfterCollectionChanged(this, action, item);
-            }
-            OnPropertyChanged("Count");
         }
     }
 }
