@@ -445,7 +445,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDe
             this.FillSplitKeyList(splitKeyList);
             base.WriteToXml(writer, autosarProjectFile, writeNonSplits,
                 splitKeyList);
-            if (this.Id.Value.HasValue && writeNonSplits)
+            if (this.Id.Value.HasValue && (writeNonSplits || (null !=
+                splitKeyList && splitKeyList.Contains(this.Id))))
             {
                 writer.WriteElementString("ID",
                     this.Id.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
