@@ -133,7 +133,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 
             if (TransportPriority.Value.HasValue)
             {
-                if (writeNonSplits)
+                if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(TransportPriority)))
                 {
                     writer.WriteElementString("TRANSPORT-PRIORITY", TransportPriority.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
                 }
