@@ -283,7 +283,7 @@ public class HttpTp : TransportProtocolConfiguration, IHttpTp
         {
             writer.WriteElementString("PROTOCOL-VERSION", ProtocolVersion.Value);
         }
-        if (writeNonSplits)
+        if (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)RequestMethod)))
         {
             switch (RequestMethod.Value)
             {
