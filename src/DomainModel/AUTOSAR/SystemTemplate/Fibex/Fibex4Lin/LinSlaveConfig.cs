@@ -396,6 +396,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
 				}
 			}
 
+			iter = 0;
 			if ((childNode = node.Element(node.Name.Namespace + "LIN-ORDERED-CONFIGURABLE-FRAMES")) != null)
 			{
 				iter = clearNonSplits ? 0 : selfElement.LinOrderedConfigurableFrames.Count;
