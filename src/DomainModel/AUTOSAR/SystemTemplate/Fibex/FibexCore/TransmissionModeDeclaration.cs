@@ -240,6 +240,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             {
                 ModeDrivenFalseConditions.Last().Delete();
             }
+            amount = 0;
             if ((curNode = node.Element(node.Name.Namespace + "MODE-DRIVEN-TRUE-CONDITIONS")) != null)
             {
                 amount = clearNonSplits ? 0 : ModeDrivenTrueConditions.Count;
@@ -260,6 +261,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             {
                 ModeDrivenTrueConditions.Last().Delete();
             }
+            amount = 0;
             if ((curNode = node.Element(node.Name.Namespace + "TRANSMISSION-MODE-CONDITIONS")) != null)
             {
                 amount = clearNonSplits ? 0 : TransmissionModeConditions.Count;
