@@ -146,7 +146,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
                 }
             }
 
-            if (this.CipherSuitePriority.Value.HasValue && writeNonSplits)
+            if (this.CipherSuitePriority.Value.HasValue
+                && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(this.CipherSuitePriority))))
             {
                 writer.WriteElementString("CIPHER-SUITE-PRIORITY", this.CipherSuitePriority.Value.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
