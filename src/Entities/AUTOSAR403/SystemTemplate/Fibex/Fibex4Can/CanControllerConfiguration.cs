@@ -203,20 +203,23 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Can
 
          // A null value is omitted entirely. On reading, a missing element turns back into null,
          // so the round trip keeps null.
-         if (this.syncJumpWidth.HasValue)
+         int? syncJumpWidthValue = OpenAccessEnhancedGetsyncJumpWidth(this);
+         int? timeSeg1Value = OpenAccessEnhancedGettimeSeg1(this);
+         int? timeSeg2Value = OpenAccessEnhancedGettimeSeg2(this);
+         if (syncJumpWidthValue.HasValue)
          {
             // Invariant formatting keeps the written number independent of the current culture.
-            writer.WriteElementString("SYNC-JUMP-WIDTH", this.syncJumpWidth.Value.ToString(NumberFormatInfo.InvariantInfo));
+            writer.WriteElementString("SYNC-JUMP-WIDTH", syncJumpWidthValue.Value.ToString(NumberFormatInfo.InvariantInfo));
          }
 
-         if (this.timeSeg1.HasValue)
+         if (timeSeg1Value.HasValue)
          {
-            writer.WriteElementString("TIME-SEG-1", this.timeSeg1.Value.ToString(NumberFormatInfo.InvariantInfo));
+            writer.WriteElementString("TIME-SEG-1", timeSeg1Value.Value.ToString(NumberFormatInfo.InvariantInfo));
          }
 
-         if (this.timeSeg2.HasValue)
+         if (timeSeg2Value.HasValue)
          {
-            writer.WriteElementString("TIME-SEG-2", this.timeSeg2.Value.ToString(NumberFormatInfo.InvariantInfo));
+            writer.WriteElementString("TIME-SEG-2", timeSeg2Value.Value.ToString(NumberFormatInfo.InvariantInfo));
          }
       }
 
