@@ -119,11 +119,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
 			base.WriteToXml(writer);
 
 			// A null address writes no ADDRESS element, so a read after a write gives null again.
-			if (address.HasValue)
+			System.Nullable<int> currentAddress = OpenAccessEnhancedGetaddress(this);
+			if (currentAddress.HasValue)
 			{
 				// Invariant formatting keeps the number free of culture-specific characters, so it
 				// reads back the same on any machine.
-				writer.WriteElementString("ADDRESS", address.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("ADDRESS", currentAddress.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
