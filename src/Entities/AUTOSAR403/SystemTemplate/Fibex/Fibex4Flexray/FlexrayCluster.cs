@@ -122,9 +122,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
 			this.FlexrayClusterVariants.Clear();
 			if (reader.IsStartElement("FLEXRAY-CLUSTER-VARIANTS", reader.NamespaceURI))
 			{
-				// An empty element without attributes has no children and no end tag, so entering
+				// An empty element has no children and no end tag, so entering
 				// it with Read would leave the reader on the following sibling.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 					return;
