@@ -195,8 +195,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
 			base.WriteToXml(writer);
 			// A null value writes no element at all, which matches ReadFromXml treating an absent
 			// element as null. A set value is written as "true" or "false".
-			if (this.wakeUpChannel != null)
-				writer.WriteElementString("WAKE-UP-CHANNEL", XmlConvert.ToString(this.wakeUpChannel.Value));
+			if (OpenAccessEnhancedGetwakeUpChannel(this) != null)
+				writer.WriteElementString("WAKE-UP-CHANNEL", XmlConvert.ToString(OpenAccessEnhancedGetwakeUpChannel(this).Value));
 		}
 		#endregion Methods
 
