@@ -137,8 +137,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             }
             // A null startIndex writes no element. The value uses invariant formatting, so it is
             // read back the same way under any culture, for example 12 is written as "12".
-            if (this.startIndex.HasValue) {
-                writer.WriteElementString("START-INDEX", this.startIndex.Value.ToString(NumberFormatInfo.InvariantInfo));
+            int? startIndexValue = AssignFrameIdRange.OpenAccessEnhancedGetstartIndex(this);
+            if (startIndexValue.HasValue) {
+                writer.WriteElementString("START-INDEX", startIndexValue.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
         }
 
