@@ -74,8 +74,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             base.WriteToXml(writer);
             // A null value writes nothing. Non-null values use invariant formatting so they
             // round-trip under any culture.
-            if (this.newNad.HasValue) {
-                writer.WriteElementString("NEW-NAD", this.newNad.Value.ToString(NumberFormatInfo.InvariantInfo));
+            int? nad = AssignNad.OpenAccessEnhancedGetnewNad(this);
+            if (nad.HasValue) {
+                writer.WriteElementString("NEW-NAD", nad.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
         }
 
