@@ -94,9 +94,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
 
       if (reader.IsStartElement("SCHEDULE-TABLES", reader.NamespaceURI))
       {
-        // An empty element with no attributes has no children, so reading into it would step past
+        // An empty element has no children, so reading into it would step past
         // the parent.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
