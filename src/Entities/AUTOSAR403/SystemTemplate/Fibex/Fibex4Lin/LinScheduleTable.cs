@@ -293,6 +293,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
                                 element.ReadFromXml(reader);
                                 XmlReaderHelper.SkipOutToNext(reader);
                                 break;
+                            default:
+                                reader.Skip();
+                                break;
                         }
 
                         // This skips whitespace and comments between entries so LocalName and
