@@ -175,8 +175,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Mul
 			{
 				// An empty wrapper such as <FRAME-MAPPINGS/> has no children and no end tag, so
 				// entering the loop would misread the following element; it is skipped as a whole.
-				// An empty element that carries attributes takes the else branch instead.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				// An empty element that carries attributes is skipped the same way.
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -206,7 +206,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Mul
 			IPduMappings.Clear();
 			if (reader.IsStartElement("I-PDU-MAPPINGS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -228,7 +228,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Mul
 			SignalMappings.Clear();
 			if (reader.IsStartElement("SIGNAL-MAPPINGS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
