@@ -253,11 +253,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             }
-            // This reads the field directly, not through OpenAccessEnhancedGettimeMark, so it
-            // depends on the field already being loaded. Invariant formatting keeps the number
+            // This reads through OpenAccessEnhancedGettimeMark, so a value the ORM has not yet
+            // loaded is fetched first. Invariant formatting keeps the number
             // free of culture-specific characters.
-            if (this.timeMark.HasValue) {
-                writer.WriteElementString("TIME-MARK", this.timeMark.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGettimeMark(this).HasValue) {
+                writer.WriteElementString("TIME-MARK", OpenAccessEnhancedGettimeMark(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
             // NONE and any value without a case write no TRIGGER element. Reading that XML back
             // yields NONE again.
