@@ -128,9 +128,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
 			this.TtcanCommunicationControllerVariants.Clear();
 			if (reader.IsStartElement("TTCAN-COMMUNICATION-CONTROLLER-VARIANTS", reader.NamespaceURI))
 			{
-				// A self-closing wrapper with no attributes has no children and no end tag, so it
+				// A self-closing wrapper has no children and no end tag, so it
 				// is skipped in one step instead of entering the loop.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
