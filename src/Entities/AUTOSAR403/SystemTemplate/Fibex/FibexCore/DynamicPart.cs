@@ -84,7 +84,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
         protected DynamicPart() : base()
 		{
             // This constructor runs for ORM materialization and in OpenAccessEnhancedNewInstance.
-            NotifyCreated();        }
+        }
 
         #region C'tors & Finalizer
 
