@@ -446,13 +446,14 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
                 }
                 writer.WriteEndElement( );
             }
-            // Reads the backing field directly rather than through the descriptor, so no
-            // state-manager fetch happens here.
-            if ( this.unusedBitPattern.HasValue )
+            // Reads the value through the field accessor, so an unloaded field is fetched from
+            // the state manager first.
+            int? currentUnusedBitPattern = OpenAccessEnhancedGetunusedBitPattern( this );
+            if ( currentUnusedBitPattern.HasValue )
             {
                 // Invariant formatting keeps the number free of culture-specific characters. For
                 // example, 255 is always written as "255".
-                writer.WriteElementString( "UNUSED-BIT-PATTERN", this.unusedBitPattern.Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ) );
+                writer.WriteElementString( "UNUSED-BIT-PATTERN", currentUnusedBitPattern.Value.ToString( System.Globalization.NumberFormatInfo.InvariantInfo ) );
             }
         }
 
