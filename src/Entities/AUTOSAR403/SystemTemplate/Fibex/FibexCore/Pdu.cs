@@ -148,11 +148,12 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 
             // A null length writes no LENGTH element at all, which reads back as null, so null
             // round-trips through XML.
-            if (length.HasValue)
+            int? lengthValue = OpenAccessEnhancedGetlength(this);
+            if (lengthValue.HasValue)
             {
                 // Invariant culture keeps the digits free of group separators and local signs, so
                 // 1024 is always written as "1024" whatever the machine's locale.
-                writer.WriteElementString(LengthTag, length.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString(LengthTag, lengthValue.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
 
         }
