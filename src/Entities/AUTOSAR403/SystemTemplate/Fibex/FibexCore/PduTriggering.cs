@@ -198,9 +198,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             this.ISignalTriggerings.Clear();
             if (reader.IsStartElement("I-SIGNAL-TRIGGERINGS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no children to read, so it is only
+                // An empty element has no children to read, so it is only
                 // skipped.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
