@@ -405,11 +405,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             get
             {
                 // The descriptor is created lazily on first access and cached for the object's
-                // lifetime. Here the occurrence bounds are 1 to 255.
+                // lifetime. Here the occurrence bounds are 0 to 255.
                 if (commConnectorsDescriptor == null)
                 {
     					CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional>.Checks checks = new CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional>.Checks();
-                    CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional> descriptor = new CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional>("CommConnectors", this, owner => OpenAccessEnhancedGetcommConnectors((PhysicalChannel) owner), owner => new CommunicationConnectorRefConditional((PhysicalChannel) owner), checks, true, null, 1, 0xFF);
+                    CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional> descriptor = new CreateableListDescriptor<ICommunicationConnectorRefConditional, CommunicationConnectorRefConditional>("CommConnectors", this, owner => OpenAccessEnhancedGetcommConnectors((PhysicalChannel) owner), owner => new CommunicationConnectorRefConditional((PhysicalChannel) owner), checks, true, null, 0, 0xFF);
     					commConnectorsDescriptor = descriptor;
                 }
 
