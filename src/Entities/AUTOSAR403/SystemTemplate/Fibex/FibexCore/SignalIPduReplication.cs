@@ -190,17 +190,20 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 		public override void WriteToXml(XmlWriter writer)
 		{
 			base.WriteToXml(writer);
-			// Reads the backing fields directly rather than going through the descriptors.
-			if (pduReplicationVoting.HasValue)
+			// Reads the values through the state-manager accessors rather than going through the descriptors.
+			var pduReplicationVotingValue = OpenAccessEnhancedGetpduReplicationVoting(this);
+			var replicaPdusRefsValue = OpenAccessEnhancedGetreplicaPdusRefs(this);
+			var variationPointValue = OpenAccessEnhancedGetvariationPoint(this);
+			if (pduReplicationVotingValue.HasValue)
 			{
 				// Invariant formatting keeps the number free of culture-specific signs or
 				// grouping, so files stay readable on any machine locale.
-				writer.WriteElementString("PDU-REPLICATION-VOTING", pduReplicationVoting.Value.ToString(NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("PDU-REPLICATION-VOTING", pduReplicationVotingValue.Value.ToString(NumberFormatInfo.InvariantInfo));
 			}
-			if (replicaPdusRefs.Count > 0)
+			if (replicaPdusRefsValue.Count > 0)
 			{
 				writer.WriteStartElement("REPLICA-PDUS-REFS");
-				foreach (var value in replicaPdusRefs)
+				foreach (var value in replicaPdusRefsValue)
 				{
 					var referenceState = value.ReferenceState;
 					var exportInformation = referenceState.ExportInformation;
@@ -214,10 +217,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 				}
 				writer.WriteEndElement();
 			}
-			if (null != variationPoint)
+			if (null != variationPointValue)
 			{
 				writer.WriteStartElement("VARIATION-POINT");
-				((ARObject)variationPoint).WriteToXml(writer);
+				((ARObject)variationPointValue).WriteToXml(writer);
 				writer.WriteEndElement();
 			}
 		}
