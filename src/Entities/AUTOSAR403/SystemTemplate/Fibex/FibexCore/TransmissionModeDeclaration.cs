@@ -152,10 +152,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
       
       if (reader.IsStartElement("MODE-DRIVEN-FALSE-CONDITIONS", reader.NamespaceURI))
       {
-        // An empty wrapper without attributes has no items, so it is skipped whole; stepping
+        // An empty wrapper has no items, so it is skipped whole; stepping
         // inside with Read would land on the next sibling and the loop below would consume it as a
         // condition.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -165,8 +165,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
           reader.MoveToContent();
           
           // Each child's ReadFromXml is expected to leave the reader on its own element, so
-          // SkipOutToNext moves past it; the loop stops at the wrapper's end tag, and an empty
-          // wrapper with attributes still enters here and reads no items.
+          // SkipOutToNext moves past it; the loop stops at the wrapper's end tag.
           while (reader.NodeType != System.Xml.XmlNodeType.EndElement)
           {
             var item0 = (ARObject)this.ModeDrivenFalseConditions.AddNew();
@@ -182,7 +181,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
       
       if (reader.IsStartElement("MODE-DRIVEN-TRUE-CONDITIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -206,7 +205,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
       
       if (reader.IsStartElement("TRANSMISSION-MODE-CONDITIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
