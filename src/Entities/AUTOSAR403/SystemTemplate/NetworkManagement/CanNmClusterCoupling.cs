@@ -445,10 +445,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
             base.WriteToXml(writer);
             // An empty list writes no wrapper element. Reading that back gives an empty list,
             // because ReadFromXml clears it first.
-            if ((this.coupledClusterRefs.Count > 0))
+            IList<ObjectReference> coupledClusterRefsToWrite = CanNmClusterCoupling.OpenAccessEnhancedGetcoupledClusterRefs(this);
+            if ((coupledClusterRefsToWrite.Count > 0))
             {
                 writer.WriteStartElement("COUPLED-CLUSTER-REFS");
-                foreach (ObjectReference toWrite in this.coupledClusterRefs)
+                foreach (ObjectReference toWrite in coupledClusterRefsToWrite)
                 {
                     // References with an empty or missing export path are skipped. If all of them
                     // are skipped, an empty COUPLED-CLUSTER-REFS element is still written.
@@ -460,15 +461,17 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
                 writer.WriteEndElement();
             }
             // A null switch writes no element, so it reads back as null.
-            if ((this.nmBusloadReductionEnabled != null))
+            bool? nmBusloadReductionEnabledToWrite = CanNmClusterCoupling.OpenAccessEnhancedGetnmBusloadReductionEnabled(this);
+            if ((nmBusloadReductionEnabledToWrite != null))
             {
                 // The lowercase literals are written explicitly because bool.ToString would give
                 // "True" or "False".
-                writer.WriteElementString("NM-BUSLOAD-REDUCTION-ENABLED", (this.nmBusloadReductionEnabled.Value ? "true" : "false"));
+                writer.WriteElementString("NM-BUSLOAD-REDUCTION-ENABLED", (nmBusloadReductionEnabledToWrite.Value ? "true" : "false"));
             }
-            if ((this.nmImmediateRestartEnabled != null))
+            bool? nmImmediateRestartEnabledToWrite = CanNmClusterCoupling.OpenAccessEnhancedGetnmImmediateRestartEnabled(this);
+            if ((nmImmediateRestartEnabledToWrite != null))
             {
-                writer.WriteElementString("NM-IMMEDIATE-RESTART-ENABLED", (this.nmImmediateRestartEnabled.Value ? "true" : "false"));
+                writer.WriteElementString("NM-IMMEDIATE-RESTART-ENABLED", (nmImmediateRestartEnabledToWrite.Value ? "true" : "false"));
             }
         }
     }
