@@ -139,15 +139,17 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
             base.WriteToXml(writer);
             // A null value writes no element at all. Reading that output back yields null again
             // because of the reset in ReadFromXml.
-            if (this.lowerCanId.HasValue)
+            Nullable<uint> lowerValue = OpenAccessEnhancedGetlowerCanId(this);
+            if (lowerValue.HasValue)
             {
                 // Invariant formatting keeps the number locale-independent, so 1234 is always
                 // written as "1234" with no grouping separators.
-                writer.WriteElementString("LOWER-CAN-ID", (((uint)(this.lowerCanId.Value)).ToString(NumberFormatInfo.InvariantInfo)));
+                writer.WriteElementString("LOWER-CAN-ID", (((uint)(lowerValue.Value)).ToString(NumberFormatInfo.InvariantInfo)));
             }
-            if (this.upperCanId.HasValue)
+            Nullable<uint> upperValue = OpenAccessEnhancedGetupperCanId(this);
+            if (upperValue.HasValue)
             {
-                writer.WriteElementString("UPPER-CAN-ID", (((uint)(this.upperCanId.Value)).ToString(NumberFormatInfo.InvariantInfo)));
+                writer.WriteElementString("UPPER-CAN-ID", (((uint)(upperValue.Value)).ToString(NumberFormatInfo.InvariantInfo)));
             }
         }
 
