@@ -262,33 +262,33 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 					switch( schemev )
 					{
 						case @"SCHEDULE-VARIANT-1":
-							// The recognized cases assign the backing field directly rather than
-							// going through the descriptor's Set.
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV1;
+							// The recognized cases go through the descriptor's Set, like the
+							// reset above.
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV1);
 							break;
 
 						case @"SCHEDULE-VARIANT-2":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV2;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV2);
 							break;
 
 						case @"SCHEDULE-VARIANT-3":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV3;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV3);
 							break;
 
 						case @"SCHEDULE-VARIANT-4":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV4;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV4);
 							break;
 
 						case @"SCHEDULE-VARIANT-5":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV5;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV5);
 							break;
 
 						case @"SCHEDULE-VARIANT-6":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV6;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV6);
 							break;
 
 						case @"SCHEDULE-VARIANT-7":
-							this.nmScheduleVariant = torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV7;
+							this.NmScheduleVariant.Set(torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManagement.FlexrayNmScheduleVariantEnum.NMV7);
 							break;
 
 						// Unrecognized text is not rejected. It falls back to the not-set value.
