@@ -216,19 +216,19 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 			base.WriteToXml(writer);
 			// Only values that are set are written. A null value produces no element, which
 			// ReadFromXml reads back as null, so a write followed by a read keeps the same value.
-			if (this.nmHwVoteEnabled.HasValue)
+			if (OpenAccessEnhancedGetnmHwVoteEnabled(this).HasValue)
 			{
 				// Lowercase "true" and "false" are written so that ReadElementContentAsBoolean can
 				// read them back.
-				writer.WriteElementString("NM-HW-VOTE-ENABLED", this.nmHwVoteEnabled.Value ? "true" : "false");
+				writer.WriteElementString("NM-HW-VOTE-ENABLED", OpenAccessEnhancedGetnmHwVoteEnabled(this).Value ? "true" : "false");
 			}
-			if (this.nmMainFunctionAcrossFrCycle.HasValue)
+			if (OpenAccessEnhancedGetnmMainFunctionAcrossFrCycle(this).HasValue)
 			{
-				writer.WriteElementString("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", this.nmMainFunctionAcrossFrCycle.Value ? "true" : "false");
+				writer.WriteElementString("NM-MAIN-FUNCTION-ACROSS-FR-CYCLE", OpenAccessEnhancedGetnmMainFunctionAcrossFrCycle(this).Value ? "true" : "false");
 			}
-			if (this.nmRepeatMessageBitEnable.HasValue)
+			if (OpenAccessEnhancedGetnmRepeatMessageBitEnable(this).HasValue)
 			{
-				writer.WriteElementString("NM-REPEAT-MESSAGE-BIT-ENABLE", this.nmRepeatMessageBitEnable.Value ? "true" : "false");
+				writer.WriteElementString("NM-REPEAT-MESSAGE-BIT-ENABLE", OpenAccessEnhancedGetnmRepeatMessageBitEnable(this).Value ? "true" : "false");
 			}
 		}
 	#endregion // Overrides
