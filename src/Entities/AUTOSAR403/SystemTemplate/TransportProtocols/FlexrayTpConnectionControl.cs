@@ -879,39 +879,39 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             }
 
             // Null values are left out, which is how ReadFromXml later restores them as null.
-            if (this.maxAr != null)
+            if (OpenAccessEnhancedGetmaxAr(this) != null)
             {
                 // Invariant formatting keeps the output the same across machine cultures. For
                 // example, 1000 is always written as 1000, with no group separator.
-                writer.WriteElementString("MAX-AR", ((int)this.maxAr).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-AR", ((int)OpenAccessEnhancedGetmaxAr(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxAs != null)
+            if (OpenAccessEnhancedGetmaxAs(this) != null)
             {
-                writer.WriteElementString("MAX-AS", ((int)this.maxAs).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-AS", ((int)OpenAccessEnhancedGetmaxAs(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxBufferSize != null)
+            if (OpenAccessEnhancedGetmaxBufferSize(this) != null)
             {
-                writer.WriteElementString("MAX-BUFFER-SIZE", ((int)this.maxBufferSize).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-BUFFER-SIZE", ((int)OpenAccessEnhancedGetmaxBufferSize(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxFcWait != null)
+            if (OpenAccessEnhancedGetmaxFcWait(this) != null)
             {
-                writer.WriteElementString("MAX-FC-WAIT", ((int)this.maxFcWait).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-FC-WAIT", ((int)OpenAccessEnhancedGetmaxFcWait(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxFrIf != null)
+            if (OpenAccessEnhancedGetmaxFrIf(this) != null)
             {
-                writer.WriteElementString("MAX-FR-IF", ((int)this.maxFrIf).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-FR-IF", ((int)OpenAccessEnhancedGetmaxFrIf(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxNumberOfNpduPerCycle != null)
+            if (OpenAccessEnhancedGetmaxNumberOfNpduPerCycle(this) != null)
             {
-                writer.WriteElementString("MAX-NUMBER-OF-NPDU-PER-CYCLE", ((int)this.maxNumberOfNpduPerCycle).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-NUMBER-OF-NPDU-PER-CYCLE", ((int)OpenAccessEnhancedGetmaxNumberOfNpduPerCycle(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.maxRetries != null)
+            if (OpenAccessEnhancedGetmaxRetries(this) != null)
             {
-                writer.WriteElementString("MAX-RETRIES", ((int)this.maxRetries).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAX-RETRIES", ((int)OpenAccessEnhancedGetmaxRetries(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.separationCycleExponent != null)
+            if (OpenAccessEnhancedGetseparationCycleExponent(this) != null)
             {
-                writer.WriteElementString("SEPARATION-CYCLE-EXPONENT", ((int)this.separationCycleExponent).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("SEPARATION-CYCLE-EXPONENT", ((int)OpenAccessEnhancedGetseparationCycleExponent(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
             // An ORDouble compared with the converted null means no value is set, and nothing is
             // written.
