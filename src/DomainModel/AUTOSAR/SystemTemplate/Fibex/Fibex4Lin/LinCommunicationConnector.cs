@@ -198,6 +198,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
             {
                 LinConfigurableFrames.Last().Delete();
             }
+            num = 0;
             if ((node.Element(node.Name.Namespace + "LIN-ORDERED-CONFIGURABLE-FRAMES") is XElement elem2))
             {
                 num = (clearNonSplits ? 0 : LinOrderedConfigurableFrames.Count);
