@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Xml.Linq;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Multiplatform;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
 using torneTec.SystemDesk.DomainModel.EntityFoundation.Core;
@@ -132,6 +134,24 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(new[] { "Conn", "Conn2" }.Take(connectors), ecu.Connectors.Select(c => ((IReferrable)c).ShortName.Value));
             Assert.Null(ecu.SleepModeSupported.Value);
             Assert.Equal(CommunicationDirectionTypeEnum.Unspecified, port.CommunicationDirection.Value);
+        }
+
+        [Theory]
+        [InlineData(typeof(TransmissionModeDeclaration), "TRANSMISSION-MODE-DECLARATION", "MODE-DRIVEN-FALSE-CONDITIONS", "MODE-DRIVEN-TRANSMISSION-MODE-CONDITION",
+            "MODE-DRIVEN-TRUE-CONDITIONS", "MODE-DRIVEN-TRANSMISSION-MODE-CONDITION", "ModeDrivenTrueConditions")]
+        [InlineData(typeof(LinSlaveConfig), "LIN-SLAVE-CONFIG", "LIN-CONFIGURABLE-FRAMES", "LIN-CONFIGURABLE-FRAME",
+            "LIN-ORDERED-CONFIGURABLE-FRAMES", "LIN-ORDERED-CONFIGURABLE-FRAME", "LinOrderedConfigurableFrames")]
+        [InlineData(typeof(LinCommunicationConnector), "LIN-COMMUNICATION-CONNECTOR", "LIN-CONFIGURABLE-FRAMES", "LIN-CONFIGURABLE-FRAME",
+            "LIN-ORDERED-CONFIGURABLE-FRAMES", "LIN-ORDERED-CONFIGURABLE-FRAME", "LinOrderedConfigurableFrames")]
+        public void AListMissingWhenReadAgainIsEmptiedHoweverLongTheListBeforeIt(Type type, string tag, string before, string beforeItem, string list, string listItem, string property)
+        {
+            string items = "<" + beforeItem + "/><" + beforeItem + "/>";
+            var element = Arxml.Read((ARObject)Activator.CreateInstance(type, new TestPackage()),
+                "<" + tag + "><" + before + ">" + items + "</" + before + "><" + list + "><" + listItem + "/></" + list + "></" + tag + ">");
+
+            Arxml.Read(element, "<" + tag + "><" + before + ">" + items + "</" + before + "></" + tag + ">");
+
+            Assert.Empty((IEnumerable)type.GetProperty(property).GetValue(element));
         }
 
         [Theory]
