@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ApplicationDesign.SerializationProperties;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ethernet;
 using torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore;
@@ -72,6 +73,18 @@ namespace torneTec.SystemDesk.DomainModel.Tests
 
             Assert.Equal(main, ecu.MainSplitCarrierRef.Value.ToString());
             Assert.Equal(sleepMode, ecu.SleepModeSupported.Value);
+        }
+
+        [Fact]
+        public void ASplitWrittenToItsOwnFileKeepsItsSplitKey()
+        {
+            const string Set = "<TLV-DATA-ID-DEFINITION-SET><SHORT-NAME>Ids</SHORT-NAME><TLV-DATA-ID-DEFINITIONS><TLV-DATA-ID-DEFINITION><ID>1</ID>" +
+                "</TLV-DATA-ID-DEFINITION></TLV-DATA-ID-DEFINITIONS></TLV-DATA-ID-DEFINITION-SET>";
+            var set = new TlvDataIdDefinitionSet("Ids", pkg);
+            Arxml.Read(set, Set, a);
+            Arxml.Read(set, Set, b);
+
+            Assert.Equal(new[] { "1" }, Arxml.Write(set, b).Descendants(Arxml.Ar + "ID").Select(id => id.Value));
         }
 
         [Fact]
