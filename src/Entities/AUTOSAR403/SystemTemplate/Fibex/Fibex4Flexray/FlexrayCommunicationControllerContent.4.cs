@@ -36,55 +36,55 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
             // of elements, so changing the order of the blocks below changes the document it
             // produces.
             base.WriteToXml(writer);
-            if (acceptedStartupRange.HasValue)
+            if (OpenAccessEnhancedGetacceptedStartupRange(this).HasValue)
             {
                 // Every number is formatted with the invariant culture so the decimal separator
                 // stays a dot whatever the machine's regional settings.
-                writer.WriteElementString("ACCEPTED-STARTUP-RANGE", acceptedStartupRange.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("ACCEPTED-STARTUP-RANGE", OpenAccessEnhancedGetacceptedStartupRange(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (allowHaltDueToClock.HasValue)
+            if (OpenAccessEnhancedGetallowHaltDueToClock(this).HasValue)
             {
                 // Booleans are spelled out as lowercase "true"/"false" because bool.ToString()
                 // gives "True"/"False", which xsd:boolean does not accept.
-                writer.WriteElementString("ALLOW-HALT-DUE-TO-CLOCK", allowHaltDueToClock.Value ? "true" : "false");
+                writer.WriteElementString("ALLOW-HALT-DUE-TO-CLOCK", OpenAccessEnhancedGetallowHaltDueToClock(this).Value ? "true" : "false");
             }
-            if (allowPassiveToActive.HasValue)
+            if (OpenAccessEnhancedGetallowPassiveToActive(this).HasValue)
             {
                 // This one goes through ToString rather than the lowercase text the other flags
                 // use, so its output depends on the field's type.
-                writer.WriteElementString("ALLOW-PASSIVE-TO-ACTIVE", allowPassiveToActive.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("ALLOW-PASSIVE-TO-ACTIVE", OpenAccessEnhancedGetallowPassiveToActive(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (clusterDriftDamping.HasValue)
+            if (OpenAccessEnhancedGetclusterDriftDamping(this).HasValue)
             {
-                writer.WriteElementString("CLUSTER-DRIFT-DAMPING", clusterDriftDamping.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("CLUSTER-DRIFT-DAMPING", OpenAccessEnhancedGetclusterDriftDamping(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (decodingCorrection.HasValue)
+            if (OpenAccessEnhancedGetdecodingCorrection(this).HasValue)
             {
-                writer.WriteElementString("DECODING-CORRECTION", decodingCorrection.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("DECODING-CORRECTION", OpenAccessEnhancedGetdecodingCorrection(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (delayCompensationA.HasValue)
+            if (OpenAccessEnhancedGetdelayCompensationA(this).HasValue)
             {
-                writer.WriteElementString("DELAY-COMPENSATION-A", delayCompensationA.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("DELAY-COMPENSATION-A", OpenAccessEnhancedGetdelayCompensationA(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (delayCompensationB.HasValue)
+            if (OpenAccessEnhancedGetdelayCompensationB(this).HasValue)
             {
-                writer.WriteElementString("DELAY-COMPENSATION-B", delayCompensationB.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("DELAY-COMPENSATION-B", OpenAccessEnhancedGetdelayCompensationB(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (externOffsetCorrection.HasValue)
+            if (OpenAccessEnhancedGetexternOffsetCorrection(this).HasValue)
             {
-                writer.WriteElementString("EXTERN-OFFSET-CORRECTION", externOffsetCorrection.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("EXTERN-OFFSET-CORRECTION", OpenAccessEnhancedGetexternOffsetCorrection(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (externRateCorrection.HasValue)
+            if (OpenAccessEnhancedGetexternRateCorrection(this).HasValue)
             {
-                writer.WriteElementString("EXTERN-RATE-CORRECTION", externRateCorrection.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("EXTERN-RATE-CORRECTION", OpenAccessEnhancedGetexternRateCorrection(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (externalSync.HasValue)
+            if (OpenAccessEnhancedGetexternalSync(this).HasValue)
             {
-                writer.WriteElementString("EXTERNAL-SYNC", externalSync.Value ? "true" : "false");
+                writer.WriteElementString("EXTERNAL-SYNC", OpenAccessEnhancedGetexternalSync(this).Value ? "true" : "false");
             }
-            if (fallBackInternal.HasValue)
+            if (OpenAccessEnhancedGetfallBackInternal(this).HasValue)
             {
-                writer.WriteElementString("FALL-BACK-INTERNAL", fallBackInternal.Value ? "true" : "false");
+                writer.WriteElementString("FALL-BACK-INTERNAL", OpenAccessEnhancedGetfallBackInternal(this).Value ? "true" : "false");
             }
             // An empty list writes nothing, so no empty FLEXRAY-FIFOS wrapper is left in the
             // output.
@@ -105,93 +105,93 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
                 }
                 writer.WriteEndElement();
             }
-            if (keySlotId.HasValue)
+            if (OpenAccessEnhancedGetkeySlotId(this).HasValue)
             {
-                writer.WriteElementString("KEY-SLOT-ID", keySlotId.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("KEY-SLOT-ID", OpenAccessEnhancedGetkeySlotId(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (keySlotOnlyEnabled.HasValue)
+            if (OpenAccessEnhancedGetkeySlotOnlyEnabled(this).HasValue)
             {
-                writer.WriteElementString("KEY-SLOT-ONLY-ENABLED", keySlotOnlyEnabled.Value ? "true" : "false");
+                writer.WriteElementString("KEY-SLOT-ONLY-ENABLED", OpenAccessEnhancedGetkeySlotOnlyEnabled(this).Value ? "true" : "false");
             }
-            if (keySlotUsedForStartUp.HasValue)
+            if (OpenAccessEnhancedGetkeySlotUsedForStartUp(this).HasValue)
             {
-                writer.WriteElementString("KEY-SLOT-USED-FOR-START-UP", keySlotUsedForStartUp.Value ? "true" : "false");
+                writer.WriteElementString("KEY-SLOT-USED-FOR-START-UP", OpenAccessEnhancedGetkeySlotUsedForStartUp(this).Value ? "true" : "false");
             }
-            if (keySlotUsedForSync.HasValue)
+            if (OpenAccessEnhancedGetkeySlotUsedForSync(this).HasValue)
             {
-                writer.WriteElementString("KEY-SLOT-USED-FOR-SYNC", keySlotUsedForSync.Value ? "true" : "false");
+                writer.WriteElementString("KEY-SLOT-USED-FOR-SYNC", OpenAccessEnhancedGetkeySlotUsedForSync(this).Value ? "true" : "false");
             }
-            if (latestTx.HasValue)
+            if (OpenAccessEnhancedGetlatestTx(this).HasValue)
             {
-                writer.WriteElementString("LATEST-TX", latestTx.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("LATEST-TX", OpenAccessEnhancedGetlatestTx(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (listenTimeout.HasValue)
+            if (OpenAccessEnhancedGetlistenTimeout(this).HasValue)
             {
-                writer.WriteElementString("LISTEN-TIMEOUT", listenTimeout.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("LISTEN-TIMEOUT", OpenAccessEnhancedGetlistenTimeout(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (macroInitialOffsetA.HasValue)
+            if (OpenAccessEnhancedGetmacroInitialOffsetA(this).HasValue)
             {
-                writer.WriteElementString("MACRO-INITIAL-OFFSET-A", macroInitialOffsetA.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MACRO-INITIAL-OFFSET-A", OpenAccessEnhancedGetmacroInitialOffsetA(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (macroInitialOffsetB.HasValue)
+            if (OpenAccessEnhancedGetmacroInitialOffsetB(this).HasValue)
             {
-                writer.WriteElementString("MACRO-INITIAL-OFFSET-B", macroInitialOffsetB.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MACRO-INITIAL-OFFSET-B", OpenAccessEnhancedGetmacroInitialOffsetB(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (maximumDynamicPayloadLength.HasValue)
+            if (OpenAccessEnhancedGetmaximumDynamicPayloadLength(this).HasValue)
             {
-                writer.WriteElementString("MAXIMUM-DYNAMIC-PAYLOAD-LENGTH", maximumDynamicPayloadLength.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MAXIMUM-DYNAMIC-PAYLOAD-LENGTH", OpenAccessEnhancedGetmaximumDynamicPayloadLength(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (microInitialOffsetA.HasValue)
+            if (OpenAccessEnhancedGetmicroInitialOffsetA(this).HasValue)
             {
-                writer.WriteElementString("MICRO-INITIAL-OFFSET-A", microInitialOffsetA.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MICRO-INITIAL-OFFSET-A", OpenAccessEnhancedGetmicroInitialOffsetA(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (microInitialOffsetB.HasValue)
+            if (OpenAccessEnhancedGetmicroInitialOffsetB(this).HasValue)
             {
-                writer.WriteElementString("MICRO-INITIAL-OFFSET-B", microInitialOffsetB.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MICRO-INITIAL-OFFSET-B", OpenAccessEnhancedGetmicroInitialOffsetB(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (microPerCycle.HasValue)
+            if (OpenAccessEnhancedGetmicroPerCycle(this).HasValue)
             {
-                writer.WriteElementString("MICRO-PER-CYCLE", microPerCycle.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("MICRO-PER-CYCLE", OpenAccessEnhancedGetmicroPerCycle(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            // This test goes by the field, while the value below is read through the
+            // This test goes by the enhanced getter, while the value below is read through the
             // MicrotickDuration property and then unwrapped twice, so both must agree on whether a
             // duration is present.
-            if (microtickDuration != (double?)null)
+            if (OpenAccessEnhancedGetmicrotickDuration(this) != (double?)null)
             {
                 double duration = MicrotickDuration.Value.Value;
                 // Using the invariant culture keeps a value such as 0.025 from being written as
                 // 0,025.
                 writer.WriteElementString("MICROTICK-DURATION", duration.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (nmVectorEarlyUpdate.HasValue)
+            if (OpenAccessEnhancedGetnmVectorEarlyUpdate(this).HasValue)
             {
-                writer.WriteElementString("NM-VECTOR-EARLY-UPDATE", nmVectorEarlyUpdate.Value ? "true" : "false");
+                writer.WriteElementString("NM-VECTOR-EARLY-UPDATE", OpenAccessEnhancedGetnmVectorEarlyUpdate(this).Value ? "true" : "false");
             }
-            if (offsetCorrectionOut.HasValue)
+            if (OpenAccessEnhancedGetoffsetCorrectionOut(this).HasValue)
             {
-                writer.WriteElementString("OFFSET-CORRECTION-OUT", offsetCorrectionOut.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("OFFSET-CORRECTION-OUT", OpenAccessEnhancedGetoffsetCorrectionOut(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (rateCorrectionOut.HasValue)
+            if (OpenAccessEnhancedGetrateCorrectionOut(this).HasValue)
             {
-                writer.WriteElementString("RATE-CORRECTION-OUT", rateCorrectionOut.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("RATE-CORRECTION-OUT", OpenAccessEnhancedGetrateCorrectionOut(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (samplesPerMicrotick.HasValue)
+            if (OpenAccessEnhancedGetsamplesPerMicrotick(this).HasValue)
             {
-                writer.WriteElementString("SAMPLES-PER-MICROTICK", samplesPerMicrotick.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("SAMPLES-PER-MICROTICK", OpenAccessEnhancedGetsamplesPerMicrotick(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (secondKeySlotId.HasValue)
+            if (OpenAccessEnhancedGetsecondKeySlotId(this).HasValue)
             {
-                writer.WriteElementString("SECOND-KEY-SLOT-ID", secondKeySlotId.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("SECOND-KEY-SLOT-ID", OpenAccessEnhancedGetsecondKeySlotId(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (twoKeySlotMode.HasValue)
+            if (OpenAccessEnhancedGettwoKeySlotMode(this).HasValue)
             {
-                writer.WriteElementString("TWO-KEY-SLOT-MODE", twoKeySlotMode.Value ? "true" : "false");
+                writer.WriteElementString("TWO-KEY-SLOT-MODE", OpenAccessEnhancedGettwoKeySlotMode(this).Value ? "true" : "false");
             }
             // This is the last element in the sequence; a new setting must go in the place the
             // schema gives it, not simply at the end.
-            if (wakeUpPattern.HasValue)
+            if (OpenAccessEnhancedGetwakeUpPattern(this).HasValue)
             {
-                writer.WriteElementString("WAKE-UP-PATTERN", wakeUpPattern.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("WAKE-UP-PATTERN", OpenAccessEnhancedGetwakeUpPattern(this).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
         }
     }
