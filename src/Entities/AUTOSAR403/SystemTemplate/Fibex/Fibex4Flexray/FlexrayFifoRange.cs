@@ -224,16 +224,16 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
 
             // The write order (max, then min) matches what ReadFromXml expects; swapping it would
             // make a reread drop RANGE-MAX.
-            if (this.rangeMax.HasValue)
+            if (OpenAccessEnhancedGetrangeMax(this).HasValue)
             {
                 // The invariant culture keeps the text culture-neutral, so it parses the same on
                 // any machine.
-                writer.WriteElementString("RANGE-MAX", this.rangeMax.Value.ToString(NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("RANGE-MAX", OpenAccessEnhancedGetrangeMax(this).Value.ToString(NumberFormatInfo.InvariantInfo));
             }
 
-            if (this.rangeMin.HasValue)
+            if (OpenAccessEnhancedGetrangeMin(this).HasValue)
             {
-                writer.WriteElementString("RANGE-MIN", this.rangeMin.Value.ToString(NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("RANGE-MIN", OpenAccessEnhancedGetrangeMin(this).Value.ToString(NumberFormatInfo.InvariantInfo));
             }
         }
 
