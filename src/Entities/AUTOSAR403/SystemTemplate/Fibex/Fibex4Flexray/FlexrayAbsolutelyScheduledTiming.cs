@@ -301,10 +301,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
   {
    base.WriteToXml(writer);
    
-   if (this.communicationCycle != null)
+   if (OpenAccessEnhancedGetcommunicationCycle(this) != null)
    {
    writer.WriteStartElement("COMMUNICATION-CYCLE");
-   switch(this.communicationCycle)
+   switch(OpenAccessEnhancedGetcommunicationCycle(this))
    {
    case torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore.CycleCounter _CCycleCounter:
    {
@@ -320,16 +320,16 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
    
    // The two end elements close the variant element and then the COMMUNICATION-CYCLE wrapper, so
    // each case above must open exactly one element.
-   this.communicationCycle.WriteToXml(writer);
+   OpenAccessEnhancedGetcommunicationCycle(this).WriteToXml(writer);
    writer.WriteEndElement();
    writer.WriteEndElement();
    }
    
-   if ((this.slotId != null))
+   if ((OpenAccessEnhancedGetslotId(this) != null))
    {
    // The invariant format keeps the digits the same on any locale, so for example 42 is written as
    // "42".
-   writer.WriteElementString("SLOT-ID", ((uint) this.slotId).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+   writer.WriteElementString("SLOT-ID", ((uint) OpenAccessEnhancedGetslotId(this)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
    }
   } // WriteToXml
   #endregion
