@@ -68,9 +68,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Can
             // model matches the document after import.
             if (reader.IsStartElement("CAN-CONTROLLER-ATTRIBUTES", reader.NamespaceURI))
             {
-                // An empty, attribute-free element means no attributes; the reader is skipped past
+                // An empty element means no attributes; the reader is skipped past
                 // it and the stored value cleared before returning, so no child is read.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     if (CanControllerAttributes.Value != null)
