@@ -120,8 +120,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Can
             this.CanClusterVariants.Clear();
             if (reader.IsStartElement("CAN-CLUSTER-VARIANTS", reader.NamespaceURI))
             {
-                // An empty element with no attributes carries no variants; skip past it and stop.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                // An empty element carries no variants; skip past it and stop.
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext();
                     return;
