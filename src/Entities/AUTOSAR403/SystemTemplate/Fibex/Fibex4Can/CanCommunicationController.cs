@@ -108,9 +108,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Can
             this.CanCommunicationControllerVariants.Clear();
             if (reader.IsStartElement("CAN-COMMUNICATION-CONTROLLER-VARIANTS", reader.NamespaceURI))
             {
-                // An empty element with no attributes holds no conditionals. It is skipped so the
+                // An empty element holds no conditionals. It is skipped so the
                 // loop below does not read past it.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false)))
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
