@@ -139,9 +139,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Can
       AbsolutelyScheduledTimings.Clear();
       if (reader.IsStartElement("ABSOLUTELY-SCHEDULED-TIMINGS", reader.NamespaceURI))
       {
-        // A self-closing element with no attributes holds no timings. It is skipped so the loop
+        // A self-closing element holds no timings. It is skipped so the loop
         // below never starts on the parent's next sibling.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           XmlReaderHelper.SkipOutToNext(reader);
         }
