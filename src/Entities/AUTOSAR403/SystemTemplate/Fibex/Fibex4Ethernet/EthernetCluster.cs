@@ -135,9 +135,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
             ((IListDescriptor<IEthernetClusterConditional>)this.EthernetClusterVariants).Clear();
             if (reader.IsStartElement("ETHERNET-CLUSTER-VARIANTS", reader.NamespaceURI))
             {
-                // An empty element without attributes has no children and no end tag, so it is
+                // An empty element has no children and no end tag, so it is
                 // skipped whole; reading into it would consume the following sibling.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
