@@ -96,10 +96,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
 			// recognised.
 			if (reader.IsStartElement("CONNECTIONS", reader.NamespaceURI))
 			{
-				// A self-closing element without attributes has no children and no separate end
+				// A self-closing element has no children and no separate end
 				// tag. It is skipped whole, because Read followed by the loop would otherwise run
 				// into the parent's end element.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -120,7 +120,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
 			}
 			if (reader.IsStartElement("LOGIC-ADDRESSS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
 			torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.DeleteUntouched(LogicAddresss);
 			if (reader.IsStartElement("SOCKET-ADDRESSS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
