@@ -406,8 +406,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Eth
 			{
 				// An empty PDUS element adds no entries. The skip moves the reader past it to the
 				// next sibling.
-				if ((reader.IsEmptyElement == true) 
-							&& (reader.HasAttributes == false))
+				if ((reader.IsEmptyElement == true))
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
