@@ -207,9 +207,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
    
    if(reader.IsStartElement("COMMUNICATION-CYCLE", reader.NamespaceURI))
    {
-   // An empty element without attributes counts as absent, so any existing cycle is cleared rather
+   // An empty element counts as absent, so any existing cycle is cleared rather
    // than kept.
-   if (reader.IsEmptyElement && !reader.HasAttributes)
+   if (reader.IsEmptyElement)
    {
    XmlReaderHelper.SkipOutToNext(reader);
    if (((IPropertyDescriptor<ICommunicationCycle_CommunicationCycle>)this.CommunicationCycle).Value != null)
