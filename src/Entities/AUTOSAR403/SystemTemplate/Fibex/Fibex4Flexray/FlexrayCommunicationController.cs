@@ -94,10 +94,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
             this.FlexrayCommunicationControllerVariants.Clear();
             if (reader.IsStartElement("FLEXRAY-COMMUNICATION-CONTROLLER-VARIANTS", reader.NamespaceURI))
             {
-                // An empty element without attributes has no children and no end tag, so it is
+                // An empty element has no children and no end tag, so it is
                 // skipped whole instead of entering the loop, which would otherwise wait for an
                 // end element that never comes.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
