@@ -314,8 +314,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
             this.FifoRanges.Clear();
             if (reader.IsStartElement("FIFO-RANGES", reader.NamespaceURI))
             {
-                if (((reader.IsEmptyElement == false) 
-                            || reader.HasAttributes))
+                if ((reader.IsEmptyElement == false))
                 {
                     // Moves inside the FIFO-RANGES element and past whitespace to the first child
                     // or to the closing tag.
