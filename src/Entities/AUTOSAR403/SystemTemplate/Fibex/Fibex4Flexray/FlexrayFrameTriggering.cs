@@ -202,9 +202,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Fle
 			// picked up by its check.
 			if ( (reader.IsStartElement("ABSOLUTELY-SCHEDULED-TIMINGS", reader.NamespaceURI) == true) )
 			{
-				// An empty element with no attributes stands for an empty list. It is skipped, and
+				// An empty element stands for an empty list. It is skipped, and
 				// the list stays cleared.
-				if ( ((reader.IsEmptyElement == true) && (reader.HasAttributes == false)) )
+				if ( (reader.IsEmptyElement == true) )
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
