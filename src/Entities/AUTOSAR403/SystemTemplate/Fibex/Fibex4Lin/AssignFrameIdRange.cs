@@ -87,10 +87,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             // rather than keeping earlier contents.
             this.FramePids.Clear();
             if (reader.IsStartElement("FRAME-PIDS", reader.NamespaceURI)) {
-                // An empty tag with no attributes holds no items. It is skipped rather than
+                // An empty tag holds no items. It is skipped rather than
                 // entered, because Read() on an empty element would not produce an EndElement to
                 // stop the loop.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false))) {
+                if (reader.IsEmptyElement) {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
                 else {
