@@ -136,10 +136,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             base.ReadFromXml(reader, header);ByteValues.Clear();
             if (reader.IsStartElement("BYTE-VALUES", reader.NamespaceURI))
             {
-                // An empty element without attributes, such as <BYTE-VALUES/>, has no end tag, so
+                // An empty element, such as <BYTE-VALUES/>, has no end tag, so
                 // stepping inside with Read would leave the reader positioned past the parent; it
                 // is skipped as a whole instead.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
