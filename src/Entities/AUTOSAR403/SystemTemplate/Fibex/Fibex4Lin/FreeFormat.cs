@@ -91,9 +91,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
         ByteValues.Clear();
         if( reader.IsStartElement("BYTE-VALUES", reader.NamespaceURI) )
         {
-          // An empty BYTE-VALUES tag without attributes holds no values, so it is skipped and the
+          // An empty BYTE-VALUES tag holds no values, so it is skipped and the
           // list stays empty.
-          if( reader.IsEmptyElement && ! reader.HasAttributes )
+          if( reader.IsEmptyElement )
           {
             XmlReaderHelper.SkipOutToNext(reader);
           }
