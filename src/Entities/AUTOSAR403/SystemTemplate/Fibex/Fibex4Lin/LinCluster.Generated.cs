@@ -94,9 +94,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
 			// appending to it; when the XML has no variants element the list stays empty.
 			LinClusterVariants.Clear();
 			if (reader.IsStartElement("LIN-CLUSTER-VARIANTS", reader.NamespaceURI)) {
-				// An empty variants element with no attributes has no children and no separate end
+				// An empty variants element has no children and no separate end
 				// tag, so it is skipped as a whole and the loop is not entered.
-				if (reader.IsEmptyElement && !reader.HasAttributes) {
+				if (reader.IsEmptyElement) {
 					reader.SkipOutToNext();
 					return;
 				}
