@@ -271,7 +271,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             this.LinConfigurableFrames.Clear();
             if (reader.IsStartElement("LIN-CONFIGURABLE-FRAMES", reader.NamespaceURI))
             {
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     // Steps past the wrapper start tag onto the first child, so the loop sees
                     // child frames until the wrapper's end tag.
@@ -302,7 +302,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
             this.LinOrderedConfigurableFrames.Clear();
             if (reader.IsStartElement("LIN-ORDERED-CONFIGURABLE-FRAMES", reader.NamespaceURI))
             {
-                if (!reader.IsEmptyElement || reader.HasAttributes)
+                if (!reader.IsEmptyElement)
                 {
                     reader.Read();
                     reader.MoveToContent();
