@@ -108,7 +108,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
                 // An XML element with the same name but without child elements can represent an empty collection 
                 // although the ResultSetHandling of this XML element is ElementCollection. Empty XML attributes 
                 // can be ignored here.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     return;
