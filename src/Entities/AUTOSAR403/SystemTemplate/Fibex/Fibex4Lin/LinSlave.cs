@@ -102,9 +102,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Lin
 			// MoveToContent; each entry is read by a fresh AddNew element, so the list only ever
 			// holds what this XML contained.
 			if (reader.IsStartElement("LIN-SLAVE-VARIANTS", reader.NamespaceURI)) {
-				// An empty wrapper with no attributes has no children and no end tag to consume,
+				// An empty wrapper has no children and no end tag to consume,
 				// so skip past it and stop here.
-				if ((reader.IsEmptyElement && (reader.HasAttributes == false))) {
+				if (reader.IsEmptyElement) {
 					XmlReaderHelper.SkipOutToNext(reader);
 					return;
 				}
