@@ -145,9 +145,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
             //TTCAN-CLUSTER-VARIANTS = Zero or more
             if (reader.IsStartElement("TTCAN-CLUSTER-VARIANTS", reader.NamespaceURI))
             {
-                // An empty tag with no attributes has no children and no end tag, so it is skipped
+                // An empty tag has no children and no end tag, so it is skipped
                 // in one step; reading into it would consume the next sibling.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
