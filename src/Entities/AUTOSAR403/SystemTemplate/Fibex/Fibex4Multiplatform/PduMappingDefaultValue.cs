@@ -46,9 +46,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Mul
             // instead of appending to the old ones.
             DefaultValueElements.Clear();
             if (reader.IsStartElement("DEFAULT-VALUE-ELEMENTS", reader.NamespaceURI)) {
-                // An empty self-closing tag with no attributes holds no entries, so it is skipped
+                // An empty self-closing tag holds no entries, so it is skipped
                 // as a whole; reading into it would step past the end of the element.
-                if ((reader.IsEmptyElement && (reader.HasAttributes == false))) {
+                if (reader.IsEmptyElement) {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                 }
                 else {
