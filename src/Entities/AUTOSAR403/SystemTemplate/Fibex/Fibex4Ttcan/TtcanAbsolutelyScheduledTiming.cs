@@ -113,10 +113,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
             // then TRIGGER. Each step only looks at the reader's current element, so an element
             // out of order is not picked up here.
             if (reader.IsStartElement("COMMUNICATION-CYCLE", reader.NamespaceURI)) {
-                // An empty element with no attributes counts as absent. The reader skips past it
+                // An empty element counts as absent. The reader skips past it
                 // and any existing cycle is cleared, which is the same result as when the element
                 // is missing.
-                if ((reader.IsEmptyElement && !(reader.HasAttributes))) {
+                if (reader.IsEmptyElement) {
                     global::torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                     if ((this.CommunicationCycle.Value != null)) {
                         this.CommunicationCycle.Clear();
