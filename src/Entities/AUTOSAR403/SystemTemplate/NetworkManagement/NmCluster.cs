@@ -231,9 +231,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 			}
 			if (reader.IsStartElement("NM-NODES", reader.NamespaceURI))
 			{
-				// An empty NM-NODES element without attributes carries no nodes. It is skipped,
+				// An empty NM-NODES element carries no nodes. It is skipped,
 				// and DeleteUntouched then decides what remains.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
 				}
