@@ -191,9 +191,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
         // Enter NM-CLUSTERS
         if (reader.IsStartElement("NM-CLUSTERS", reader.NamespaceURI))
         {
-          // An empty container without attributes has no children and no end tag to step past, so
+          // An empty container has no children and no end tag to step past, so
           // it is skipped as a whole.
-          if (reader.IsEmptyElement && !reader.HasAttributes)
+          if (reader.IsEmptyElement)
           {
             reader.SkipOutToNext();
           }
@@ -330,7 +330,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
         // Enter NM-CLUSTER-COUPLINGS
         if (reader.IsStartElement("NM-CLUSTER-COUPLINGS", reader.NamespaceURI))
         {
-          if (reader.IsEmptyElement && !reader.HasAttributes)
+          if (reader.IsEmptyElement)
           {
             reader.SkipOutToNext();
           }
@@ -382,7 +382,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
         // Enter NM-IF-ECUS
         if (reader.IsStartElement("NM-IF-ECUS", reader.NamespaceURI))
         {
-          if (reader.IsEmptyElement && !reader.HasAttributes)
+          if (reader.IsEmptyElement)
           {
             reader.SkipOutToNext();
           }
