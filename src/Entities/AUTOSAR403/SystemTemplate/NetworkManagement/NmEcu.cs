@@ -626,9 +626,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
             // not recognized at that point.
             if (reader.IsStartElement("BUS-SPECIFIC-NM-ECU", reader.NamespaceURI))
             {
-                // An empty element without attributes is treated the same as an absent value: it
+                // An empty element is treated the same as an absent value: it
                 // is skipped and any existing bus-specific child is cleared.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     if(BusSpecificNmEcu.Value != null)
