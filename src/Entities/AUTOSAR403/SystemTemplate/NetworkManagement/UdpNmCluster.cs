@@ -477,50 +477,50 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
         public override void WriteToXml(XmlWriter writer)
         {
             base.WriteToXml(writer);
-            if ((this.nmCbvPosition.HasValue == true))
+            if ((OpenAccessEnhancedGetnmCbvPosition(this).HasValue == true))
             {
                 // The invariant culture keeps numbers free of locale separators, so 1500 is
                 // written as "1500" and never "1.500".
-                writer.WriteElementString("NM-CBV-POSITION", this.nmCbvPosition.Value.ToString(NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("NM-CBV-POSITION", OpenAccessEnhancedGetnmCbvPosition(this).Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmChannelActive.HasValue == true))
+            if ((OpenAccessEnhancedGetnmChannelActive(this).HasValue == true))
             {
                 // Lowercase literals match the XML Schema boolean form that ReadFromXml accepts.
-                writer.WriteElementString("NM-CHANNEL-ACTIVE", (this.nmChannelActive.Value ? "true" : "false"));
+                writer.WriteElementString("NM-CHANNEL-ACTIVE", (OpenAccessEnhancedGetnmChannelActive(this).Value ? "true" : "false"));
             }
             // This compares against an ORDouble built from null, so a value is written only when
             // one was set. The value written comes from the descriptor, which reads through the
             // ORM accessor.
-            if ((this.nmMessageTimeoutTime != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmMessageTimeoutTime(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 // Invariant formatting writes 0.5 as "0.5" in every locale.
                 writer.WriteElementString("NM-MESSAGE-TIMEOUT-TIME", NmMessageTimeoutTime.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmMsgCycleTime != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmMsgCycleTime(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 writer.WriteElementString("NM-MSG-CYCLE-TIME", NmMsgCycleTime.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmNetworkTimeout != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmNetworkTimeout(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 writer.WriteElementString("NM-NETWORK-TIMEOUT", NmNetworkTimeout.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmNidPosition.HasValue == true))
+            if ((OpenAccessEnhancedGetnmNidPosition(this).HasValue == true))
             {
-                writer.WriteElementString("NM-NID-POSITION", this.nmNidPosition.Value.ToString(NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("NM-NID-POSITION", OpenAccessEnhancedGetnmNidPosition(this).Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmRemoteSleepIndicationTime != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmRemoteSleepIndicationTime(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 writer.WriteElementString("NM-REMOTE-SLEEP-INDICATION-TIME", NmRemoteSleepIndicationTime.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmRepeatMessageTime != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmRepeatMessageTime(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 writer.WriteElementString("NM-REPEAT-MESSAGE-TIME", NmRepeatMessageTime.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmUserDataLength.HasValue == true))
+            if ((OpenAccessEnhancedGetnmUserDataLength(this).HasValue == true))
             {
-                writer.WriteElementString("NM-USER-DATA-LENGTH", this.nmUserDataLength.Value.ToString(NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("NM-USER-DATA-LENGTH", OpenAccessEnhancedGetnmUserDataLength(this).Value.ToString(NumberFormatInfo.InvariantInfo));
             }
-            if ((this.nmWaitBusSleepTime != ((ORDouble)(default(System.Nullable<double>)))))
+            if ((OpenAccessEnhancedGetnmWaitBusSleepTime(this) != ((ORDouble)(default(System.Nullable<double>)))))
             {
                 writer.WriteElementString("NM-WAIT-BUS-SLEEP-TIME", NmWaitBusSleepTime.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
             }
