@@ -313,11 +313,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 
 			// When the list is empty, the wrapper element is omitted entirely, and reading that
 			// back yields an empty list.
-			if( this.coupledClusterRefs.Count>0 )
+			if( OpenAccessEnhancedGetcoupledClusterRefs(this).Count>0 )
 			{
 				writer.WriteStartElement(@"COUPLED-CLUSTER-REFS");
 
-				foreach( torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference oref in this.coupledClusterRefs)
+				foreach( torneTec.SystemDesk.Entities.EntityFoundation.Core.ObjectReference oref in OpenAccessEnhancedGetcoupledClusterRefs(this))
 				{
 					// A reference with no export path is skipped. If every entry lacks a path, an
 					// empty wrapper element is still written.
@@ -333,19 +333,19 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 			
 			// A null flag writes nothing, which ReadFromXml turns back into null. Lowercase
 			// "true"/"false" are the XML Schema boolean forms.
-			if( this.nmControlBitVectorEnabled.HasValue )
+			if( OpenAccessEnhancedGetnmControlBitVectorEnabled(this).HasValue )
 			{
-				writer.WriteElementString( @"NM-CONTROL-BIT-VECTOR-ENABLED", ( this.nmControlBitVectorEnabled.Value) ? "true": "false" );
+				writer.WriteElementString( @"NM-CONTROL-BIT-VECTOR-ENABLED", ( OpenAccessEnhancedGetnmControlBitVectorEnabled(this).Value) ? "true": "false" );
 			}
 
-			if( this.nmDataDisabled.HasValue )
+			if( OpenAccessEnhancedGetnmDataDisabled(this).HasValue )
 			{
-				writer.WriteElementString( @"NM-DATA-DISABLED", ( this.nmDataDisabled.Value) ? "true": "false" );
+				writer.WriteElementString( @"NM-DATA-DISABLED", ( OpenAccessEnhancedGetnmDataDisabled(this).Value) ? "true": "false" );
 			}
 
 			// EnumRangeNotSet and any other value that is not a named variant write no element, so
 			// they read back as EnumRangeNotSet.
-			switch ( this.nmScheduleVariant )
+			switch ( OpenAccessEnhancedGetnmScheduleVariant(this) )
 			{
 				case FlexrayNmScheduleVariantEnum.NMV1:
 					writer.WriteElementString( @"NM-SCHEDULE-VARIANT", "SCHEDULE-VARIANT-1" );
