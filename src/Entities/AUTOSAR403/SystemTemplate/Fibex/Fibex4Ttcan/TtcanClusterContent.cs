@@ -103,13 +103,13 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
 
             // Only values that are set are written. Numbers use the invariant culture, so for
             // example 1.5 is written as "1.5" and never "1,5".
-            if (basicCycleLength.HasValue) { writer.WriteElementString("BASIC-CYCLE-LENGTH", basicCycleLength.Value.ToString(NumberFormatInfo.InvariantInfo)); }
+            if (OpenAccessEnhancedGetbasicCycleLength(this).HasValue) { writer.WriteElementString("BASIC-CYCLE-LENGTH", OpenAccessEnhancedGetbasicCycleLength(this).Value.ToString(NumberFormatInfo.InvariantInfo)); }
             // A null ntu is detected by comparing it with a converted null. The value is then
             // written through the Ntu descriptor.
-            if (ntu != (ORDouble)(double?)null) { writer.WriteElementString("NTU", Ntu.Value.Value.ToString(NumberFormatInfo.InvariantInfo)); }
+            if (OpenAccessEnhancedGetntu(this) != (ORDouble)(double?)null) { writer.WriteElementString("NTU", Ntu.Value.Value.ToString(NumberFormatInfo.InvariantInfo)); }
             // Booleans are always written in lower case as "true" or "false", the same forms the
             // reader accepts.
-            if (operationMode.HasValue) { writer.WriteElementString("OPERATION-MODE", operationMode.Value ? "true" : "false"); }
+            if (OpenAccessEnhancedGetoperationMode(this).HasValue) { writer.WriteElementString("OPERATION-MODE", OpenAccessEnhancedGetoperationMode(this).Value ? "true" : "false"); }
         }
         #endregion
 
