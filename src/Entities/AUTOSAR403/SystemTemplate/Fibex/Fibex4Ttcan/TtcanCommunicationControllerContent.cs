@@ -325,35 +325,35 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.Fibex4Ttc
             // Reordering either method on its own breaks reading back what was written.
             base.WriteToXml(writer);
             // A null value produces no element at all, and ReadFromXml reads a missing element
-            // back as null. The backing fields are read directly here, not through the enhanced
-            // getters.
-            if (this.applWatchdogLimit.HasValue) {
+            // back as null. The values are read through the enhanced getters, so unloaded fields
+            // are fetched first.
+            if (OpenAccessEnhancedGetapplWatchdogLimit(this).HasValue) {
                 // Invariant formatting keeps the text readable by ReadFromXml whatever the current
                 // culture is. For example, -5 is always written as "-5".
-                writer.WriteElementString("APPL-WATCHDOG-LIMIT", this.applWatchdogLimit.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("APPL-WATCHDOG-LIMIT", OpenAccessEnhancedGetapplWatchdogLimit(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.expectedTxTrigger.HasValue) {
-                writer.WriteElementString("EXPECTED-TX-TRIGGER", this.expectedTxTrigger.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGetexpectedTxTrigger(this).HasValue) {
+                writer.WriteElementString("EXPECTED-TX-TRIGGER", OpenAccessEnhancedGetexpectedTxTrigger(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.externalClockSynchronisation.HasValue) {
+            if (OpenAccessEnhancedGetexternalClockSynchronisation(this).HasValue) {
                 // Literal lowercase strings are required because bool.ToString gives "True" and
                 // "False", which ReadElementContentAsBoolean rejects.
-                writer.WriteElementString("EXTERNAL-CLOCK-SYNCHRONISATION", this.externalClockSynchronisation.Value ? "true" : "false");
+                writer.WriteElementString("EXTERNAL-CLOCK-SYNCHRONISATION", OpenAccessEnhancedGetexternalClockSynchronisation(this).Value ? "true" : "false");
             }
-            if (this.initialRefOffset.HasValue) {
-                writer.WriteElementString("INITIAL-REF-OFFSET", this.initialRefOffset.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGetinitialRefOffset(this).HasValue) {
+                writer.WriteElementString("INITIAL-REF-OFFSET", OpenAccessEnhancedGetinitialRefOffset(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.master.HasValue) {
-                writer.WriteElementString("MASTER", this.master.Value ? "true" : "false");
+            if (OpenAccessEnhancedGetmaster(this).HasValue) {
+                writer.WriteElementString("MASTER", OpenAccessEnhancedGetmaster(this).Value ? "true" : "false");
             }
-            if (this.timeMasterPriority.HasValue) {
-                writer.WriteElementString("TIME-MASTER-PRIORITY", this.timeMasterPriority.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGettimeMasterPriority(this).HasValue) {
+                writer.WriteElementString("TIME-MASTER-PRIORITY", OpenAccessEnhancedGettimeMasterPriority(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.timeTriggeredCanLevel.HasValue) {
-                writer.WriteElementString("TIME-TRIGGERED-CAN-LEVEL", this.timeTriggeredCanLevel.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGettimeTriggeredCanLevel(this).HasValue) {
+                writer.WriteElementString("TIME-TRIGGERED-CAN-LEVEL", OpenAccessEnhancedGettimeTriggeredCanLevel(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
-            if (this.txEnableWindowLength.HasValue) {
-                writer.WriteElementString("TX-ENABLE-WINDOW-LENGTH", this.txEnableWindowLength.Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
+            if (OpenAccessEnhancedGettxEnableWindowLength(this).HasValue) {
+                writer.WriteElementString("TX-ENABLE-WINDOW-LENGTH", OpenAccessEnhancedGettxEnableWindowLength(this).Value.ToString(global::System.Globalization.NumberFormatInfo.InvariantInfo));
             }
         }
         
