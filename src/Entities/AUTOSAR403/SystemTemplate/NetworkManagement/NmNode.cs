@@ -463,10 +463,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 
             int? tempIntNullableValue;
             tempIntNullableValue = OpenAccessEnhancedGetnmNodeId(this);
-            bool isValueSetTempIntNullableValue = this.nmNodeId.HasValue;
+            bool isValueSetTempIntNullableValue = tempIntNullableValue.HasValue;
             // This writes the value read above back to itself, so the stored value does not
             // change. The HasValue check a line earlier decides whether the element is emitted.
-            OpenAccessEnhancedSetnmNodeId(this, this.nmNodeId);
+            OpenAccessEnhancedSetnmNodeId(this, tempIntNullableValue);
             if (isValueSetTempIntNullableValue)
             {
                 // The invariant culture keeps the number free of locale-specific grouping or sign
@@ -476,8 +476,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.NetworkManageme
 
             bool? tempBoolNullableValue;
             tempBoolNullableValue = OpenAccessEnhancedGetnmPassiveModeEnabled(this);
-            bool isValueSetTempBoolNullableValue = this.nmPassiveModeEnabled.HasValue;
-            OpenAccessEnhancedSetnmPassiveModeEnabled(this, this.nmPassiveModeEnabled);
+            bool isValueSetTempBoolNullableValue = tempBoolNullableValue.HasValue;
+            OpenAccessEnhancedSetnmPassiveModeEnabled(this, tempBoolNullableValue);
             if (isValueSetTempBoolNullableValue)
             {
                 // The values are written as lowercase literals rather than through bool.ToString,
