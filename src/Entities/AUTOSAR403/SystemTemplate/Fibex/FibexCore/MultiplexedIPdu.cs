@@ -448,11 +448,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			{
 				// Invariant formatting keeps the number culture-neutral, so for example 1000 is
 				// written as "1000" with no group separator.
-				writer.WriteElementString("SELECTOR-FIELD-LENGTH", this.selectorFieldLength.Value.ToString(NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("SELECTOR-FIELD-LENGTH", OpenAccessEnhancedGetselectorFieldLength(this).Value.ToString(NumberFormatInfo.InvariantInfo));
 			}
 			if (this.SelectorFieldStartPosition.Get() != default(Nullable<int>))  //P
 			{
-				writer.WriteElementString("SELECTOR-FIELD-START-POSITION", this.selectorFieldStartPosition.Value.ToString(NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("SELECTOR-FIELD-START-POSITION", OpenAccessEnhancedGetselectorFieldStartPosition(this).Value.ToString(NumberFormatInfo.InvariantInfo));
 			}
 			// As with dynamic parts, no STATIC-PARTS element is written when the list is empty.
 			if (this.StaticParts.Count > 0)  //DPC
@@ -486,7 +486,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			// Omitted when null, so a value read as absent is written back as absent.
 			if (this.UnusedBitPattern.Get() != default(Nullable<int>))  //P
 			{
-				writer.WriteElementString("UNUSED-BIT-PATTERN", this.unusedBitPattern.Value.ToString(NumberFormatInfo.InvariantInfo));
+				writer.WriteElementString("UNUSED-BIT-PATTERN", OpenAccessEnhancedGetunusedBitPattern(this).Value.ToString(NumberFormatInfo.InvariantInfo));
 			}
 		}
 
