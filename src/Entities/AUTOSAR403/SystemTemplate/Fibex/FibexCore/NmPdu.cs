@@ -232,22 +232,22 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
                 writer.WriteEndElement();
             }
             // Primitive wrapper for element NmDataInformation
-            bool hasNmDataInformation = this.nmDataInformation.HasValue;
+            bool hasNmDataInformation = OpenAccessEnhancedGetnmDataInformation(this).HasValue;
             if (hasNmDataInformation) {
                 // The boolean is written as the literal "true" or "false", independent of culture.
-                writer.WriteElementString("NM-DATA-INFORMATION", (this.nmDataInformation.Value ? "true" : "false"));
+                writer.WriteElementString("NM-DATA-INFORMATION", (OpenAccessEnhancedGetnmDataInformation(this).Value ? "true" : "false"));
             }
             // Primitive wrapper for element NmVoteInformation
-            bool hasNmVoteInformation = this.nmVoteInformation.HasValue;
+            bool hasNmVoteInformation = OpenAccessEnhancedGetnmVoteInformation(this).HasValue;
             if (hasNmVoteInformation) {
-                writer.WriteElementString("NM-VOTE-INFORMATION", (this.nmVoteInformation.Value ? "true" : "false"));
+                writer.WriteElementString("NM-VOTE-INFORMATION", (OpenAccessEnhancedGetnmVoteInformation(this).Value ? "true" : "false"));
             }
             // Primitive wrapper for element UnusedBitPattern
-            bool hasUnusedBitPattern = this.unusedBitPattern.HasValue;
+            bool hasUnusedBitPattern = OpenAccessEnhancedGetunusedBitPattern(this).HasValue;
             if (hasUnusedBitPattern) {
                 // The invariant culture keeps the output free of locale group separators, for
                 // example "255" rather than a localised form.
-                writer.WriteElementString("UNUSED-BIT-PATTERN", ((int)(this.unusedBitPattern.Value)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
+                writer.WriteElementString("UNUSED-BIT-PATTERN", ((int)(OpenAccessEnhancedGetunusedBitPattern(this).Value)).ToString(System.Globalization.NumberFormatInfo.InvariantInfo));
             }
         }
         
