@@ -134,9 +134,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             base.ReadFromXml(reader, header);
             if (reader.IsStartElement("PHYSICAL-CHANNELS", reader.NamespaceURI))
             {
-                // An empty element without attributes holds no channels, so it is skipped whole;
+                // An empty element holds no channels, so it is skipped whole;
                 // the loop below would otherwise read past its end.
-                if (reader.IsEmptyElement && (!reader.HasAttributes))
+                if (reader.IsEmptyElement)
                 {
                     reader.SkipOutToNext(); 
                 } 
