@@ -171,9 +171,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 
 			if (reader.IsStartElement("ECU-COMM-PORT-INSTANCES", reader.NamespaceURI))
 			{
-				// An empty element with no attributes holds no ports. It is skipped whole, and the
+				// An empty element holds no ports. It is skipped whole, and the
 				// read goes on to DeleteUntouched, which then removes every existing port.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					reader.SkipOutToNext();
 				}
