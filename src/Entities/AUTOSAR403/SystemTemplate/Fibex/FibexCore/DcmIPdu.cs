@@ -389,7 +389,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			
 			if (reader.IsStartElement("SEGMENT-POSITIONS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && ! reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
