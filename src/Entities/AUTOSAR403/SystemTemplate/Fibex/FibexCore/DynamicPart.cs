@@ -187,9 +187,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             if (reader.IsStartElement("DYNAMIC-PART-ALTERNATIVES", reader.NamespaceURI))
             {
             	
-                // An empty element with no attributes has no children and no end tag to consume,
+                // An empty element has no children and no end tag to consume,
                 // so it is skipped in one step.
-                if (reader.IsEmptyElement && reader.HasAttributes == false)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
