@@ -138,11 +138,11 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
 			}
-			// An empty COMM-CONTROLLERS without attributes is skipped, leaving every controller
+			// An empty COMM-CONTROLLERS is skipped, leaving every controller
 			// untouched so DeleteUntouched removes them all.
 			if(reader.IsStartElement("COMM-CONTROLLERS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement == true && reader.HasAttributes == false)
+				if (reader.IsEmptyElement == true)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -262,7 +262,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			XmlReaderHelper.DeleteUntouched(this.CommControllers);
 			if(reader.IsStartElement("CONNECTORS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement == true && reader.HasAttributes == false)
+				if (reader.IsEmptyElement == true)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -366,7 +366,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			}
 			if(reader.IsStartElement("PARTITIONS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement == true && reader.HasAttributes == false)
+				if (reader.IsEmptyElement == true)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
