@@ -425,9 +425,8 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             this.PduTriggerings.Clear();
             if (reader.IsStartElement("PDU-TRIGGERINGS", reader.NamespaceURI))
             {
-                // An empty element without attributes carries nothing, so it is only skipped over.
-                if (reader.IsEmptyElement &&
-                    !reader.HasAttributes)
+                // An empty element carries nothing, so it is only skipped over.
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
