@@ -556,7 +556,7 @@ public class ISignal : FibexElement, IISignal {
 		// INIT-VALUE holds exactly one child whose tag name picks the concrete value type; the
 		// outer element is consumed after the child is read.
 		if (reader.IsStartElement("INIT-VALUE", reader.NamespaceURI)) {
-			if (!reader.IsEmptyElement || reader.HasAttributes) {
+			if (!reader.IsEmptyElement) {
 				// Something is there ...
 				reader.Read();
 				reader.MoveToContent();
