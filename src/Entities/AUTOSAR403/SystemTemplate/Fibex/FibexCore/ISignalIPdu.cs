@@ -260,9 +260,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             // If this element is absent, the list stays empty because it was cleared just above.
             if ( reader.IsStartElement( "I-PDU-TIMING-SPECIFICATIONS", reader.NamespaceURI ) )
             {
-                // An empty element without attributes has no children and no end tag, so it is
+                // An empty element has no children and no end tag, so it is
                 // skipped instead of being entered with Read.
-                if ( reader.IsEmptyElement && !reader.HasAttributes )
+                if ( reader.IsEmptyElement )
                 {
                     XmlReaderHelper.SkipOutToNext( reader );
                 }
@@ -287,7 +287,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             // short name and updated in place, which keeps their identity across a re-read.
             if ( reader.IsStartElement( "I-SIGNAL-TO-PDU-MAPPINGS", reader.NamespaceURI ) )
             {
-                if ( reader.IsEmptyElement && !reader.HasAttributes )
+                if ( reader.IsEmptyElement )
                 {
                     XmlReaderHelper.SkipOutToNext( reader );
                 }
@@ -335,7 +335,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             ( this.PduCounters as IListDescriptor<ISignalIPduCounter> ).Clear( );
             if ( reader.IsStartElement( "PDU-COUNTERS", reader.NamespaceURI ) )
             {
-                if ( reader.IsEmptyElement && !reader.HasAttributes )
+                if ( reader.IsEmptyElement )
                 {
                     XmlReaderHelper.SkipOutToNext( reader );
                 }
@@ -355,7 +355,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             ( this.PduReplications as IListDescriptor<ISignalIPduReplication> ).Clear( );
             if ( reader.IsStartElement( "PDU-REPLICATIONS", reader.NamespaceURI ) )
             {
-                if ( reader.IsEmptyElement && !reader.HasAttributes )
+                if ( reader.IsEmptyElement )
                 {
                     XmlReaderHelper.SkipOutToNext( reader );
                 }
