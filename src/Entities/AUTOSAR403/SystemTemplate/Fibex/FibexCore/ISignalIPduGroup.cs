@@ -215,10 +215,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
          
          if (reader.IsStartElement(@"I-SIGNAL-I-PDUS", reader.NamespaceURI))
          {
-            if (reader.IsEmptyElement && !reader.HasAttributes)
+            if (reader.IsEmptyElement)
             {
                XmlReaderHelper.SkipOutToNext(reader);
-               // An empty I-SIGNAL-I-PDUS with no attributes ends the whole read here; this is
+               // An empty I-SIGNAL-I-PDUS ends the whole read here; this is
                // safe only while it is the last element this class reads, so any element added
                // after it must move this early return.
                return;
