@@ -246,10 +246,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			// later elements go unread.
 			if (reader.IsStartElement("DYNAMIC-PARTS", reader.NamespaceURI) == true)  //DPC
 			{
-				// A self-closing DYNAMIC-PARTS with no attributes has no content to read, so it is
+				// A self-closing DYNAMIC-PARTS has no content to read, so it is
 				// skipped whole. Calling Read on it would step past its end and the loop below
 				// would misread the next sibling.
-				if (reader.IsEmptyElement == true && reader.HasAttributes == false)  //empty and no attributes => opaque 
+				if (reader.IsEmptyElement == true)  //empty => opaque 
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -338,9 +338,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
 			this.StaticParts.Clear(); //DPC: composite TC clear
 			if (reader.IsStartElement("STATIC-PARTS", reader.NamespaceURI) == true)  //DPC
 			{
-				// Self-closing STATIC-PARTS with no attributes is skipped whole, as for
+				// Self-closing STATIC-PARTS is skipped whole, as for
 				// DYNAMIC-PARTS.
-				if (reader.IsEmptyElement == true && reader.HasAttributes == false)  //empty and no attributes => opaque 
+				if (reader.IsEmptyElement == true)  //empty => opaque 
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
