@@ -131,10 +131,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             base.ReadFromXml(reader, header);
             // SubElement <I-SIGNAL-TO-I-PDU-MAPPINGS>
             if (reader.IsStartElement("I-SIGNAL-TO-I-PDU-MAPPINGS", reader.NamespaceURI)) {
-                // An empty element with no attributes has no end tag, so it is only skipped.
+                // An empty element has no end tag, so it is only skipped.
                 // Calling Read and then looking for children would move past the following
                 // sibling.
-                if ((reader.IsEmptyElement && !reader.HasAttributes)) {
+                if (reader.IsEmptyElement) {
                     torneTec.SystemDesk.Entities.EntityFoundation.Xml.XmlReaderHelper.SkipOutToNext(reader);
                 }
                 else {
