@@ -121,7 +121,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
       this.IPdus.Clear();
       if (reader.IsStartElement("I-PDUS", reader.NamespaceURI))
       {
-        if (!reader.IsEmptyElement || reader.HasAttributes)
+        if (!reader.IsEmptyElement)
         {
           reader.Read();
           reader.MoveToContent();
