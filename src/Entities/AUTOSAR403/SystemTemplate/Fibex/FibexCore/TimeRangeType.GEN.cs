@@ -125,9 +125,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.Fibex.FibexCore
             base.ReadFromXml(reader, header);
             if(reader.IsStartElement("TOLERANCE", reader.NamespaceURI))
             {
-                // An empty TOLERANCE element with no attributes means there is no tolerance, so
+                // An empty TOLERANCE element means there is no tolerance, so
                 // any existing one is removed.
-                if(reader.IsEmptyElement && !reader.HasAttributes)
+                if(reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                     if(((IPropertyDescriptor<ITimeRangeTypeTolerance>)Tolerance).Value != null)
