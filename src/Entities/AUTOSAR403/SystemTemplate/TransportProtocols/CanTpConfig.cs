@@ -258,10 +258,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             // read here.
             if (reader.IsStartElement(@"TP-ADDRESSS", reader.NamespaceURI))
             {
-                // An empty element with no attributes has no children and no end tag, so it is
+                // An empty element has no children and no end tag, so it is
                 // skipped as a whole. Calling Read into it would move past the sibling that
                 // follows.
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -321,7 +321,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             // updated in place, new ones are added, and ones not present are deleted afterwards.
             if (reader.IsStartElement(@"TP-CHANNELS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -364,7 +364,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             TpConnections.Clear();
             if (reader.IsStartElement(@"TP-CONNECTIONS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -389,7 +389,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             TpEcus.Clear();
             if (reader.IsStartElement(@"TP-ECUS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -410,7 +410,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             // TP-NODES is merged by short name in the same way as addresses and channels.
             if (reader.IsStartElement(@"TP-NODES", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
