@@ -853,7 +853,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             // and whatever refers to them, survive a re-read.
             if (reader.IsStartElement("PDU-POOLS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
@@ -1011,7 +1011,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
             TpConnections.Clear();
             if (reader.IsStartElement("TP-CONNECTIONS", reader.NamespaceURI))
             {
-                if (reader.IsEmptyElement && !reader.HasAttributes)
+                if (reader.IsEmptyElement)
                 {
                     XmlReaderHelper.SkipOutToNext(reader);
                 }
