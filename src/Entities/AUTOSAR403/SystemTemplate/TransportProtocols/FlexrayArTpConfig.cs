@@ -159,10 +159,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			// Attribute TP_ADDRESSS
 			if (reader.IsStartElement("TP-ADDRESSS", reader.NamespaceURI))
 			{
-				// An empty tag without attributes holds no items, so only the tag is skipped;
+				// An empty tag holds no items, so only the tag is skipped;
 				// TpAddresss is then emptied by DeleteUntouched below, as nothing in it was
 				// marked.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -217,7 +217,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			// so existing channel objects are never kept across a read.
 			if (reader.IsStartElement("TP-CHANNELS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -241,7 +241,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			// Attribute TP_NODES
 			if (reader.IsStartElement("TP-NODES", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
