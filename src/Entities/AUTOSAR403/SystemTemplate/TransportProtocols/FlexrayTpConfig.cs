@@ -203,10 +203,10 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			ARObject value;
 			if (reader.IsStartElement("PDU-POOLS", reader.NamespaceURI))
 			{
-				// An empty element with no attributes has no children and no end tag, so it is
+				// An empty element has no children and no end tag, so it is
 				// skipped whole; Read() here would step past the element into the following
 				// content.
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -252,7 +252,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			XmlReaderHelper.DeleteUntouched(this.PduPools);
 			if (reader.IsStartElement("TP-ADDRESSS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -293,7 +293,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			this.TpConnections.Clear();
 			if (reader.IsStartElement("TP-CONNECTIONS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -318,7 +318,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 
 			if (reader.IsStartElement("TP-CONNECTION-CONTROLS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -358,7 +358,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 			this.TpEcus.Clear();
 			if (reader.IsStartElement("TP-ECUS", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
@@ -379,7 +379,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
 
 			if (reader.IsStartElement("TP-NODES", reader.NamespaceURI))
 			{
-				if (reader.IsEmptyElement && !reader.HasAttributes)
+				if (reader.IsEmptyElement)
 				{
 					XmlReaderHelper.SkipOutToNext(reader);
 				}
