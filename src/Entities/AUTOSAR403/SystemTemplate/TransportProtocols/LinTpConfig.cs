@@ -280,9 +280,9 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
       
       if (reader.IsStartElement(@"TP-ADDRESSS", reader.NamespaceURI))
       {
-        // An empty element with no attributes has no children to read. It is skipped without
+        // An empty element has no children to read. It is skipped without
         // entering the loop, and the untouched-deletion that follows then empties the list.
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           Xml.XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -331,7 +331,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
       
       if (reader.IsStartElement(@"TP-CONNECTIONS", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           Xml.XmlReaderHelper.SkipOutToNext(reader);
         }
@@ -355,7 +355,7 @@ namespace torneTec.SystemDesk.Entities.AUTOSAR403.SystemTemplate.TransportProtoc
       
       if (reader.IsStartElement(@"TP-NODES", reader.NamespaceURI))
       {
-        if (reader.IsEmptyElement && !reader.HasAttributes)
+        if (reader.IsEmptyElement)
         {
           Xml.XmlReaderHelper.SkipOutToNext(reader);
         }
