@@ -76,7 +76,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
         }
 
         [Fact]
-        public void ASplitWrittenToItsOwnFileKeepsItsSplitKey()
+        public void ASplitWrittenToAFileOtherThanItsMainOneKeepsItsSplitKey()
         {
             const string Set = "<TLV-DATA-ID-DEFINITION-SET><SHORT-NAME>Ids</SHORT-NAME><TLV-DATA-ID-DEFINITIONS><TLV-DATA-ID-DEFINITION><ID>1</ID>" +
                 "</TLV-DATA-ID-DEFINITION></TLV-DATA-ID-DEFINITIONS></TLV-DATA-ID-DEFINITION-SET>";
