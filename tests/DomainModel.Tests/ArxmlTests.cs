@@ -13,7 +13,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Jobs 2 and 3: ECU instances, clusters, frames and signals read from ARXML and written back.</summary>
+    /// <summary>ECU instances, clusters, frames and signals read from ARXML and written back.</summary>
     public class ArxmlTests
     {
         private const string Ecu =

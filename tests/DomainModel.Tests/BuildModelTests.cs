@@ -12,7 +12,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Job 1: a caller builds a CAN and Ethernet system and reads every value back.</summary>
+    /// <summary>A caller builds a CAN and Ethernet system and reads every value back.</summary>
     public class BuildModelTests
     {
         [Fact]
@@ -97,7 +97,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal("EcuInstance", new EcuInstance(pkg).ShortName.Value);
         }
 
-        /// <summary>Issue 7: the FlexRay controller joined into the model; every kind a role offers is created in it.</summary>
+        /// <summary>The FlexRay controller is part of the model; every kind a role offers is created in it.</summary>
         [Fact]
         public void EveryCreateableTypeOfARoleCreatesItsKindInThatRole()
         {
@@ -118,7 +118,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(8, ecu.CommControllers.Count);
         }
 
-        /// <summary>Issue 3: an AddNew whose check fails throws the check's exception and adds nothing.</summary>
+        /// <summary>An AddNew whose check fails throws the check's exception and adds nothing.</summary>
         [Fact]
         public void AddNewBeyondTheMostChildrenOfAListFailsAndAddsNothing()
         {
@@ -163,7 +163,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
             Assert.Equal(ipv6Source, ipv6.Ipv6AddressSource.Value);
         }
 
-        /// <summary>Issue 3: a reference set by path resolves to its target once it exists, and only to a target of its type.</summary>
+        /// <summary>A reference set by path resolves to its target once it exists, and only to a target of its type.</summary>
         [Fact]
         public void AReferenceSetByPathResolvesToATargetOfItsType()
         {

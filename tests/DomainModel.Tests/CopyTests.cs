@@ -7,7 +7,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Job 4: copies of elements are independent of their sources and keep their children.</summary>
+    /// <summary>Copies of elements are independent of their sources and keep their children.</summary>
     public class CopyTests
     {
         private static EcuInstance NewEcu(TestPackage pkg, out CanCommunicationController controller, out CanCommunicationConnector connector)

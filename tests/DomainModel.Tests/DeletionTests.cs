@@ -8,7 +8,7 @@ using Xunit;
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
     /// <summary>
-    /// Job 8: deleting with dependencies (GetDeletionDependencies over ReferringEntities) and the clean-up
+    /// Deleting with dependencies (GetDeletionDependencies over ReferringEntities) and the clean-up
     /// reason of a reference whose target is gone.
     /// </summary>
     public class DeletionTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
     /// <summary>
-    /// Job 6 / issue 5: I-signals read from ARXML with each DATA-TYPE-POLICY the length rule handles, their base
+    /// I-signals read from ARXML with each DATA-TYPE-POLICY the length rule handles, their base
     /// type, system signal (data constraint, compu method) or implementation data type, and the rule's result.
     /// </summary>
     public class ISignalLengthTests

@@ -7,7 +7,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
     using Xunit;
 
-    /// <summary>Job 7: the messages of the rules, their numbers, how they are shown, and their texts.</summary>
+    /// <summary>The messages of the rules, their numbers, how they are shown, and their texts.</summary>
     public class MessageTests
     {
         [Fact]

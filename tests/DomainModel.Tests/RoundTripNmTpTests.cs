@@ -8,7 +8,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Jobs 2/3 for network management and the transport protocols: Data/NmTp.arxml read, written and read again.</summary>
+    /// <summary>Network management and the transport protocols: Data/NmTp.arxml read, written and read again.</summary>
     public class RoundTripNmTpTests
     {
         [Fact]

@@ -14,7 +14,7 @@ using Xunit;
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
     /// <summary>
-    /// Jobs 2 and 3 for global time, secure communication, transformers, LIN, FlexRay, TTCAN and gateways:
+    /// Global time, secure communication, transformers, LIN, FlexRay, TTCAN and gateways:
     /// an ARXML file read, written back unchanged and read again with the same result.
     /// </summary>
     public class RoundTripOtherBusesTests

@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.DomainModel.Tests
     using torneTec.SystemDesk.DomainModel.InterfaceLayer.Exceptions;
     using Xunit;
 
-    /// <summary>Job 6: the hand-written checks, their messages and exceptions.</summary>
+    /// <summary>The hand-written checks, their messages and exceptions.</summary>
     public class RuleTests
     {
         [Fact]

@@ -13,7 +13,7 @@ using Xunit;
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
     /// <summary>
-    /// Job 9: signal data definitions (ISignal / SystemSignal), endpoint display addresses and their
+    /// Signal data definitions (ISignal / SystemSignal), endpoint display addresses and their
     /// defaults, LIN master time bases.
     /// </summary>
     public class SignalDataTests

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Children the first commit reads and writes as split carriers are split carriers.</summary>
+    /// <summary>Children read and written as split carriers (capability records of a service instance) are split per project file.</summary>
     public class SplitCarrierTests
     {
         private static string Set(string records)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace torneTec.SystemDesk.DomainModel.Tests
 {
-    /// <summary>Job 5: an ECU instance and a cluster spread over two project files.</summary>
+    /// <summary>An ECU instance and a cluster spread over two project files.</summary>
     public class SplitTests
     {
         private const string CanPart =
