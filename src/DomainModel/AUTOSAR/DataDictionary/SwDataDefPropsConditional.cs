@@ -106,7 +106,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
                 {
                     VariationPoint.SetNew(false);
                 }
-                ((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value).ReadFromXml(element, ref atElement, protocol, true);
+                ((ARObject)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value).ReadFromXml(element, ref atElement, protocol, true);
             }
             else if (clearNonSplits && ((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
             {
@@ -197,7 +197,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.DataDictionary
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
             base.DeleteNonSplitPropertiesSpecialHandling();
-            ((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value)?.DeleteNonSplitProperties();
+            ((ARObject)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value)?.DeleteNonSplitProperties();
         }
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
