@@ -108,7 +108,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                                     {
                                         CanControllerAttributes.SetNewCanControllerConfiguration();
                                     }
-                                    ((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject)((object)CanControllerAttributes.Value)).ReadFromXml(subElement, ref atElement, protocol, true);
+                                    ((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject)CanControllerAttributes.Value).ReadFromXml(subElement, ref atElement, protocol, true);
                                 
                                 break;
                             case "CAN-CONTROLLER-CONFIGURATION-REQUIREMENTS":
@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
                                     {
                                         CanControllerAttributes.SetNewCanControllerConfigurationRequirements();
                                     }
-                                    ((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject)((object)CanControllerAttributes.Value)).ReadFromXml(subElement, ref atElement, protocol, true);
+                                    ((torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.GeneralTemplateClasses.ARObject)CanControllerAttributes.Value).ReadFromXml(subElement, ref atElement, protocol, true);
                                 
                                 break;
                         }
@@ -278,7 +278,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             {
                 // The new element is owned by the content object that owns this descriptor, not by
                 // the descriptor itself.
-                return this.TrySetNewGeneric(() => new torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanControllerConfiguration((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.AbstractCanCommunicationControllerContent)(object)this.Owner)), null, out value, configure);
+                return this.TrySetNewGeneric(() => new torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanControllerConfiguration((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.AbstractCanCommunicationControllerContent)this.Owner)), null, out value, configure);
             }
 
             [global::System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
@@ -302,7 +302,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
             {
                 // The new element is owned by the content object that owns this descriptor, not by
                 // the descriptor itself.
-                return this.TrySetNewGeneric(() => new torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanControllerConfigurationRequirements((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.AbstractCanCommunicationControllerContent)(object)this.Owner)), null, out value, configure);
+                return this.TrySetNewGeneric(() => new torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.CanControllerConfigurationRequirements((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can.AbstractCanCommunicationControllerContent)this.Owner)), null, out value, configure);
             }
 
             [global::System.CodeDom.Compiler.GeneratedCode(@"AR", "")]
