@@ -405,11 +405,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 					// timings is kept on a re-read.
 					if (AbsolutelyScheduledTimings.Count == atListElement)
 					{
-						((ARObject)(object)AbsolutelyScheduledTimings.AddNew()).ReadFromXml(singleNode, ref atElement, protocol);
+						((ARObject)AbsolutelyScheduledTimings.AddNew()).ReadFromXml(singleNode, ref atElement, protocol);
 					}
 					else
 					{
-						((ARObject)(object)AbsolutelyScheduledTimings.ElementAt(atListElement)).ReadFromXml(singleNode, ref atElement, protocol);
+						((ARObject)AbsolutelyScheduledTimings.ElementAt(atListElement)).ReadFromXml(singleNode, ref atElement, protocol);
 					}
 					++atListElement;
 				}
@@ -488,7 +488,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				{
 					CanXlFrameTriggeringProps.SetNew(false);
 				}
-				((ARObject)(object)CanXlFrameTriggeringProps.Value).ReadFromXml(childNode, ref atElement, protocol);
+				((ARObject)CanXlFrameTriggeringProps.Value).ReadFromXml(childNode, ref atElement, protocol);
 			}
 			else if (clearNonSplits && CanXlFrameTriggeringProps.Value != null)
 			{
@@ -518,7 +518,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 				{
 					RxIdentifierRange.SetNew(false);
 				}
-				((ARObject)(object)RxIdentifierRange.Value).ReadFromXml(childNode, ref atElement, protocol);
+				((ARObject)RxIdentifierRange.Value).ReadFromXml(childNode, ref atElement, protocol);
 			}
 			else if (clearNonSplits && RxIdentifierRange.Value != null)
 			{
@@ -995,7 +995,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 			base.DeleteNonSplitPropertiesSpecialHandling();
 
 
-			((ARObject)(object)this.VariationPoint.Value)?.DeleteNonSplitProperties();
+			((ARObject)this.VariationPoint.Value)?.DeleteNonSplitProperties();
 
 		}
 
