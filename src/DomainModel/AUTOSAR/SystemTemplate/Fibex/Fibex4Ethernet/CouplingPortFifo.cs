@@ -212,7 +212,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 							Shaper.SetNewCouplingPortAsynchronousTrafficShaper();
 							Shaper.Value.Uuid.Set( null );
 						}
-						((CouplingPortAbstractShaper)(object)Shaper.Value).ReadFromXml( xChild, ref atElement, protocol, true );
+						((CouplingPortAbstractShaper)Shaper.Value).ReadFromXml( xChild, ref atElement, protocol, true );
 					}
 					else if ( childName == "COUPLING-PORT-CREDIT-BASED-SHAPER" )
 					{
@@ -221,7 +221,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
 							Shaper.SetNewCouplingPortCreditBasedShaper();
 							Shaper.Value.Uuid.Set( null );
 						}
-						((CouplingPortAbstractShaper)(object)Shaper.Value).ReadFromXml( xChild, ref atElement, protocol, true );
+						((CouplingPortAbstractShaper)Shaper.Value).ReadFromXml( xChild, ref atElement, protocol, true );
 					}
 
 				}
