@@ -451,7 +451,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     ARObject containedElement = referrablesDictionary.TryGetByKey(shortName, ref indexWithinParent);
                     if (containedElement == null)
                     {
-                        containedElement = ((ARObject)(object)this.CouplingPorts.AddNew(false));
+                        containedElement = ((ARObject)this.CouplingPorts.AddNew(false));
                         ((IIdentifiable)containedElement).Uuid.Set(null);
                         referrablesDictionary.AddReferrable((IReferrable)containedElement);
                     }
@@ -459,7 +459,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                     containedElement.ReadFromXml(childElement1, ref atElement, protocol, true);
                     if (!((IListDescriptor <ICouplingPort>)this.CouplingPorts).IsDefaultSorting && siblingCount != indexWithinParent)
                     {
-                        if (((IListDescriptor <ICouplingPort>)this.CouplingPorts).TryMove(((ICouplingPort)(object)containedElement), siblingCount))
+                        if (((IListDescriptor <ICouplingPort>)this.CouplingPorts).TryMove(((ICouplingPort)containedElement), siblingCount))
                         {
                             referrablesDictionary.Move(indexWithinParent, siblingCount);
                         }
