@@ -161,7 +161,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                Ipv4Props.SetNew(false);
             }
-            ((ARObject)(object)Ipv4Props.Value).ReadFromXml(subNode, ref atElement, protocol);
+            ((ARObject)Ipv4Props.Value).ReadFromXml(subNode, ref atElement, protocol);
          }
          else if (clearNonSplits && Ipv4Props.Value != null)
          {
@@ -174,7 +174,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
             {
                Ipv6Props.SetNew(false);
             }
-            ((ARObject)(object)Ipv6Props.Value).ReadFromXml(subNode, ref atElement, protocol);
+            ((ARObject)Ipv6Props.Value).ReadFromXml(subNode, ref atElement, protocol);
          }
          else if (clearNonSplits && Ipv6Props.Value != null)
          {
@@ -243,7 +243,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
          }
          else
          {
-            ((ARObject)(object)Ipv4Props.Value)?.DeleteNonSplitProperties();
+            ((ARObject)Ipv4Props.Value)?.DeleteNonSplitProperties();
          }
          
          if (!splitKeyList.Contains(Ipv6Props))
@@ -252,7 +252,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
          }
          else
          {
-            ((ARObject)(object)Ipv6Props.Value)?.DeleteNonSplitProperties();
+            ((ARObject)Ipv6Props.Value)?.DeleteNonSplitProperties();
          }
       }
 
@@ -364,7 +364,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
       {
          base.DeleteNonSplitPropertiesSpecialHandling();
          
-         ((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+         ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
          }
 
       /// <summary>
