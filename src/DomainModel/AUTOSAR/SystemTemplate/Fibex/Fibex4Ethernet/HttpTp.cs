@@ -255,7 +255,7 @@ public class HttpTp : TransportProtocolConfiguration, IHttpTp
             {
                 TcpTpConfig.SetNew(false);
             }
-            ((ARObject)(object)TcpTpConfig.Value).ReadFromXml(val, ref atElement, protocol);
+            ((ARObject)TcpTpConfig.Value).ReadFromXml(val, ref atElement, protocol);
         }
         else if (clearNonSplits && TcpTpConfig.Value != null)
         {
@@ -275,15 +275,15 @@ public class HttpTp : TransportProtocolConfiguration, IHttpTp
     public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor>? splitKeyList)
     {
         base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-        if (!string.IsNullOrEmpty(ContentType.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)ContentType))))
+        if (!string.IsNullOrEmpty(ContentType.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(ContentType))))
         {
             writer.WriteElementString("CONTENT-TYPE", ContentType.Value);
         }
-        if (!string.IsNullOrEmpty(ProtocolVersion.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)ProtocolVersion))))
+        if (!string.IsNullOrEmpty(ProtocolVersion.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(ProtocolVersion))))
         {
             writer.WriteElementString("PROTOCOL-VERSION", ProtocolVersion.Value);
         }
-        if (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)RequestMethod)))
+        if (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(RequestMethod)))
         {
             switch (RequestMethod.Value)
             {
@@ -313,13 +313,13 @@ public class HttpTp : TransportProtocolConfiguration, IHttpTp
                     break;
             }
         }
-        if (TcpTpConfig.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)TcpTpConfig))))
+        if (TcpTpConfig.Value != null && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(TcpTpConfig))))
         {
             writer.WriteStartElement("TCP-TP-CONFIG");
             ((IARObject)TcpTpConfig.Value).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
             writer.WriteEndElement();
         }
-        if (!string.IsNullOrEmpty(Uri.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList!.Contains((IBaseDescriptor)(object)Uri))))
+        if (!string.IsNullOrEmpty(Uri.Value) && (writeNonSplits || (splitKeyList != null && splitKeyList.Contains(Uri))))
         {
             writer.WriteElementString("URI", Uri.Value);
         }
