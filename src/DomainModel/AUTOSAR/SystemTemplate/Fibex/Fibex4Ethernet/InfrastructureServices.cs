@@ -123,7 +123,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                DoIpEntity.SetNew(false);
             }
 
-            ((ARObject)(object)DoIpEntity.Value).ReadFromXml(childNode, ref atElement, protocol);
+            ((ARObject)DoIpEntity.Value).ReadFromXml(childNode, ref atElement, protocol);
          }
          else if (clearNonSplits && DoIpEntity.Value != null)
          {
@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
                TimeSynchronization.SetNew(false);
             }
 
-            ((ARObject)(object)TimeSynchronization.Value).ReadFromXml(childNode, ref atElement, protocol);
+            ((ARObject)TimeSynchronization.Value).ReadFromXml(childNode, ref atElement, protocol);
          }
          else if (clearNonSplits && TimeSynchronization.Value != null)
          {
