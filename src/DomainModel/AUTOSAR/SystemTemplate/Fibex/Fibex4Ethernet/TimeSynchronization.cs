@@ -138,7 +138,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         {
           TimeSyncClient.SetNew(true);
         }
-        ((ARObject)(object)TimeSyncClient.Value).ReadFromXml(currentElement, atElement: ref atElement, protocol: protocol, clearNonSplits: true);
+        ((ARObject)TimeSyncClient.Value).ReadFromXml(currentElement, atElement: ref atElement, protocol: protocol, clearNonSplits: true);
       }
       else if (clearNonSplits)
       {
@@ -153,7 +153,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Eth
         {
           TimeSyncServer.SetNew(true);
         }
-        ((ARObject)(object)TimeSyncServer.Value).ReadFromXml(currentElement, atElement: ref atElement, protocol: protocol, clearNonSplits: true);
+        ((ARObject)TimeSyncServer.Value).ReadFromXml(currentElement, atElement: ref atElement, protocol: protocol, clearNonSplits: true);
       }
       else if (clearNonSplits)
       {
