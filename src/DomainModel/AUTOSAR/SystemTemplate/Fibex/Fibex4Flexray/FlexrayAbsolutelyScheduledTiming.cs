@@ -152,7 +152,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 				return TrySetNewGeneric<CycleCounter, ICycleCounter>(
 				() =>
 				{
-					return new CycleCounter((FlexrayAbsolutelyScheduledTiming)(object)this.Owner);
+					return new CycleCounter((FlexrayAbsolutelyScheduledTiming)this.Owner);
 				}, null, out value, configure);
 			}
 
@@ -175,7 +175,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 				return TrySetNewGeneric<CycleRepetition, ICycleRepetition>(
 				() =>
 				{
-					return new CycleRepetition((FlexrayAbsolutelyScheduledTiming)(object)this.Owner);
+					return new CycleRepetition((FlexrayAbsolutelyScheduledTiming)this.Owner);
 				}, null, out value, configure);
 			}
 
@@ -205,14 +205,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 							{
 								this.CommunicationCycle.SetNewCycleCounter();
 							}
-							((ARObject)(object)this.CommunicationCycle.Value).ReadFromXml(communicationCycleElement, ref atElement, protocol);
+							((ARObject)this.CommunicationCycle.Value).ReadFromXml(communicationCycleElement, ref atElement, protocol);
 							break;
 						case "CYCLE-REPETITION":
 							if (!(this.CommunicationCycle.Value is CycleRepetition))
 							{
 								this.CommunicationCycle.SetNewCycleRepetition();
 							}
-							((ARObject)(object)this.CommunicationCycle.Value).ReadFromXml(communicationCycleElement, ref atElement, protocol);
+							((ARObject)this.CommunicationCycle.Value).ReadFromXml(communicationCycleElement, ref atElement, protocol);
 							break;
 					}
 
