@@ -71,7 +71,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 				{
 					VariationPoint.SetNew(false);
 				}
-				((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value).ReadFromXml(xElement, ref atElement, protocol, true);
+				((ARObject)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value).ReadFromXml(xElement, ref atElement, protocol, true);
 			}
 			else if (clearNonSplits && ((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
 			{
@@ -146,12 +146,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 		protected override void DeleteNonSplitPropertiesSpecialHandling()
 		{
 			base.DeleteNonSplitPropertiesSpecialHandling();
-			((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value)?.DeleteNonSplitProperties();
+			((ARObject)((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value)?.DeleteNonSplitProperties();
 		}
 
 		protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
 		{
-			HashSet<IBaseDescriptor> hashSet = (HashSet<IBaseDescriptor>)(object)base.InternalReadableSplitKeyNotificationDescriptors();
+			HashSet<IBaseDescriptor> hashSet = (HashSet<IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
 			if (((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value != null)
 			{
 				hashSet.Add(((IPropertyDescriptor<IVariationPoint>)VariationPoint).Value.ShortLabel);
