@@ -337,7 +337,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Fle
 		protected override void DeleteNonSplitPropertiesSpecialHandling()
 		{
 			base.DeleteNonSplitPropertiesSpecialHandling();
-			((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+			((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
 		}
 		
 		protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
