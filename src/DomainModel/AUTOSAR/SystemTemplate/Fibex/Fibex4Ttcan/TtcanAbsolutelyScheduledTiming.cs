@@ -179,14 +179,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 							{
 								CommunicationCycle.SetNewCycleCounter();
 							}
-							((ARObject)(object)CommunicationCycle.Value).ReadFromXml(innerNode, ref atElement, protocol, true);
+							((ARObject)CommunicationCycle.Value).ReadFromXml(innerNode, ref atElement, protocol, true);
 							break;
 						case "CYCLE-REPETITION":
 							if (!(CommunicationCycle.Value is FibexCore.CycleRepetition))
 							{
 								CommunicationCycle.SetNewCycleRepetition();
 							}
-							((ARObject)(object)CommunicationCycle.Value).ReadFromXml(innerNode, ref atElement, protocol, true);
+							((ARObject)CommunicationCycle.Value).ReadFromXml(innerNode, ref atElement, protocol, true);
 							break;
 					}
 				}
@@ -364,7 +364,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TrySetNewCycleCounter(out FibexCore.ICycleCounter value, bool configure = false)
 			{
-				return TrySetNewGeneric<FibexCore.CycleCounter, Fibex.FibexCore.ICycleCounter>(() => new Fibex.FibexCore.CycleCounter((TtcanAbsolutelyScheduledTiming)(object)Owner), null, out value, configure);
+				return TrySetNewGeneric<FibexCore.CycleCounter, Fibex.FibexCore.ICycleCounter>(() => new Fibex.FibexCore.CycleCounter((TtcanAbsolutelyScheduledTiming)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -383,7 +383,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TrySetNewCycleRepetition(out FibexCore.ICycleRepetition value, bool configure = false)
 			{
-				return TrySetNewGeneric<FibexCore.CycleRepetition, Fibex.FibexCore.ICycleRepetition>(() => new Fibex.FibexCore.CycleRepetition((TtcanAbsolutelyScheduledTiming)(object)Owner), null, out value, configure);
+				return TrySetNewGeneric<FibexCore.CycleRepetition, Fibex.FibexCore.ICycleRepetition>(() => new Fibex.FibexCore.CycleRepetition((TtcanAbsolutelyScheduledTiming)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
