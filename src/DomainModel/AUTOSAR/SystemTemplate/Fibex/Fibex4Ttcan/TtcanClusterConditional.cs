@@ -68,7 +68,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 				{
 					VariationPoint.SetNew(configure: false);
 				}
-				((ARObject)(object)VariationPoint.Value).ReadFromXml(element, ref atElement, protocol, true);
+				((ARObject)VariationPoint.Value).ReadFromXml(element, ref atElement, protocol, true);
 			}
 			else if (clearNonSplits && VariationPoint.Value != null)
 			{
@@ -143,7 +143,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Ttc
 		protected override void DeleteNonSplitPropertiesSpecialHandling()
 		{
 			base.DeleteNonSplitPropertiesSpecialHandling();
-			((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+			((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
 		}
 
 		protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
