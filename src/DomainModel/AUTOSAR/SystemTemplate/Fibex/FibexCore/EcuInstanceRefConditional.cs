@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 ecuInstanceRefDescriptor = ecuInstanceRefDescriptor ?? new ARPropertyDescriptor<IEcuInstance>();
-                if (!((BaseDescriptor)(object)ecuInstanceRefDescriptor).IsInitialized)
+                if (!ecuInstanceRefDescriptor.IsInitialized)
                 {
                     ecuInstanceRefDescriptor.Initialize(this, EcuInstanceRefStatic, true, true, false);
                 }
@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, AUTOSAR.GenericStructure.VariantHandling.VariationPoint>();
-                if (!((BaseDescriptor)(object)variationPointDescriptor).IsInitialized)
+                if (!variationPointDescriptor.IsInitialized)
                 {
                     variationPointDescriptor.Initialize(this, VariationPointStatic, () => new AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true);
                 }
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)autosarProjectFileRefsDescriptor).IsInitialized)
+                if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
                     autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
                 }
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)activeSplitCarrierRefDescriptor).IsInitialized)
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
                     activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
                 }
@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)mainSplitCarrierRefDescriptor).IsInitialized)
+                if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
                     mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
                 }
@@ -231,7 +231,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
-                if (!((BaseDescriptor)(object)readableSplitKeyDescriptor).IsInitialized)
+                if (!readableSplitKeyDescriptor.IsInitialized)
                 {
                     readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isAttribute: false, InternalReadableSplitKeyNotificationDescriptors);
                 }
@@ -254,7 +254,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
             get
             {
                 uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
-                if (!((BaseDescriptor)(object)uniqueAutosarProjectFileAssignmentDescriptor).IsInitialized)
+                if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
                 {
                     uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), isAttribute: false);
                 }
