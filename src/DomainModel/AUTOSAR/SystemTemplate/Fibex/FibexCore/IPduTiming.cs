@@ -221,7 +221,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 {
                    TransmissionModeDeclaration.SetNew(false);
                 }
-                ((ARObject)(object)TransmissionModeDeclaration.Value!).ReadFromXml(subElement, ref atElement, protocol, true);
+                ((ARObject)TransmissionModeDeclaration.Value!).ReadFromXml(subElement, ref atElement, protocol, true);
             }
             else
             if (clearNonSplits && TransmissionModeDeclaration.Value != null)
@@ -235,7 +235,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
                 {
                    VariationPoint.SetNew(false);
                 }
-                ((ARObject)(object)VariationPoint.Value!).ReadFromXml(subElement, ref atElement, protocol, true);
+                ((ARObject)VariationPoint.Value!).ReadFromXml(subElement, ref atElement, protocol, true);
             }
             else
             if (clearNonSplits && VariationPoint.Value != null)
