@@ -57,7 +57,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewNotAvailableValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INotAvailableValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NotAvailableValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INotAvailableValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NotAvailableValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NotAvailableValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INotAvailableValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NotAvailableValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -77,7 +77,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewNumericalRuleBasedValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalRuleBasedValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalRuleBasedValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalRuleBasedValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalRuleBasedValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalRuleBasedValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalRuleBasedValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalRuleBasedValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -97,7 +97,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewNumericalValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.INumericalValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.NumericalValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -117,7 +117,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewRecordValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IRecordValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IRecordValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IRecordValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.RecordValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -137,7 +137,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewReferenceValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IReferenceValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ReferenceValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IReferenceValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ReferenceValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ReferenceValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.IReferenceValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ReferenceValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -157,7 +157,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
 			[GeneratedCode("AR", "")]
 			public torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult TrySetNewTextValueSpecification(out torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ITextValueSpecification value, bool configure = false)
 			{
-				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.TextValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ITextValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.TextValueSpecification((ISignal)(object)Owner), null, out value, configure);
+				return base.TrySetNewGeneric<torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.TextValueSpecification,torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.ITextValueSpecification>(()=>new torneTec.SystemDesk.DomainModel.AUTOSAR.CommonStructure.Constants.TextValueSpecification((ISignal)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
