@@ -512,7 +512,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         protected override void DeleteNonSplitPropertiesSpecialHandling()
         {
            base.DeleteNonSplitPropertiesSpecialHandling();
-           ((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+           ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
         }
 
         /// <summary>
