@@ -28,7 +28,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         this.iPduRefDescriptor = this.iPduRefDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.ARPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignalIPdu>();
         if(!((torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.BaseDescriptor)this.iPduRefDescriptor).IsInitialized)
         {
-          this.iPduRefDescriptor.Initialize((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(object)this, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.StaticPart.IPduRefStatic, true, false, false, false, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null, (System.Func<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignalIPdu, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null);
+          this.iPduRefDescriptor.Initialize(this, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.StaticPart.IPduRefStatic, true, false, false, false, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null, (System.Func<torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.IISignalIPdu, torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null);
         }
         return this.iPduRefDescriptor;
       }
@@ -55,7 +55,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
         this.variationPointDescriptor = this.variationPointDescriptor ?? new torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.CreateablePropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint, torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint>();
         if(!((torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.BaseDescriptor)this.variationPointDescriptor).IsInitialized)
         {
-          this.variationPointDescriptor.Initialize((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(object)this, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.StaticPart.VariationPointStatic, () => new torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint((torneTec.SystemDesk.DomainModel.EntityFoundation.Core.BaseElement)(object)this), true, false, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null);
+          this.variationPointDescriptor.Initialize(this, torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore.StaticPart.VariationPointStatic, () => new torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true, false, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null, (System.Func<torneTec.SystemDesk.DomainModel.EntityFoundation.Core.ElementCheckResult>)null);
         }
         return this.variationPointDescriptor;
       }
@@ -169,7 +169,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.FibexCore
     }
     protected override System.Collections.Generic.IEnumerable<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
     {
-      System.Collections.Generic.HashSet<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> descriptors = (System.Collections.Generic.HashSet<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor>)(object)base.InternalReadableSplitKeyNotificationDescriptors();
+      System.Collections.Generic.HashSet<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor> descriptors = (System.Collections.Generic.HashSet<torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor>)base.InternalReadableSplitKeyNotificationDescriptors();
       if(((torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint>)this.VariationPoint).Value != null)
       {
         descriptors.Add((torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IBaseDescriptor)((torneTec.SystemDesk.DomainModel.EntityFoundation.EntityDescriptors.IPropertyDescriptor<torneTec.SystemDesk.DomainModel.AUTOSAR.GenericStructure.VariantHandling.IVariationPoint>)this.VariationPoint).Value.ShortLabel);
