@@ -1075,7 +1075,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
 		{
 			get
 			{
-				return Owner != null && ((BaseElement)(object)Owner).IsSplitable;
+				return Owner != null && Owner.IsSplitable;
 			}
 		}
 		
