@@ -727,7 +727,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.NetworkManageme
 		{
 			get
 			{
-				return Owner != null && ((BaseElement)(object)Owner).IsSplitable;
+				return Owner != null && Owner.IsSplitable;
 			}
 		}
 
