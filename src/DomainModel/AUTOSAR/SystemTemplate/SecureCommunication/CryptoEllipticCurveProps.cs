@@ -290,7 +290,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
               protected override void DeleteNonSplitPropertiesSpecialHandling()
               {
                   base.DeleteNonSplitPropertiesSpecialHandling();
-                  ((ARObject)(object)this.VariationPoint.Value)?.DeleteNonSplitProperties();
+                  ((ARObject)this.VariationPoint.Value)?.DeleteNonSplitProperties();
               }
 
               /// <summary>Internal function for retrieving which descriptors can be part of a split key.</summary>
