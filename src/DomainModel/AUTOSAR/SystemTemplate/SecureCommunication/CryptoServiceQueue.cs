@@ -202,7 +202,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
       protected override void DeleteNonSplitPropertiesSpecialHandling()
       {
          base.DeleteNonSplitPropertiesSpecialHandling();
-         ((ARObject)(object)((IPropertyDescriptor<IVariationPoint>)base.VariationPoint).Value)?.DeleteNonSplitProperties();
+         ((ARObject)((IPropertyDescriptor<IVariationPoint>)base.VariationPoint).Value)?.DeleteNonSplitProperties();
       }
 
       protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
