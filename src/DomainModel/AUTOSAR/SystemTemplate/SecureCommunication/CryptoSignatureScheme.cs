@@ -204,7 +204,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         {
         	base.DeleteNonSplitPropertiesSpecialHandling();
             // Clear all sub elements not defined as split by MSR configuration
-            ((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+            ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
         }
 
         protected override IEnumerable<IBaseDescriptor> InternalReadableSplitKeyNotificationDescriptors()
