@@ -275,6 +275,6 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Transformer
         }
         
         public override Boolean IsSplitable { get => ((this.Owner != null) 
-                        && ((BaseElement)(object)this.Owner).IsSplitable); }
+                        && this.Owner.IsSplitable); }
     }
 }
