@@ -290,9 +290,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     if (value == null) {
                         // Because we are a splittable, we can reset the UUID; there's no harm in overwriting it
                         // with an identical value, which is mostly referenced by the split elements, too.
-                        value = (ARObject)(object)TpAddresss.AddNew(false);
-                        ((IIdentifiable)(object)value).Uuid.Set(null);
-                        dictionary.AddSplittable((ISplitCarrier)(object)value);
+                        value = (ARObject)TpAddresss.AddNew(false);
+                        ((IIdentifiable)value).Uuid.Set(null);
+                        dictionary.AddSplittable((ISplitCarrier)value);
                     }
                     // If the node has been moved we must indicate a change to the list (no need to mark a change for the father node
                     // because if both tags are in the XML file, they are both split, so the father is always changed) but it is better to store the index.
@@ -301,7 +301,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     value.ReadFromXml(listNode, ref atElement, protocol);
                     if (!TpAddresss.IsDefaultSorting && insertPos != index) {
                         // ReferrablesDictionary is a ValueManager, so the move operation is correctly forwarded to the dictionary.
-                        if (TpAddresss.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpAddress)(object)value, insertPos) == true) {
+                        if (TpAddresss.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpAddress)value, insertPos) == true) {
                             dictionary.Move(index, insertPos);
                         }
                     }
@@ -325,9 +325,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     if (value == null) {
                         // Because we are a splittable, we can reset the UUID; there's no harm in overwriting it
                         // with an identical value, which is mostly referenced by the split elements, too.
-                        value = (ARObject)(object)TpChannels.AddNew(false);
-                        ((IIdentifiable)(object)value).Uuid.Set(null);
-                        dictionary.AddSplittable((ISplitCarrier)(object)value);
+                        value = (ARObject)TpChannels.AddNew(false);
+                        ((IIdentifiable)value).Uuid.Set(null);
+                        dictionary.AddSplittable((ISplitCarrier)value);
                     }
                     // If the node has been moved we must indicate a change to the list (no need to mark a change for the father node
                     // because if both tags are in the XML file, they are both split, so the father is always changed) but it is better to store the index.
@@ -336,7 +336,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     value.ReadFromXml(listNode, ref atElement, protocol);
                     if (!TpChannels.IsDefaultSorting && insertPos != index) {
                         // ReferrablesDictionary is a ValueManager, so the move operation is correctly forwarded to the dictionary.
-                        if (TpChannels.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpChannel)(object)value, insertPos) == true) {
+                        if (TpChannels.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpChannel)value, insertPos) == true) {
                             dictionary.Move(index, insertPos);
                         }
                     }
@@ -358,8 +358,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     // it will not be found here because the dictionary carries an SDG to identify that a variation has already been selected.
                     ARObject value = dictionary.TryGetByKey(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.CanTpConnection.ParseSplitKey(this, listNode), ref index);
                     if (value == null) {
-                        value = (ARObject)(object)TpConnections.AddNew(false);
-                        dictionary.AddSplittable((ISplitCarrier)(object)value);
+                        value = (ARObject)TpConnections.AddNew(false);
+                        dictionary.AddSplittable((ISplitCarrier)value);
                     }
                     // If the node has been moved we must indicate a change to the list (no need to mark a change for the father node
                     // because if both tags are in the XML file, they are both split, so the father is always changed) but it is better to store the index.
@@ -368,7 +368,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     value.ReadFromXml(listNode, ref atElement, protocol);
                     if (!TpConnections.IsDefaultSorting && insertPos != index) {
                         // ReferrablesDictionary is a ValueManager, so the move operation is correctly forwarded to the dictionary.
-                        if (TpConnections.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpConnection)(object)value, insertPos) == true) {
+                        if (TpConnections.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpConnection)value, insertPos) == true) {
                             dictionary.Move(index, insertPos);
                         }
                     }
@@ -390,8 +390,8 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     // it will not be found here because the dictionary carries an SDG to identify that a variation has already been selected.
                     ARObject value = dictionary.TryGetByKey(torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.CanTpEcu.ParseSplitKey(this, listNode), ref index);
                     if (value == null) {
-                        value = (ARObject)(object)TpEcus.AddNew(false);
-                        dictionary.AddSplittable((ISplitCarrier)(object)value);
+                        value = (ARObject)TpEcus.AddNew(false);
+                        dictionary.AddSplittable((ISplitCarrier)value);
                     }
                     // If the node has been moved we must indicate a change to the list (no need to mark a change for the father node
                     // because if both tags are in the XML file, they are both split, so the father is always changed) but it is better to store the index.
@@ -400,7 +400,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     value.ReadFromXml(listNode, ref atElement, protocol);
                     if (!TpEcus.IsDefaultSorting && insertPos != index) {
                         // ReferrablesDictionary is a ValueManager, so the move operation is correctly forwarded to the dictionary.
-                        if (TpEcus.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpEcu)(object)value, insertPos) == true) {
+                        if (TpEcus.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpEcu)value, insertPos) == true) {
                             dictionary.Move(index, insertPos);
                         }
                     }
@@ -424,9 +424,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     if (value == null) {
                         // Because we are a splittable, we can reset the UUID; there's no harm in overwriting it
                         // with an identical value, which is mostly referenced by the split elements, too.
-                        value = (ARObject)(object)TpNodes.AddNew(false);
-                        ((IIdentifiable)(object)value).Uuid.Set(null);
-                        dictionary.AddSplittable((ISplitCarrier)(object)value);
+                        value = (ARObject)TpNodes.AddNew(false);
+                        ((IIdentifiable)value).Uuid.Set(null);
+                        dictionary.AddSplittable((ISplitCarrier)value);
                     }
                     // If the node has been moved we must indicate a change to the list (no need to mark a change for the father node
                     // because if both tags are in the XML file, they are both split, so the father is always changed) but it is better to store the index.
@@ -435,7 +435,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                     value.ReadFromXml(listNode, ref atElement, protocol);
                     if (!TpNodes.IsDefaultSorting && insertPos != index) {
                         // ReferrablesDictionary is a ValueManager, so the move operation is correctly forwarded to the dictionary.
-                        if (TpNodes.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpNode)(object)value, insertPos) == true) {
+                        if (TpNodes.TryMove((torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtocols.ICanTpNode)value, insertPos) == true) {
                             dictionary.Move(index, insertPos);
                         }
                     }
