@@ -157,7 +157,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 								DoIpLogicAddressProps.Value.Uuid.Set(null);
 							}
 	
-							((ARObject)(object)DoIpLogicAddressProps.Value).ReadFromXml(element, ref atElement, protocol, true);
+							((ARObject)DoIpLogicAddressProps.Value).ReadFromXml(element, ref atElement, protocol, true);
 							break;
 						case "DO-IP-LOGIC-TESTER-ADDRESS-PROPS":
 							if (DoIpLogicAddressProps.Value is DoIpLogicTesterAddressProps==false)
@@ -166,7 +166,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 								DoIpLogicAddressProps.Value.Uuid.Set(null);
 							}
 	
-							((ARObject)(object)DoIpLogicAddressProps.Value).ReadFromXml(element, ref atElement, protocol, true);
+							((ARObject)DoIpLogicAddressProps.Value).ReadFromXml(element, ref atElement, protocol, true);
 							break;
 						default:
 							return;
@@ -283,7 +283,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TrySetNewDoIpLogicTargetAddressProps(out IDoIpLogicTargetAddressProps value, bool configure = false)
 			{
-				return TrySetNewGeneric<DoIpLogicTargetAddressProps, IDoIpLogicTargetAddressProps>(() => new DoIpLogicTargetAddressProps((DoIpLogicAddress)(object)Owner), null, out value, configure);
+				return TrySetNewGeneric<DoIpLogicTargetAddressProps, IDoIpLogicTargetAddressProps>(() => new DoIpLogicTargetAddressProps((DoIpLogicAddress)Owner), null, out value, configure);
 			}
 			
 			[GeneratedCode("AR", "")]
@@ -304,7 +304,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TrySetNewDoIpLogicTesterAddressProps(out IDoIpLogicTesterAddressProps value, bool configure = false)
 			{
-				return TrySetNewGeneric<DoIpLogicTesterAddressProps, IDoIpLogicTesterAddressProps>(() => new DoIpLogicTesterAddressProps((DoIpLogicAddress)(object)Owner), null, out value, configure);
+				return TrySetNewGeneric<DoIpLogicTesterAddressProps, IDoIpLogicTesterAddressProps>(() => new DoIpLogicTesterAddressProps((DoIpLogicAddress)Owner), null, out value, configure);
 			}
 			
 			[GeneratedCode("AR", "")]
