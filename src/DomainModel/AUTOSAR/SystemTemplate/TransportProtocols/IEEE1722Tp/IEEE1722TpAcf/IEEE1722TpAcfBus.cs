@@ -744,7 +744,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TryAddNewIEEE1722TpAcfCanPart(out IIEEE1722TpAcfCanPart value, bool configure = false)
 			{
-				return TryAddNewGeneric<IEEE1722TpAcfCanPart, IIEEE1722TpAcfCanPart>(() => new IEEE1722TpAcfCanPart((IEEE1722TpAcfBus)(object)Owner), null, out value, configure);
+				return TryAddNewGeneric<IEEE1722TpAcfCanPart, IIEEE1722TpAcfCanPart>(() => new IEEE1722TpAcfCanPart((IEEE1722TpAcfBus)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
@@ -764,7 +764,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
 			[GeneratedCode("AR", "")]
 			public ElementCheckResult TryAddNewIEEE1722TpAcfLinPart(out IIEEE1722TpAcfLinPart value, bool configure = false)
 			{
-				return TryAddNewGeneric<IEEE1722TpAcfLinPart, IIEEE1722TpAcfLinPart>(() => new IEEE1722TpAcfLinPart((IEEE1722TpAcfBus)(object)Owner), null, out value, configure);
+				return TryAddNewGeneric<IEEE1722TpAcfLinPart, IIEEE1722TpAcfLinPart>(() => new IEEE1722TpAcfLinPart((IEEE1722TpAcfBus)Owner), null, out value, configure);
 			}
 
 			[GeneratedCode("AR", "")]
