@@ -63,7 +63,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 ieee1722TpConnectionRefDescriptor = ieee1722TpConnectionRefDescriptor ?? new ARPropertyDescriptor<IIEEE1722TpConnection>();
-                if (!((BaseDescriptor)(object)ieee1722TpConnectionRefDescriptor).IsInitialized)
+                if (!ieee1722TpConnectionRefDescriptor.IsInitialized)
                 {
                     ieee1722TpConnectionRefDescriptor.Initialize(this, Ieee1722TpConnectionRefStatic, true, true, false);
                 }
@@ -86,7 +86,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 variationPointDescriptor = variationPointDescriptor ?? new CreateablePropertyDescriptor<IVariationPoint, AUTOSAR.GenericStructure.VariantHandling.VariationPoint>();
-                if (!((BaseDescriptor)(object)variationPointDescriptor).IsInitialized)
+                if (!variationPointDescriptor.IsInitialized)
                 {
                     variationPointDescriptor.Initialize(this, VariationPointStatic, () => new AUTOSAR.GenericStructure.VariantHandling.VariationPoint(this), true);
                 }
@@ -162,7 +162,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 autosarProjectFileRefsDescriptor = autosarProjectFileRefsDescriptor ?? new ORListDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)autosarProjectFileRefsDescriptor).IsInitialized)
+                if (!autosarProjectFileRefsDescriptor.IsInitialized)
                 {
                     autosarProjectFileRefsDescriptor.Initialize(this, AutosarProjectFileRefsStatic, true);
                 }
@@ -185,7 +185,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 activeSplitCarrierRefDescriptor = activeSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)activeSplitCarrierRefDescriptor).IsInitialized)
+                if (!activeSplitCarrierRefDescriptor.IsInitialized)
                 {
                     activeSplitCarrierRefDescriptor.Initialize(this, ActiveSplitCarrierRefStatic, false, false, null, CheckSetActiveSplitCarrierRef);
                 }
@@ -208,7 +208,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 mainSplitCarrierRefDescriptor = mainSplitCarrierRefDescriptor ?? new ORPropertyDescriptor<IAutosarProjectFile>();
-                if (!((BaseDescriptor)(object)mainSplitCarrierRefDescriptor).IsInitialized)
+                if (!mainSplitCarrierRefDescriptor.IsInitialized)
                 {
                     mainSplitCarrierRefDescriptor.Initialize(this, MainSplitCarrierRefStatic, false, false, null, CheckSetMainSplitCarrierRef);
                 }
@@ -231,7 +231,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 readableSplitKeyDescriptor = readableSplitKeyDescriptor ?? new ReadOnlyPropertyDescriptor<string>();
-                if (!((BaseDescriptor)(object)readableSplitKeyDescriptor).IsInitialized)
+                if (!readableSplitKeyDescriptor.IsInitialized)
                 {
                     readableSplitKeyDescriptor.Initialize(this, ReadableSplitKeyStatic, InternalReadableSplitKey, isAttribute: false, InternalReadableSplitKeyNotificationDescriptors);
                 }
@@ -254,7 +254,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
             get
             {
                 uniqueAutosarProjectFileAssignmentDescriptor = uniqueAutosarProjectFileAssignmentDescriptor ?? new ReadOnlyPropertyDescriptor<bool>();
-                if (!((BaseDescriptor)(object)uniqueAutosarProjectFileAssignmentDescriptor).IsInitialized)
+                if (!uniqueAutosarProjectFileAssignmentDescriptor.IsInitialized)
                 {
                     uniqueAutosarProjectFileAssignmentDescriptor.Initialize(this, CollectableElement.UniqueAutosarProjectFileAssignmentStatic, () => HasUniqueAutosarProjectFile(), isAttribute: false);
                 }
