@@ -235,7 +235,7 @@ public override void ReadFromXml(XElement node, ref uint atElement, XmlReadProto
         if (VariationPoint.Value == null) {
             VariationPoint.SetNew(false);
         }
-        ((ARObject)(object)VariationPoint.Value).ReadFromXml(subChild, ref atElement, protocol);
+        ((ARObject)VariationPoint.Value).ReadFromXml(subChild, ref atElement, protocol);
 
     } else if (clearNonSplits && VariationPoint.Value != null) {
         VariationPoint.Clear();
@@ -284,7 +284,7 @@ FillSplitKeyList(splitKeyList);
         if (writeNonSplits || (null != splitKeyList && splitKeyList.Contains(VariationPoint))) {
 
             writer.WriteStartElement(@"VARIATION-POINT");
-            ((ARObject)(object)VariationPoint.Value).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
+            ((ARObject)VariationPoint.Value).WriteToXml(writer, autosarProjectFile, writeNonSplits, null);
             writer.WriteEndElement();
         }
     }
@@ -625,7 +625,7 @@ public override string SplitKey()
 protected override void DeleteNonSplitPropertiesSpecialHandling() {
 
     base.DeleteNonSplitPropertiesSpecialHandling();
-    ((ARObject)(object)VariationPoint.Value)?.DeleteNonSplitProperties();
+    ((ARObject)VariationPoint.Value)?.DeleteNonSplitProperties();
 
 }
 
