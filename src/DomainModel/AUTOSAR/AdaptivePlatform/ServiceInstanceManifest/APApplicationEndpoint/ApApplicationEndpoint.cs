@@ -71,8 +71,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 			get
 			{
 				this.priorityDescriptor = (this.priorityDescriptor ?? new PrimitiveDescriptor<uint?>());
-				bool flag = !this.priorityDescriptor.IsInitialized;
-				if (flag)
+				if (!this.priorityDescriptor.IsInitialized)
 				{
 					this.priorityDescriptor.Initialize(this, ApApplicationEndpoint.PriorityStatic, true, false, null);
 				}
@@ -86,8 +85,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 			get
 			{
 				IPrimitiveDescriptorStatic primitiveDescriptorStatic = ApApplicationEndpointStatic.Priority;
-				bool flag = primitiveDescriptorStatic == null;
-				if (flag)
+				if (primitiveDescriptorStatic == null)
 				{
 					primitiveDescriptorStatic = new PrimitiveDescriptorStatic("Priority");
 					ApApplicationEndpointStatic.Priority = primitiveDescriptorStatic;
@@ -102,8 +100,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 			get
 			{
 				this.tpConfigurationDescriptor = (this.tpConfigurationDescriptor ?? new ApApplicationEndpoint.TpConfigurationDescriptor());
-				bool flag = !this.tpConfigurationDescriptor.IsInitialized;
-				if (flag)
+				if (!this.tpConfigurationDescriptor.IsInitialized)
 				{
 					this.tpConfigurationDescriptor.Initialize(this, ApApplicationEndpoint.TpConfigurationStatic, true, false, null);
 				}
@@ -117,8 +114,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 			get
 			{
 				IPropertyDescriptorStatic propertyDescriptorStatic = ApApplicationEndpointStatic.TpConfiguration;
-				bool flag = propertyDescriptorStatic == null;
-				if (flag)
+				if (propertyDescriptorStatic == null)
 				{
 					propertyDescriptorStatic = new PropertyDescriptorStatic("TpConfiguration");
 					ApApplicationEndpointStatic.TpConfiguration = propertyDescriptorStatic;
@@ -184,24 +180,20 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 		public override void WriteToXml(XmlWriter writer, IAutosarProjectFile autosarProjectFile, bool writeNonSplits, HashSet<IBaseDescriptor> splitKeyList)
 		{
 			base.WriteToXml(writer, autosarProjectFile, writeNonSplits, splitKeyList);
-			bool flag = this.Priority.Value != null && writeNonSplits;
-			if (flag)
+			if (this.Priority.Value != null && writeNonSplits)
 			{
 				writer.WriteElementString("PRIORITY", this.Priority.Value.Value.ToString(NumberFormatInfo.InvariantInfo));
 			}
-			bool flag2 = this.TpConfiguration.Value != null && writeNonSplits;
-			if (flag2)
+			if (this.TpConfiguration.Value != null && writeNonSplits)
 			{
 				writer.WriteStartElement("TP-CONFIGURATION");
-				bool flag3 = this.TpConfiguration.Value.GetType() == typeof(TcpTp);
-				if (flag3)
+				if (this.TpConfiguration.Value.GetType() == typeof(TcpTp))
 				{
 					writer.WriteStartElement("TCP-TP");
 				}
 				else
 				{
-					bool flag4 = this.TpConfiguration.Value.GetType() == typeof(UdpTp);
-					if (flag4)
+					if (this.TpConfiguration.Value.GetType() == typeof(UdpTp))
 					{
 						writer.WriteStartElement("UDP-TP");
 					}
@@ -215,13 +207,11 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.AdaptivePlatform.ServiceInstan
 		protected override void InternalDeleteNonSplitProperties(HashSet<IBaseDescriptor> splitKeyList)
 		{
 			base.InternalDeleteNonSplitProperties(splitKeyList);
-			bool flag = !splitKeyList.Contains(this.Priority);
-			if (flag)
+			if (!splitKeyList.Contains(this.Priority))
 			{
 				this.Priority.Set(default(uint?));
 			}
-			bool flag2 = !splitKeyList.Contains(this.TpConfiguration);
-			if (flag2)
+			if (!splitKeyList.Contains(this.TpConfiguration))
 			{
 				this.TpConfiguration.Clear();
 			}
