@@ -225,17 +225,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 		{
 			string text = string.Empty;
 			string text2 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-			string text3 = text2;
 			if (!string.IsNullOrEmpty(text2))
 			{
-				text = text3;
+				text = text2;
 			}
 
 			text2 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-			text3 = text2;
 			if (!string.IsNullOrEmpty(text2))
 			{
-				text = text + "," + text3;
+				text = text + "," + text2;
 			}
 
 			return text;
@@ -245,17 +243,15 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
 		{
 			string text = string.Empty;
 			string text2 = ShortName.Value;
-			string text3;
 			if (!string.IsNullOrEmpty(text2))
 			{
 				text = text2;
 			}
 
 			text2 = VariationPoint.Value?.ShortLabel.Value;
-			text3 = text2;
 			if (!string.IsNullOrEmpty(text2))
 			{
-				text = text + "," + text3;
+				text = text + "," + text2;
 			}
 
 			return text;
