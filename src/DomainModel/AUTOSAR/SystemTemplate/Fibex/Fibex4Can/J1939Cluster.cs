@@ -277,19 +277,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
             var splitKey = string.Empty;
-            string value;
             var str = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-            value = str;
             if (!string.IsNullOrEmpty(str))
             {
-                splitKey = value;
+                splitKey = str;
             }
 
             var shortLabel = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-            value = shortLabel;
             if (!string.IsNullOrEmpty(shortLabel))
             {
-                splitKey += "," + value;
+                splitKey += "," + shortLabel;
             }
 
             return splitKey;
@@ -304,19 +301,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Can
         public override string SplitKey()
         {
             var splitKey = string.Empty;
-            string value;
             var str = this.ShortName.Value;
-            value = str;
             if (!string.IsNullOrEmpty(str))
             {
-                splitKey = value;
+                splitKey = str;
             }
 
             var shortLabel = this.VariationPoint.Value?.ShortLabel.Value;
-            value = shortLabel;
             if (!string.IsNullOrEmpty(shortLabel))
             {
-                splitKey += "," + value;
+                splitKey += "," + shortLabel;
             }
 
             return splitKey;
