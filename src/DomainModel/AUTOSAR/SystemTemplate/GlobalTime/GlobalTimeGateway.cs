@@ -849,16 +849,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
         {
             string result = string.Empty;
             string value1 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-            var value = value1;
             if (!string.IsNullOrEmpty(value1))
             {
-                result = value;
+                result = value1;
             }
             string value11 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-            value = value11;
             if (!string.IsNullOrEmpty(value11))
             {
-                result = result + "," + value;
+                result = result + "," + value11;
             }
             return result;
         }
@@ -870,16 +868,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.GlobalTime
         {
             string result = string.Empty;
             string value1 = this.ShortName.Value;
-            var value = value1;
             if (!string.IsNullOrEmpty(value1))
             {
-                result = value;
+                result = value1;
             }
             string value11 = this.VariationPoint.Value?.ShortLabel.Value;
-            value = value11;
             if (!string.IsNullOrEmpty(value11))
             {
-                result = result + "," + value;
+                result = result + "," + value11;
             }
             return result;
         }
