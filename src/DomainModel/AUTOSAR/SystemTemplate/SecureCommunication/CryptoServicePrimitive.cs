@@ -406,19 +406,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         {
             string splitKey = string.Empty;
 
-            string text;
             string text2 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-            text = text2;
             if (!string.IsNullOrEmpty(text2))
             {
-                splitKey = text;
+                splitKey = text2;
             }
 
             string text3 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-            text = text3;
             if (!string.IsNullOrEmpty(text3))
             {
-                splitKey = splitKey + "," + text;
+                splitKey = splitKey + "," + text3;
             }
 
             return splitKey;
@@ -437,19 +434,16 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
         {
             string splitKey = string.Empty;
 
-            string text;
             string text2 = this.ShortName.Value;
-            text = text2;
             if (!string.IsNullOrEmpty(text2))
             {
-                splitKey = text;
+                splitKey = text2;
             }
 
             string text3 = this.VariationPoint.Value?.ShortLabel.Value;
-            text = text3;
             if (!string.IsNullOrEmpty(text3))
             {
-                splitKey = splitKey + "," + text;
+                splitKey = splitKey + "," + text3;
             }
 
             return splitKey;
