@@ -168,16 +168,14 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
       {
          string result = string.Empty;
          string text = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
-         string value = text;
          if (!string.IsNullOrEmpty(text))
          {
-            result = value;
+            result = text;
          }
          string text2 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-         value = text2;
          if (!string.IsNullOrEmpty(text2))
          {
-            result += "," + value;
+            result += "," + text2;
          }
          return result;
       }
@@ -191,10 +189,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.SecureCommunica
             result = value;
          }
          string text = ((IPropertyDescriptor<IVariationPoint>)base.VariationPoint).Value?.ShortLabel.Value;
-         value = text;
          if (!string.IsNullOrEmpty(text))
          {
-            result += "," + value;
+            result += "," + text;
          }
          return result;
       }
