@@ -471,10 +471,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 text = text2;
             }
             string text3 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
-            text2 = text3;
             if (!string.IsNullOrEmpty(text3))
             {
-                text = text + "," + text2;
+                text = text + "," + text3;
             }
             return text;
         }
@@ -488,10 +487,9 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.TransportProtoc
                 text = text2;
             }
             string text3 = VariationPoint.Value?.ShortLabel.Value;
-            text2 = text3;
             if (!string.IsNullOrEmpty(text3))
             {
-                text = text + "," + text2;
+                text = text + "," + text3;
             }
             return text;
         }
