@@ -323,12 +323,12 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
         public static string ParseSplitKey(ARObject owner, XElement node)
         {
             string text = string.Empty;
-            string text2 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value ?? null;
+            string text2 = node.Element(node.Name.Namespace + "SHORT-NAME")?.Value;
             if (!string.IsNullOrEmpty(text2))
             {
                 text = text2;
             }
-            string text3 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value ?? null;
+            string text3 = node.Element(node.Name.Namespace + "VARIATION-POINT")?.Element(node.Name.Namespace + "SHORT-LABEL")?.Value;
             if (!string.IsNullOrEmpty(text3))
             {
                 text = text + "," + text3;
@@ -343,7 +343,7 @@ namespace torneTec.SystemDesk.DomainModel.AUTOSAR.SystemTemplate.Fibex.Fibex4Lin
             {
                 text = ShortName.Value;
             }
-            string value = VariationPoint.Value?.ShortLabel.Value ?? null;
+            string value = VariationPoint.Value?.ShortLabel.Value;
             if (!string.IsNullOrEmpty(value))
             {
                 text = text + "," + value;
